@@ -1,0 +1,61 @@
+namespace TelmeNix
+{
+    using System;
+
+    /// <summary>
+    /// Remoted relay for user activity batches. Clients call MyHandler through a proxy and
+    /// subscribers on the hosting side receive the batch.
+    /// </summary>
+    [Serializable]
+    public class BroadCastUserActivitiesProxy : MarshalByRefObject
+    {
+        private BroadCastUserActivitiesEventDelegate i;
+
+        public event BroadCastUserActivitiesEventDelegate BroadCastUserActivities
+        {
+            // Lock-free subscribe. It retries the combine until CompareExchange confirms no
+            // concurrent add or remove changed the field in between.
+            add
+            {
+                BroadCastUserActivitiesEventDelegate activities2;
+                BroadCastUserActivitiesEventDelegate i = this.i;
+                do
+                {
+                    activities2 = i;
+                    BroadCastUserActivitiesEventDelegate activities3 = (BroadCastUserActivitiesEventDelegate) Delegate.Combine(activities2, value);
+                    i = System.Threading.Interlocked.CompareExchange<BroadCastUserActivitiesEventDelegate>(ref this.i, activities3, activities2);
+                }
+                while (i != activities2);
+            }
+            // Mirror of add. A handler that was never attached leaves the field unchanged and the
+            // loop ends after one pass.
+            remove
+            {
+                BroadCastUserActivitiesEventDelegate activities2;
+                BroadCastUserActivitiesEventDelegate i = this.i;
+                do
+                {
+                    activities2 = i;
+                    BroadCastUserActivitiesEventDelegate activities3 = (BroadCastUserActivitiesEventDelegate) Delegate.Remove(activities2, value);
+                    i = System.Threading.Interlocked.CompareExchange<BroadCastUserActivitiesEventDelegate>(ref this.i, activities3, activities2);
+                }
+                while (i != activities2);
+            }
+        }
+
+        public void MyHandler(int clientID, SimUserAct[] theacts)
+        {
+            // The field is null until a handler is attached. The array is passed as received, with
+            // no copy.
+            this.i(clientID, theacts);
+        }
+
+        /// <summary>
+        /// A null lease keeps the proxy alive for the process lifetime instead of timing out.
+        /// </summary>
+        public override object InitializeLifetimeService()
+        {
+            return null;
+        }
+    }
+}

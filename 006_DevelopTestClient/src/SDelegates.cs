@@ -1,0 +1,4 @@
+namespace DevelopTestClient
+{
+    public delegate bool ServerStart();
+}

@@ -1,0 +1,611 @@
+using System;
+using System.Xml;
+using System.Collections.Generic;
+using TelmeNix;
+
+namespace DevelopTestServer
+{
+    [Serializable]
+    public class FOXBOROIACIN : FoxboroCommon
+    {
+        /// <summary>
+        /// Registers every double (D201-D499) and string (S601-S699) parameter with default values
+        /// of 0 and "". Dictionary.Add throws on a duplicate key, so calling this twice, or adding
+        /// a key the base class already holds, fails; each constructor calls it exactly once.
+        /// </summary>
+        private void BuildValues()
+        {
+            // MyType is set before the parameters so the type is in place as soon as the
+            // collections are filled.
+            MyType = ControlPointType.FOXBOROIACIN;
+
+            // double
+            MyDoubleValues.Add(ParamValue.D201, 0);
+            MyDoubleValues.Add(ParamValue.D202, 0);
+            MyDoubleValues.Add(ParamValue.D203, 0);
+            MyDoubleValues.Add(ParamValue.D204, 0);
+            MyDoubleValues.Add(ParamValue.D205, 0);
+            MyDoubleValues.Add(ParamValue.D206, 0);
+            MyDoubleValues.Add(ParamValue.D207, 0);
+            MyDoubleValues.Add(ParamValue.D208, 0);
+            MyDoubleValues.Add(ParamValue.D209, 0);
+            MyDoubleValues.Add(ParamValue.D210, 0);
+            MyDoubleValues.Add(ParamValue.D211, 0);
+            MyDoubleValues.Add(ParamValue.D212, 0);
+            MyDoubleValues.Add(ParamValue.D213, 0);
+            MyDoubleValues.Add(ParamValue.D214, 0);
+            MyDoubleValues.Add(ParamValue.D215, 0);
+            MyDoubleValues.Add(ParamValue.D216, 0);
+            MyDoubleValues.Add(ParamValue.D217, 0);
+            MyDoubleValues.Add(ParamValue.D218, 0);
+            MyDoubleValues.Add(ParamValue.D219, 0);
+            MyDoubleValues.Add(ParamValue.D220, 0);
+            MyDoubleValues.Add(ParamValue.D221, 0);
+            MyDoubleValues.Add(ParamValue.D222, 0);
+            MyDoubleValues.Add(ParamValue.D223, 0);
+            MyDoubleValues.Add(ParamValue.D224, 0);
+            MyDoubleValues.Add(ParamValue.D225, 0);
+            MyDoubleValues.Add(ParamValue.D226, 0);
+            MyDoubleValues.Add(ParamValue.D227, 0);
+            MyDoubleValues.Add(ParamValue.D228, 0);
+            MyDoubleValues.Add(ParamValue.D229, 0);
+            MyDoubleValues.Add(ParamValue.D230, 0);
+            MyDoubleValues.Add(ParamValue.D231, 0);
+            MyDoubleValues.Add(ParamValue.D232, 0);
+            MyDoubleValues.Add(ParamValue.D233, 0);
+            MyDoubleValues.Add(ParamValue.D234, 0);
+            MyDoubleValues.Add(ParamValue.D235, 0);
+            MyDoubleValues.Add(ParamValue.D236, 0);
+            MyDoubleValues.Add(ParamValue.D237, 0);
+            MyDoubleValues.Add(ParamValue.D238, 0);
+            MyDoubleValues.Add(ParamValue.D239, 0);
+            MyDoubleValues.Add(ParamValue.D240, 0);
+            MyDoubleValues.Add(ParamValue.D241, 0);
+            MyDoubleValues.Add(ParamValue.D242, 0);
+            MyDoubleValues.Add(ParamValue.D243, 0);
+            MyDoubleValues.Add(ParamValue.D244, 0);
+            MyDoubleValues.Add(ParamValue.D245, 0);
+            MyDoubleValues.Add(ParamValue.D246, 0);
+            MyDoubleValues.Add(ParamValue.D247, 0);
+            MyDoubleValues.Add(ParamValue.D248, 0);
+            MyDoubleValues.Add(ParamValue.D249, 0);
+            MyDoubleValues.Add(ParamValue.D250, 0);
+            MyDoubleValues.Add(ParamValue.D251, 0);
+            MyDoubleValues.Add(ParamValue.D252, 0);
+            MyDoubleValues.Add(ParamValue.D253, 0);
+            MyDoubleValues.Add(ParamValue.D254, 0);
+            MyDoubleValues.Add(ParamValue.D255, 0);
+            MyDoubleValues.Add(ParamValue.D256, 0);
+            MyDoubleValues.Add(ParamValue.D257, 0);
+            MyDoubleValues.Add(ParamValue.D258, 0);
+            MyDoubleValues.Add(ParamValue.D259, 0);
+            MyDoubleValues.Add(ParamValue.D260, 0);
+            MyDoubleValues.Add(ParamValue.D261, 0);
+            MyDoubleValues.Add(ParamValue.D262, 0);
+            MyDoubleValues.Add(ParamValue.D263, 0);
+            MyDoubleValues.Add(ParamValue.D264, 0);
+            MyDoubleValues.Add(ParamValue.D265, 0);
+            MyDoubleValues.Add(ParamValue.D266, 0);
+            MyDoubleValues.Add(ParamValue.D267, 0);
+            MyDoubleValues.Add(ParamValue.D268, 0);
+            MyDoubleValues.Add(ParamValue.D269, 0);
+            MyDoubleValues.Add(ParamValue.D270, 0);
+            MyDoubleValues.Add(ParamValue.D271, 0);
+            MyDoubleValues.Add(ParamValue.D272, 0);
+            MyDoubleValues.Add(ParamValue.D273, 0);
+            MyDoubleValues.Add(ParamValue.D274, 0);
+            MyDoubleValues.Add(ParamValue.D275, 0);
+            MyDoubleValues.Add(ParamValue.D276, 0);
+            MyDoubleValues.Add(ParamValue.D277, 0);
+            MyDoubleValues.Add(ParamValue.D278, 0);
+            MyDoubleValues.Add(ParamValue.D279, 0);
+            MyDoubleValues.Add(ParamValue.D280, 0);
+            MyDoubleValues.Add(ParamValue.D281, 0);
+            MyDoubleValues.Add(ParamValue.D282, 0);
+            MyDoubleValues.Add(ParamValue.D283, 0);
+            MyDoubleValues.Add(ParamValue.D284, 0);
+            MyDoubleValues.Add(ParamValue.D285, 0);
+            MyDoubleValues.Add(ParamValue.D286, 0);
+            MyDoubleValues.Add(ParamValue.D287, 0);
+            MyDoubleValues.Add(ParamValue.D288, 0);
+            MyDoubleValues.Add(ParamValue.D289, 0);
+            MyDoubleValues.Add(ParamValue.D290, 0);
+            MyDoubleValues.Add(ParamValue.D291, 0);
+            MyDoubleValues.Add(ParamValue.D292, 0);
+            MyDoubleValues.Add(ParamValue.D293, 0);
+            MyDoubleValues.Add(ParamValue.D294, 0);
+            MyDoubleValues.Add(ParamValue.D295, 0);
+            MyDoubleValues.Add(ParamValue.D296, 0);
+            MyDoubleValues.Add(ParamValue.D297, 0);
+            MyDoubleValues.Add(ParamValue.D298, 0);
+            MyDoubleValues.Add(ParamValue.D299, 0);
+            MyDoubleValues.Add(ParamValue.D300, 0);
+            MyDoubleValues.Add(ParamValue.D301, 0);
+            MyDoubleValues.Add(ParamValue.D302, 0);
+            MyDoubleValues.Add(ParamValue.D303, 0);
+            MyDoubleValues.Add(ParamValue.D304, 0);
+            MyDoubleValues.Add(ParamValue.D305, 0);
+            MyDoubleValues.Add(ParamValue.D306, 0);
+            MyDoubleValues.Add(ParamValue.D307, 0);
+            MyDoubleValues.Add(ParamValue.D308, 0);
+            MyDoubleValues.Add(ParamValue.D309, 0);
+            MyDoubleValues.Add(ParamValue.D310, 0);
+            MyDoubleValues.Add(ParamValue.D311, 0);
+            MyDoubleValues.Add(ParamValue.D312, 0);
+            MyDoubleValues.Add(ParamValue.D313, 0);
+            MyDoubleValues.Add(ParamValue.D314, 0);
+            MyDoubleValues.Add(ParamValue.D315, 0);
+            MyDoubleValues.Add(ParamValue.D316, 0);
+            MyDoubleValues.Add(ParamValue.D317, 0);
+            MyDoubleValues.Add(ParamValue.D318, 0);
+            MyDoubleValues.Add(ParamValue.D319, 0);
+            MyDoubleValues.Add(ParamValue.D320, 0);
+            MyDoubleValues.Add(ParamValue.D321, 0);
+            MyDoubleValues.Add(ParamValue.D322, 0);
+            MyDoubleValues.Add(ParamValue.D323, 0);
+            MyDoubleValues.Add(ParamValue.D324, 0);
+            MyDoubleValues.Add(ParamValue.D325, 0);
+            MyDoubleValues.Add(ParamValue.D326, 0);
+            MyDoubleValues.Add(ParamValue.D327, 0);
+            MyDoubleValues.Add(ParamValue.D328, 0);
+            MyDoubleValues.Add(ParamValue.D329, 0);
+            MyDoubleValues.Add(ParamValue.D330, 0);
+            MyDoubleValues.Add(ParamValue.D331, 0);
+            MyDoubleValues.Add(ParamValue.D332, 0);
+            MyDoubleValues.Add(ParamValue.D333, 0);
+            MyDoubleValues.Add(ParamValue.D334, 0);
+            MyDoubleValues.Add(ParamValue.D335, 0);
+            MyDoubleValues.Add(ParamValue.D336, 0);
+            MyDoubleValues.Add(ParamValue.D337, 0);
+            MyDoubleValues.Add(ParamValue.D338, 0);
+            MyDoubleValues.Add(ParamValue.D339, 0);
+            MyDoubleValues.Add(ParamValue.D340, 0);
+            MyDoubleValues.Add(ParamValue.D341, 0);
+            MyDoubleValues.Add(ParamValue.D342, 0);
+            MyDoubleValues.Add(ParamValue.D343, 0);
+            MyDoubleValues.Add(ParamValue.D344, 0);
+            MyDoubleValues.Add(ParamValue.D345, 0);
+            MyDoubleValues.Add(ParamValue.D346, 0);
+            MyDoubleValues.Add(ParamValue.D347, 0);
+            MyDoubleValues.Add(ParamValue.D348, 0);
+            MyDoubleValues.Add(ParamValue.D349, 0);
+            MyDoubleValues.Add(ParamValue.D350, 0);
+            MyDoubleValues.Add(ParamValue.D351, 0);
+            MyDoubleValues.Add(ParamValue.D352, 0);
+            MyDoubleValues.Add(ParamValue.D353, 0);
+            MyDoubleValues.Add(ParamValue.D354, 0);
+            MyDoubleValues.Add(ParamValue.D355, 0);
+            MyDoubleValues.Add(ParamValue.D356, 0);
+            MyDoubleValues.Add(ParamValue.D357, 0);
+            MyDoubleValues.Add(ParamValue.D358, 0);
+            MyDoubleValues.Add(ParamValue.D359, 0);
+            MyDoubleValues.Add(ParamValue.D360, 0);
+            MyDoubleValues.Add(ParamValue.D361, 0);
+            MyDoubleValues.Add(ParamValue.D362, 0);
+            MyDoubleValues.Add(ParamValue.D363, 0);
+            MyDoubleValues.Add(ParamValue.D364, 0);
+            MyDoubleValues.Add(ParamValue.D365, 0);
+            MyDoubleValues.Add(ParamValue.D366, 0);
+            MyDoubleValues.Add(ParamValue.D367, 0);
+            MyDoubleValues.Add(ParamValue.D368, 0);
+            MyDoubleValues.Add(ParamValue.D369, 0);
+            MyDoubleValues.Add(ParamValue.D370, 0);
+            MyDoubleValues.Add(ParamValue.D371, 0);
+            MyDoubleValues.Add(ParamValue.D372, 0);
+            MyDoubleValues.Add(ParamValue.D373, 0);
+            MyDoubleValues.Add(ParamValue.D374, 0);
+            MyDoubleValues.Add(ParamValue.D375, 0);
+            MyDoubleValues.Add(ParamValue.D376, 0);
+            MyDoubleValues.Add(ParamValue.D377, 0);
+            MyDoubleValues.Add(ParamValue.D378, 0);
+            MyDoubleValues.Add(ParamValue.D379, 0);
+            MyDoubleValues.Add(ParamValue.D380, 0);
+            MyDoubleValues.Add(ParamValue.D381, 0);
+            MyDoubleValues.Add(ParamValue.D382, 0);
+            MyDoubleValues.Add(ParamValue.D383, 0);
+            MyDoubleValues.Add(ParamValue.D384, 0);
+            MyDoubleValues.Add(ParamValue.D385, 0);
+            MyDoubleValues.Add(ParamValue.D386, 0);
+            MyDoubleValues.Add(ParamValue.D387, 0);
+            MyDoubleValues.Add(ParamValue.D388, 0);
+            MyDoubleValues.Add(ParamValue.D389, 0);
+            MyDoubleValues.Add(ParamValue.D390, 0);
+            MyDoubleValues.Add(ParamValue.D391, 0);
+            MyDoubleValues.Add(ParamValue.D392, 0);
+            MyDoubleValues.Add(ParamValue.D393, 0);
+            MyDoubleValues.Add(ParamValue.D394, 0);
+            MyDoubleValues.Add(ParamValue.D395, 0);
+            MyDoubleValues.Add(ParamValue.D396, 0);
+            MyDoubleValues.Add(ParamValue.D397, 0);
+            MyDoubleValues.Add(ParamValue.D398, 0);
+            MyDoubleValues.Add(ParamValue.D399, 0);
+            MyDoubleValues.Add(ParamValue.D400, 0);
+            MyDoubleValues.Add(ParamValue.D401, 0);
+            MyDoubleValues.Add(ParamValue.D402, 0);
+            MyDoubleValues.Add(ParamValue.D403, 0);
+            MyDoubleValues.Add(ParamValue.D404, 0);
+            MyDoubleValues.Add(ParamValue.D405, 0);
+            MyDoubleValues.Add(ParamValue.D406, 0);
+            MyDoubleValues.Add(ParamValue.D407, 0);
+            MyDoubleValues.Add(ParamValue.D408, 0);
+            MyDoubleValues.Add(ParamValue.D409, 0);
+            MyDoubleValues.Add(ParamValue.D410, 0);
+            MyDoubleValues.Add(ParamValue.D411, 0);
+            MyDoubleValues.Add(ParamValue.D412, 0);
+            MyDoubleValues.Add(ParamValue.D413, 0);
+            MyDoubleValues.Add(ParamValue.D414, 0);
+            MyDoubleValues.Add(ParamValue.D415, 0);
+            MyDoubleValues.Add(ParamValue.D416, 0);
+            MyDoubleValues.Add(ParamValue.D417, 0);
+            MyDoubleValues.Add(ParamValue.D418, 0);
+            MyDoubleValues.Add(ParamValue.D419, 0);
+            MyDoubleValues.Add(ParamValue.D420, 0);
+            MyDoubleValues.Add(ParamValue.D421, 0);
+            MyDoubleValues.Add(ParamValue.D422, 0);
+            MyDoubleValues.Add(ParamValue.D423, 0);
+            MyDoubleValues.Add(ParamValue.D424, 0);
+            MyDoubleValues.Add(ParamValue.D425, 0);
+            MyDoubleValues.Add(ParamValue.D426, 0);
+            MyDoubleValues.Add(ParamValue.D427, 0);
+            MyDoubleValues.Add(ParamValue.D428, 0);
+            MyDoubleValues.Add(ParamValue.D429, 0);
+            MyDoubleValues.Add(ParamValue.D430, 0);
+            MyDoubleValues.Add(ParamValue.D431, 0);
+            MyDoubleValues.Add(ParamValue.D432, 0);
+            MyDoubleValues.Add(ParamValue.D433, 0);
+            MyDoubleValues.Add(ParamValue.D434, 0);
+            MyDoubleValues.Add(ParamValue.D435, 0);
+            MyDoubleValues.Add(ParamValue.D436, 0);
+            MyDoubleValues.Add(ParamValue.D437, 0);
+            MyDoubleValues.Add(ParamValue.D438, 0);
+            MyDoubleValues.Add(ParamValue.D439, 0);
+            MyDoubleValues.Add(ParamValue.D440, 0);
+            MyDoubleValues.Add(ParamValue.D441, 0);
+            MyDoubleValues.Add(ParamValue.D442, 0);
+            MyDoubleValues.Add(ParamValue.D443, 0);
+            MyDoubleValues.Add(ParamValue.D444, 0);
+            MyDoubleValues.Add(ParamValue.D445, 0);
+            MyDoubleValues.Add(ParamValue.D446, 0);
+            MyDoubleValues.Add(ParamValue.D447, 0);
+            MyDoubleValues.Add(ParamValue.D448, 0);
+            MyDoubleValues.Add(ParamValue.D449, 0);
+            MyDoubleValues.Add(ParamValue.D450, 0);
+            MyDoubleValues.Add(ParamValue.D451, 0);
+            MyDoubleValues.Add(ParamValue.D452, 0);
+            MyDoubleValues.Add(ParamValue.D453, 0);
+            MyDoubleValues.Add(ParamValue.D454, 0);
+            MyDoubleValues.Add(ParamValue.D455, 0);
+            MyDoubleValues.Add(ParamValue.D456, 0);
+            MyDoubleValues.Add(ParamValue.D457, 0);
+            MyDoubleValues.Add(ParamValue.D458, 0);
+            MyDoubleValues.Add(ParamValue.D459, 0);
+            MyDoubleValues.Add(ParamValue.D460, 0);
+            MyDoubleValues.Add(ParamValue.D461, 0);
+            MyDoubleValues.Add(ParamValue.D462, 0);
+            MyDoubleValues.Add(ParamValue.D463, 0);
+            MyDoubleValues.Add(ParamValue.D464, 0);
+            MyDoubleValues.Add(ParamValue.D465, 0);
+            MyDoubleValues.Add(ParamValue.D466, 0);
+            MyDoubleValues.Add(ParamValue.D467, 0);
+            MyDoubleValues.Add(ParamValue.D468, 0);
+            MyDoubleValues.Add(ParamValue.D469, 0);
+            MyDoubleValues.Add(ParamValue.D470, 0);
+            MyDoubleValues.Add(ParamValue.D471, 0);
+            MyDoubleValues.Add(ParamValue.D472, 0);
+            MyDoubleValues.Add(ParamValue.D473, 0);
+            MyDoubleValues.Add(ParamValue.D474, 0);
+            MyDoubleValues.Add(ParamValue.D475, 0);
+            MyDoubleValues.Add(ParamValue.D476, 0);
+            MyDoubleValues.Add(ParamValue.D477, 0);
+            MyDoubleValues.Add(ParamValue.D478, 0);
+            MyDoubleValues.Add(ParamValue.D479, 0);
+            MyDoubleValues.Add(ParamValue.D480, 0);
+            MyDoubleValues.Add(ParamValue.D481, 0);
+            MyDoubleValues.Add(ParamValue.D482, 0);
+            MyDoubleValues.Add(ParamValue.D483, 0);
+            MyDoubleValues.Add(ParamValue.D484, 0);
+            MyDoubleValues.Add(ParamValue.D485, 0);
+            MyDoubleValues.Add(ParamValue.D486, 0);
+            MyDoubleValues.Add(ParamValue.D487, 0);
+            MyDoubleValues.Add(ParamValue.D488, 0);
+            MyDoubleValues.Add(ParamValue.D489, 0);
+            MyDoubleValues.Add(ParamValue.D490, 0);
+            MyDoubleValues.Add(ParamValue.D491, 0);
+            MyDoubleValues.Add(ParamValue.D492, 0);
+            MyDoubleValues.Add(ParamValue.D493, 0);
+            MyDoubleValues.Add(ParamValue.D494, 0);
+            MyDoubleValues.Add(ParamValue.D495, 0);
+            MyDoubleValues.Add(ParamValue.D496, 0);
+            MyDoubleValues.Add(ParamValue.D497, 0);
+            MyDoubleValues.Add(ParamValue.D498, 0);
+            MyDoubleValues.Add(ParamValue.D499, 0);
+
+            // string
+            MyStringValues.Add(ParamValue.S601, "");
+            MyStringValues.Add(ParamValue.S602, "");
+            MyStringValues.Add(ParamValue.S603, "");
+            MyStringValues.Add(ParamValue.S604, "");
+            MyStringValues.Add(ParamValue.S605, "");
+            MyStringValues.Add(ParamValue.S606, "");
+            MyStringValues.Add(ParamValue.S607, "");
+            MyStringValues.Add(ParamValue.S608, "");
+            MyStringValues.Add(ParamValue.S609, "");
+            MyStringValues.Add(ParamValue.S610, "");
+            MyStringValues.Add(ParamValue.S611, "");
+            MyStringValues.Add(ParamValue.S612, "");
+            MyStringValues.Add(ParamValue.S613, "");
+            MyStringValues.Add(ParamValue.S614, "");
+            MyStringValues.Add(ParamValue.S615, "");
+            MyStringValues.Add(ParamValue.S616, "");
+            MyStringValues.Add(ParamValue.S617, "");
+            MyStringValues.Add(ParamValue.S618, "");
+            MyStringValues.Add(ParamValue.S619, "");
+            MyStringValues.Add(ParamValue.S620, "");
+            MyStringValues.Add(ParamValue.S621, "");
+            MyStringValues.Add(ParamValue.S622, "");
+            MyStringValues.Add(ParamValue.S623, "");
+            MyStringValues.Add(ParamValue.S624, "");
+            MyStringValues.Add(ParamValue.S625, "");
+            MyStringValues.Add(ParamValue.S626, "");
+            MyStringValues.Add(ParamValue.S627, "");
+            MyStringValues.Add(ParamValue.S628, "");
+            MyStringValues.Add(ParamValue.S629, "");
+            MyStringValues.Add(ParamValue.S630, "");
+            MyStringValues.Add(ParamValue.S631, "");
+            MyStringValues.Add(ParamValue.S632, "");
+            MyStringValues.Add(ParamValue.S633, "");
+            MyStringValues.Add(ParamValue.S634, "");
+            MyStringValues.Add(ParamValue.S635, "");
+            MyStringValues.Add(ParamValue.S636, "");
+            MyStringValues.Add(ParamValue.S637, "");
+            MyStringValues.Add(ParamValue.S638, "");
+            MyStringValues.Add(ParamValue.S639, "");
+            MyStringValues.Add(ParamValue.S640, "");
+            MyStringValues.Add(ParamValue.S641, "");
+            MyStringValues.Add(ParamValue.S642, "");
+            MyStringValues.Add(ParamValue.S643, "");
+            MyStringValues.Add(ParamValue.S644, "");
+            MyStringValues.Add(ParamValue.S645, "");
+            MyStringValues.Add(ParamValue.S646, "");
+            MyStringValues.Add(ParamValue.S647, "");
+            MyStringValues.Add(ParamValue.S648, "");
+            MyStringValues.Add(ParamValue.S649, "");
+            MyStringValues.Add(ParamValue.S650, "");
+            MyStringValues.Add(ParamValue.S651, "");
+            MyStringValues.Add(ParamValue.S652, "");
+            MyStringValues.Add(ParamValue.S653, "");
+            MyStringValues.Add(ParamValue.S654, "");
+            MyStringValues.Add(ParamValue.S655, "");
+            MyStringValues.Add(ParamValue.S656, "");
+            MyStringValues.Add(ParamValue.S657, "");
+            MyStringValues.Add(ParamValue.S658, "");
+            MyStringValues.Add(ParamValue.S659, "");
+            MyStringValues.Add(ParamValue.S660, "");
+            MyStringValues.Add(ParamValue.S661, "");
+            MyStringValues.Add(ParamValue.S662, "");
+            MyStringValues.Add(ParamValue.S663, "");
+            MyStringValues.Add(ParamValue.S664, "");
+            MyStringValues.Add(ParamValue.S665, "");
+            MyStringValues.Add(ParamValue.S666, "");
+            MyStringValues.Add(ParamValue.S667, "");
+            MyStringValues.Add(ParamValue.S668, "");
+            MyStringValues.Add(ParamValue.S669, "");
+            MyStringValues.Add(ParamValue.S670, "");
+            MyStringValues.Add(ParamValue.S671, "");
+            MyStringValues.Add(ParamValue.S672, "");
+            MyStringValues.Add(ParamValue.S673, "");
+            MyStringValues.Add(ParamValue.S674, "");
+            MyStringValues.Add(ParamValue.S675, "");
+            MyStringValues.Add(ParamValue.S676, "");
+            MyStringValues.Add(ParamValue.S677, "");
+            MyStringValues.Add(ParamValue.S678, "");
+            MyStringValues.Add(ParamValue.S679, "");
+            MyStringValues.Add(ParamValue.S680, "");
+            MyStringValues.Add(ParamValue.S681, "");
+            MyStringValues.Add(ParamValue.S682, "");
+            MyStringValues.Add(ParamValue.S683, "");
+            MyStringValues.Add(ParamValue.S684, "");
+            MyStringValues.Add(ParamValue.S685, "");
+            MyStringValues.Add(ParamValue.S686, "");
+            MyStringValues.Add(ParamValue.S687, "");
+            MyStringValues.Add(ParamValue.S688, "");
+            MyStringValues.Add(ParamValue.S689, "");
+            MyStringValues.Add(ParamValue.S690, "");
+            MyStringValues.Add(ParamValue.S691, "");
+            MyStringValues.Add(ParamValue.S692, "");
+            MyStringValues.Add(ParamValue.S693, "");
+            MyStringValues.Add(ParamValue.S694, "");
+            MyStringValues.Add(ParamValue.S695, "");
+            MyStringValues.Add(ParamValue.S696, "");
+            MyStringValues.Add(ParamValue.S697, "");
+            MyStringValues.Add(ParamValue.S698, "");
+            MyStringValues.Add(ParamValue.S699, "");
+        }
+
+        /// <summary>
+        /// Seeds the run state. D207 takes its value from D209, and D286 is cleared.
+        /// </summary>
+        public override void Initialize()
+        {
+            #region user code, do not modify between BEGIN and END
+            D[ParamValue.D207] = D[ParamValue.D209];
+            D[ParamValue.D286] = 0.0;
+            #endregion user code
+        }
+
+        public override void RunAlgorithm()
+        {
+            #region user code, do not modify between BEGIN and END
+            // D and MyDoubleValues are treated as the same dictionary here, so the counter
+            // increment below is visible through both names.
+            var d = D;
+            Dictionary<ParamValue, double> x = d;
+            // D229 counts calls since the last update. It must be incremented before the period
+            // checks, otherwise a block with a long period would never reach its threshold and
+            // would stay frozen.
+            x[ParamValue.D229] = x[ParamValue.D229] + 1;
+            // D202 selects the scan period as a number of calls to skip. For example, with D202 =
+            // 5 the output is computed on every 30th call: the counter climbs 1..29 and returns
+            // early, then the 30th call falls through and resets it. Codes outside 3..8 have no
+            // check and update on every call.
+            if (D[ParamValue.D202] == 3 && D[ParamValue.D229] < 2)
+                return;
+            if (D[ParamValue.D202] == 4 && D[ParamValue.D229] < 10)
+                return;
+            if (D[ParamValue.D202] == 5 && D[ParamValue.D229] < 30)
+                return;
+            if (D[ParamValue.D202] == 6 && D[ParamValue.D229] < 60)
+                return;
+            if (D[ParamValue.D202] == 7 && D[ParamValue.D229] < 600)
+                return;
+            if (D[ParamValue.D202] == 8 && D[ParamValue.D229] < 3600)
+                return;
+            // The counter resets only after a threshold is passed, so the skipped calls leave the
+            // outputs and alarm state exactly as they were.
+            D[ParamValue.D229] = 0.0;
+
+            // The output is driven only while D207 equals 1; Initialize seeds D207 from D209, so a
+            // block loaded with D209 other than 1 keeps whatever D407 already holds.
+            if (D[ParamValue.D207] == 1)
+            {
+                // D400 = 1 inverts the input: a D405 of 1 yields 0, and any other D405 value
+                // yields 1, not just 0. Without inversion D405 is copied through unchanged,
+                // including values other than 0 and 1.
+                if (D[ParamValue.D400] == 1)
+                    D[ParamValue.D407] = D[ParamValue.D405] == 1 ? 0 : 1;
+                else
+                    D[ParamValue.D407] = D[ParamValue.D405];
+            }
+            // The alarm pass runs before the base algorithm and only on scan calls, so an alarm is
+            // raised or ended at the same cadence as the output.
+            RunAlarmAlgorithm();
+            base.RunAlgorithm();
+            #endregion user code
+        }
+
+        /// <summary>
+        /// The state is forced to N at the top, so every pass takes the branch that ends an
+        /// existing alarm, or returns early when none exists. The rest of the logic only acts if a
+        /// state other than N is assigned before the checks.
+        /// </summary>
+        public override void RunAlarmAlgorithm()
+        {
+            myAlarmState = AlarmValue.N;
+            // D1 mirrors the alarm state as its integer value so it can be read like any other
+            // double parameter.
+            MyDoubleValues[ParamValue.D1] = (int)myAlarmState;
+
+            #region user code, do not modify between BEGIN and END
+
+            // Ending goes through the queue by reference so the queue can update the caller's
+            // _alarm field along with its own record.
+            if (_alarm != null && myAlarmState == AlarmValue.N)
+                Program.AlarmQueue.EndAlarm(ref _alarm);
+            else
+            {
+                // An alarm not yet prepared for display gets its screen fields filled from the
+                // current parameters before any comparison, so that work is done even when the
+                // method returns on the next check.
+                if (_alarm != null && !_alarm.SetForScreen)
+                    AlarmArgs.SetForScreen(MyStringValues, MyDoubleValues, _alarm);
+
+                // An unchanged state returns early, so an alarm already active is not started
+                // again or queued twice.
+                if (_alarm != null && _alarm.AlarmingValue == myAlarmState)
+                    return;
+                // No alarm and a normal state leaves nothing to do.
+                if (_alarm == null && myAlarmState == AlarmValue.N)
+                    return;
+
+                var alarmType = GetAlarmType(myAlarmState, false);
+
+                // Stepping down from ALARM to WARNING, or from EXTREME to HIGH, updates the active
+                // alarm in place and keeps it in the queue. Any other change to a non-normal state
+                // replaces it with a new alarm.
+                if (_alarm != null && ((_alarm.AlarmingValue == AlarmValue.ALARM && myAlarmState == AlarmValue.WARNING) ||
+                                       (_alarm.AlarmingValue == AlarmValue.EXTREME && myAlarmState == AlarmValue.HIGH)))
+                {
+                    _alarm.AlarmingValue = myAlarmState;
+                    _alarm.AlarmingType = alarmType;
+                    AlarmArgs.SetForScreen(MyStringValues, MyDoubleValues, _alarm);
+                }
+                else
+                {
+                    // The new alarm takes its text fields from S500, S501, S531 and S536, and its
+                    // item type from D148 cast through int. Those keys are not added in
+                    // BuildValues, so they must already exist in the collections from the base
+                    // class.
+                    _alarm = new Alarm(new AlarmArgs(MyStringValues[ParamValue.S500], MyStringValues[ParamValue.S501],
+                        AlarmReading.PV, myAlarmState,
+                        alarmType, MyStringValues[ParamValue.S531],
+                        "Alarm", MyStringValues[ParamValue.S536], (ControlItemType)(int)MyDoubleValues[ParamValue.D148]));
+                    AlarmArgs.SetForScreen(MyStringValues, MyDoubleValues, _alarm);
+                    // Starting goes through the queue by reference for the same reason as ending.
+                    Program.AlarmQueue.StartAlarm(ref _alarm);
+                }
+            }
+            #endregion user code
+        }
+
+        /// <summary>
+        /// BuildValues runs after the base constructor, so the base-class entries already exist
+        /// when these keys are added.
+        /// </summary>
+        public FOXBOROIACIN(string MyTitle)
+            : base(MyTitle)
+        {
+            #region user code, do not modify between BEGIN and END
+            BuildValues();
+            #endregion user code
+        }
+
+        public FOXBOROIACIN()
+        {
+            #region user code, do not modify between BEGIN and END
+            BuildValues();
+            #endregion user code
+        }
+
+        /// <summary>
+        /// Loading happens in three steps: the base constructor reads the element first, then every
+        /// key receives a default, then the saved "p" children overwrite those defaults. Reversing
+        /// the last two steps would let the defaults erase the saved settings.
+        /// </summary>
+        public FOXBOROIACIN(XmlElement control)
+            : base(control)
+        {
+            #region user code, do not modify between BEGIN and END
+            BuildValues();
+
+            // lecture des paramètrages
+            foreach (XmlElement paramElt in control.SelectNodes("./p"))
+            {
+                // Each "p" element holds the parameter name in "n", the type in "t" ("d" or "s")
+                // and the value in "v". An unknown name makes Enum.Parse throw, which aborts
+                // construction of the block.
+                var param = (ParamValue)Enum.Parse(typeof(ParamValue), paramElt.GetAttribute("n"));
+                // A type other than "d" or "s" is skipped without error.
+                if (paramElt.GetAttribute("t") == "d")
+                {
+                    // The value is parsed with the program's culture so that the decimal separator
+                    // matches the one used when the file was saved. A malformed number throws.
+                    MyDoubleValues[param] = double.Parse(paramElt.GetAttribute("v"), Program.myCulture);
+
+                    // Start Trend
+                    if (MyDoubleValues[param] == 1 && param.ToString().StartsWith("Log"))
+                    {
+                        // Characters 3-4 of the name, the two after "Log", form the key name
+                        // followed by "Scaled". If that name does not exist Enum.Parse throws, and
+                        // a second enabled "Log" entry that maps to the same key makes Add throw
+                        // on the duplicate.
+                        var scaled = (ParamValue)Enum.Parse(typeof(ParamValue), param.ToString().Substring(3, 2) + "Scaled");
+                        MyLoggedValues.Add(scaled, new TrendQueue());
+                    }
+                }
+                else if (paramElt.GetAttribute("t") == "s")
+                    MyStringValues[param] = paramElt.GetAttribute("v");
+            }
+            #endregion user code
+        }
+    }
+}

@@ -1,0 +1,5 @@
+using TelmeNix;
+
+namespace DevelopTestServer
+{
+}
