@@ -3,8 +3,7 @@ using System;
 namespace TelmeNix
 {
     /// <summary>
-    /// Constructor arguments for Alarm. Note that message is stored here but Alarm's constructor
-    /// does not copy it.
+    /// Constructor arguments for Alarm.
     /// </summary>
     public class AlarmArgs
     {
@@ -148,6 +147,7 @@ namespace TelmeNix
             // The raise time is the local construction time, not a time supplied by the caller.
             m_alarmed = DateTime.Now;
             m_faceplate = args.faceplate;
+            m_message = args.message;
             m_assocdisp = args.assocdisp;
             m_pointtype = args.pointtype;
             // An alarm created with level NONE starts inactive.

@@ -160,11 +160,10 @@ namespace TelmeNix
  
         }
         /// <summary>
-        /// The chained call passes OverlayName where parentname would go, so the display control
-        /// name is built from OverlayName plus the object's control name; parentname is not used.
+        /// As the three-argument overload, and records the overlay the object is on.
         /// </summary>
         public ControlDisplayData(IDisplayObjectInterface2 odbot, int Index, string parentname, string OverlayName)
-            : this(odbot, Index, OverlayName)
+            : this(odbot, Index, parentname)
         {
             m_overlayname = OverlayName;
         }

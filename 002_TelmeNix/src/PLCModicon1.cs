@@ -66,7 +66,7 @@ namespace TelmeNix
     }
     public int getExecuteTimeInms()
     {
-      return ts.Milliseconds;
+      return (int)ts.TotalMilliseconds;
     }
 
     // functions PLC uses

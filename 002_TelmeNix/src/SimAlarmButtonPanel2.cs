@@ -141,7 +141,7 @@ namespace TelmeNix
 			PointParameter = ParamValue.AcknowledgeAllAlarms;
 			SetPointName( "AlarmPoint" );
 			ForceValueTo = 1.0;
-			LeftClickBehavior = DisplayObjectBehavior.ForceStrValueToControlPoint;
+			LeftClickBehavior = DisplayObjectBehavior.ForceValueToControlPoint;
 			LeftClickHandler();
 		}
 

@@ -47,7 +47,7 @@ namespace TelmeNix
         }
 
         [Category("1 Sim Controls")]
-        public Color BackgroundColor
+        public override Color BackgroundColor
         {
             get { return myBackgroundColor; }
             set

@@ -413,7 +413,7 @@ namespace TelmeNix
         /// </summary>
         /// <param name="requestedrole"></param>
         /// <returns></returns>
-        bool ISimScreenInterface.Auth(WELRATIXSecurityRole requestedrole)
+        bool ISimScreenInterface.Auth(PSASecurityRole requestedrole)
         {
             // Authorization is decided by the nearest screen or client above. Without one, the
             // user is told and the action is denied.

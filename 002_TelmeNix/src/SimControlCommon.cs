@@ -142,7 +142,7 @@ namespace TelmeNix
         /// <summary>
         /// This property is used to enforce user access authorization.
         /// </summary>
-        protected WELRATIXSecurityRole myMinimumRole = WELRATIXSecurityRole.Operator;
+        protected PSASecurityRole myMinimumRole = PSASecurityRole.Operator;
 
         protected SpecialBehavior mySpecialBehavior = SpecialBehavior.None;
 
@@ -204,6 +204,16 @@ namespace TelmeNix
 		{
 		    get { return this.ForeColor; }
 		    set { this.ForeColor = value; }
+		}
+
+		/// <summary>
+		/// Screens set this on any control; controls with inner parts override it to colour those.
+		/// </summary>
+		[Category("1 Sim Controls")]
+		public virtual Color BackgroundColor
+		{
+		    get { return this.BackColor; }
+		    set { this.BackColor = value; }
 		}
 
 		protected double NextToggleValue()
@@ -539,7 +549,7 @@ namespace TelmeNix
         /// Returns whether the parent grants the requested role. False when there is no parent or
         /// the parent is not a known screen, client or template.
         /// </summary>
-        protected virtual bool Auth(WELRATIXSecurityRole requestedrole)
+        protected virtual bool Auth(PSASecurityRole requestedrole)
         {
 
             // A control with no parent cannot be authorized and always refuses.
@@ -565,7 +575,7 @@ namespace TelmeNix
         }
 
 		[Category("2 Sim Behavior")]
-		public WELRATIXSecurityRole MinimumRole
+		public PSASecurityRole MinimumRole
 		{
 		    get { return myMinimumRole; }
 		    set { myMinimumRole = value; }

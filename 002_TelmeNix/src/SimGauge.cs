@@ -203,7 +203,7 @@ namespace TelmeNix
         }
 
 		[Category("3 Sim Gauge Settings")]
-		public Color BackgroundColor
+		public override Color BackgroundColor
 		{
 			get
 			{

@@ -109,10 +109,10 @@ namespace TelmeNix
         public bool UseCoeff { get { return myUseCoeff; } set { myUseCoeff = value; } }
 
         /// <summary>
-        /// Declared with new, so code holding a base-class reference does not reach this setter.
+        /// Colours the control and its label.
         /// </summary>
         [Category("1 Sim Controls")]
-        public new Color BackgroundColor
+        public override Color BackgroundColor
         {
             get { return myBackgroundColor; }
             set

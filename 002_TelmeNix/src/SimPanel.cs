@@ -432,7 +432,7 @@ namespace TelmeNix
         /// Authorization is delegated upward. A panel with no screen or client parent always
         /// denies, and it shows a message to the user.
         /// </summary>
-        public bool Auth(WELRATIXSecurityRole requestedrole)
+        public bool Auth(PSASecurityRole requestedrole)
         {
             if (this.Parent is ISimScreenInterface)
                 return ((ISimScreenInterface)this.Parent).Auth(requestedrole);

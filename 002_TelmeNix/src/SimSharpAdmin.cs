@@ -132,7 +132,7 @@ namespace TelmeNix
             if (_simSharpAdminDatabasePath.ToLower().EndsWith(".mdb"))
                 doc.LoadXml("<root><Provider VendorLocked=\"False\">Microsoft.Jet.OLEDB.4.0</Provider>" +
                     "<DataSource VendorLocked=\"False\">" + System.Security.SecurityElement.Escape(_simSharpAdminDatabasePath) + "</DataSource>" +
-                    "<UserID VendorLocked=\"False\"></UserID><Password VendorLocked=\"False\"><DB_PASSWORD></Password>" +
+                    "<UserID VendorLocked=\"False\"></UserID><Password VendorLocked=\"False\">&lt;DB_PASSWORD&gt;</Password>" +
                     "<InitialCatalog VendorLocked=\"False\"></InitialCatalog></root>"
                     );
             else

@@ -34,14 +34,11 @@ namespace TelmeNix
             _s = new Dictionary<string, string>();
             _b = new Dictionary<string, bool>();
 
-            // This runs before initializeFiles, so currentGlobalDataFolder is still empty and the
-            // file lookups use paths built from an empty folder. The command line is checked
-            // first.
-            simulationName = retrieveParameterValue("SimulationName");
+            // The data folder is settled first, so the name is looked up in its config files too.
+            // The command line is checked first.
             initializeFiles();
+            simulationName = retrieveParameterValue("SimulationName");
 
-            // The "UNKNOWN" fallback is applied only after initializeFiles. The sim folder created
-            // there uses whatever name was found, which may be empty.
             if (string.IsNullOrEmpty(simulationName))
             {
                 simulationName = "UNKNOWN";
