@@ -507,6 +507,7 @@ namespace TelmeNix
                 node4.Attributes.Append(node);
                 node3.AppendChild(node4);
             }
+            CreateFolderIfNotExist(MachineGlobalDataFolder);
             document.Save(MachineSharedConfigFilePath);
         }
 

@@ -79,13 +79,30 @@ namespace Jet
 
         /// <summary>
         /// Writes the added, changed and deleted rows of a table that Fill returned for jetSql back
-        /// to the database (changed and deleted rows need the table's primary key).
+        /// to the database. Changed and deleted rows are found by the table's primary key. An added
+        /// row gets the key the database gave it (an AutoNumber), so it can be changed later.
         /// </summary>
         public int Update(DataTable table, string jetSql)
         {
             using (SqliteDataAdapter adapter = new SqliteDataAdapter(Command(jetSql)))
             using (SqliteCommandBuilder builder = new SqliteCommandBuilder(adapter))
+            {
+                builder.ConflictOption = ConflictOption.OverwriteChanges;
+                adapter.RowUpdated += (sender, e) =>
+                {
+                    DataColumn[] key = e.Row.Table.PrimaryKey;
+                    if (e.StatementType != StatementType.Insert || e.Status != UpdateStatus.Continue || key.Length != 1 || !IsWholeNumber(key[0].DataType))
+                        return;
+                    using (SqliteCommand id = new SqliteCommand("SELECT last_insert_rowid()", connection))
+                    {
+                        bool ro = key[0].ReadOnly;
+                        key[0].ReadOnly = false;
+                        e.Row[key[0]] = Convert.ChangeType(id.ExecuteScalar(), key[0].DataType);
+                        key[0].ReadOnly = ro;
+                    }
+                };
                 return adapter.Update(table);
+            }
         }
 
         public void Dispose()
@@ -102,6 +119,11 @@ namespace Jet
         {
             Match m = Regex.Match(sql, @"\bFROM\s+\[?(\w+)\]?", RegexOptions.IgnoreCase);
             return m.Success ? m.Groups[1].Value : "Table";
+        }
+
+        private static bool IsWholeNumber(Type t)
+        {
+            return t == typeof(long) || t == typeof(int) || t == typeof(short);
         }
 
         private static object AsJet(object value)
