@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
 using TelmeNix;
+using EPointParam = TelmeNix.ParamValue;
 
 namespace CalriFen
 {

@@ -195,7 +195,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simButton1).InheritPointParameter = false;
 			((TelmeNix.SimControlCommon)simButton1).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)10;
 			((Control)simButton1).Location = new Point(227, 50);
-			((TelmeNix.SimControlCommon)simButton1).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simButton1).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simButton1).Name = "simButton1";
 			((TelmeNix.SimControlCommon)simButton1).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simButton1).PointMode = (TelmeNix.AnalogPointMode)0;
@@ -227,7 +227,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simButton2).InheritPointParameter = false;
 			((TelmeNix.SimControlCommon)simButton2).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)10;
 			((Control)simButton2).Location = new Point(467, 50);
-			((TelmeNix.SimControlCommon)simButton2).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simButton2).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simButton2).Name = "simButton2";
 			((TelmeNix.SimControlCommon)simButton2).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simButton2).PointMode = (TelmeNix.AnalogPointMode)0;
@@ -259,7 +259,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simButton3).InheritPointParameter = false;
 			((TelmeNix.SimControlCommon)simButton3).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)10;
 			((Control)simButton3).Location = new Point(224, 598);
-			((TelmeNix.SimControlCommon)simButton3).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simButton3).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simButton3).Name = "simButton3";
 			((TelmeNix.SimControlCommon)simButton3).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simButton3).PointMode = (TelmeNix.AnalogPointMode)0;
@@ -291,7 +291,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simButton4).InheritPointParameter = false;
 			((TelmeNix.SimControlCommon)simButton4).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)10;
 			((Control)simButton4).Location = new Point(475, 598);
-			((TelmeNix.SimControlCommon)simButton4).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simButton4).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simButton4).Name = "simButton4";
 			((TelmeNix.SimControlCommon)simButton4).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simButton4).PointMode = (TelmeNix.AnalogPointMode)0;
@@ -323,7 +323,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simButton5).InheritPointParameter = false;
 			((TelmeNix.SimControlCommon)simButton5).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)10;
 			((Control)simButton5).Location = new Point(23, 213);
-			((TelmeNix.SimControlCommon)simButton5).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simButton5).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simButton5).Name = "simButton5";
 			((TelmeNix.SimControlCommon)simButton5).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simButton5).PointMode = (TelmeNix.AnalogPointMode)0;
@@ -355,7 +355,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simButton6).InheritPointParameter = false;
 			((TelmeNix.SimControlCommon)simButton6).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)10;
 			((Control)simButton6).Location = new Point(23, 434);
-			((TelmeNix.SimControlCommon)simButton6).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simButton6).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simButton6).Name = "simButton6";
 			((TelmeNix.SimControlCommon)simButton6).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simButton6).PointMode = (TelmeNix.AnalogPointMode)0;
@@ -387,7 +387,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simButton7).InheritPointParameter = false;
 			((TelmeNix.SimControlCommon)simButton7).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)10;
 			((Control)simButton7).Location = new Point(660, 213);
-			((TelmeNix.SimControlCommon)simButton7).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simButton7).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simButton7).Name = "simButton7";
 			((TelmeNix.SimControlCommon)simButton7).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simButton7).PointMode = (TelmeNix.AnalogPointMode)0;
@@ -419,7 +419,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simButton8).InheritPointParameter = false;
 			((TelmeNix.SimControlCommon)simButton8).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)10;
 			((Control)simButton8).Location = new Point(660, 434);
-			((TelmeNix.SimControlCommon)simButton8).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simButton8).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simButton8).Name = "simButton8";
 			((TelmeNix.SimControlCommon)simButton8).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simButton8).PointMode = (TelmeNix.AnalogPointMode)0;
@@ -540,7 +540,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simVisiblerGUN1).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)0;
 			((Control)simVisiblerGUN1).Location = new Point(690, 31);
 			simVisiblerGUN1.MakeVisible = (TelmeNix.MakeVisibleType)1;
-			((TelmeNix.SimControlCommon)simVisiblerGUN1).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simVisiblerGUN1).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simVisiblerGUN1).Name = "simVisiblerGUN1";
 			((TelmeNix.SimControlCommon)simVisiblerGUN1).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simVisiblerGUN1).PointMode = (TelmeNix.AnalogPointMode)0;
@@ -575,7 +575,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simVisiblerGUN2).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)0;
 			((Control)simVisiblerGUN2).Location = new Point(690, 49);
 			simVisiblerGUN2.MakeVisible = (TelmeNix.MakeVisibleType)1;
-			((TelmeNix.SimControlCommon)simVisiblerGUN2).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simVisiblerGUN2).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simVisiblerGUN2).Name = "simVisiblerGUN2";
 			((TelmeNix.SimControlCommon)simVisiblerGUN2).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simVisiblerGUN2).PointMode = (TelmeNix.AnalogPointMode)0;
@@ -610,7 +610,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simVisiblerGUN3).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)0;
 			((Control)simVisiblerGUN3).Location = new Point(690, 68);
 			simVisiblerGUN3.MakeVisible = (TelmeNix.MakeVisibleType)1;
-			((TelmeNix.SimControlCommon)simVisiblerGUN3).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simVisiblerGUN3).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simVisiblerGUN3).Name = "simVisiblerGUN3";
 			((TelmeNix.SimControlCommon)simVisiblerGUN3).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simVisiblerGUN3).PointMode = (TelmeNix.AnalogPointMode)0;
@@ -645,7 +645,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simVisiblerGUN4).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)0;
 			((Control)simVisiblerGUN4).Location = new Point(690, 87);
 			simVisiblerGUN4.MakeVisible = (TelmeNix.MakeVisibleType)1;
-			((TelmeNix.SimControlCommon)simVisiblerGUN4).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simVisiblerGUN4).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simVisiblerGUN4).Name = "simVisiblerGUN4";
 			((TelmeNix.SimControlCommon)simVisiblerGUN4).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simVisiblerGUN4).PointMode = (TelmeNix.AnalogPointMode)0;
@@ -680,7 +680,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simVisiblerGUN5).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)0;
 			((Control)simVisiblerGUN5).Location = new Point(690, 105);
 			simVisiblerGUN5.MakeVisible = (TelmeNix.MakeVisibleType)1;
-			((TelmeNix.SimControlCommon)simVisiblerGUN5).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simVisiblerGUN5).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simVisiblerGUN5).Name = "simVisiblerGUN5";
 			((TelmeNix.SimControlCommon)simVisiblerGUN5).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simVisiblerGUN5).PointMode = (TelmeNix.AnalogPointMode)0;
@@ -715,7 +715,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simVisiblerGUN6).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)0;
 			((Control)simVisiblerGUN6).Location = new Point(690, 125);
 			simVisiblerGUN6.MakeVisible = (TelmeNix.MakeVisibleType)1;
-			((TelmeNix.SimControlCommon)simVisiblerGUN6).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simVisiblerGUN6).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simVisiblerGUN6).Name = "simVisiblerGUN6";
 			((TelmeNix.SimControlCommon)simVisiblerGUN6).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simVisiblerGUN6).PointMode = (TelmeNix.AnalogPointMode)0;
@@ -750,7 +750,7 @@ namespace CalriFen
 			((TelmeNix.SimControlCommon)simVisiblerGUN7).LeftClickBehavior = (TelmeNix.DisplayObjectBehavior)0;
 			((Control)simVisiblerGUN7).Location = new Point(690, 143);
 			simVisiblerGUN7.MakeVisible = (TelmeNix.MakeVisibleType)1;
-			((TelmeNix.SimControlCommon)simVisiblerGUN7).MinimumRole = (TelmeNix.WELRATIXSecurityRole)10;
+			((TelmeNix.SimControlCommon)simVisiblerGUN7).MinimumRole = (TelmeNix.PSASecurityRole)10;
 			((Control)simVisiblerGUN7).Name = "simVisiblerGUN7";
 			((TelmeNix.SimControlCommon)simVisiblerGUN7).NavigateTo = "";
 			((TelmeNix.SimControlCommon)simVisiblerGUN7).PointMode = (TelmeNix.AnalogPointMode)0;

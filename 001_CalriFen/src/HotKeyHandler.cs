@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using TelmeNix;
+using AnalogPointType = TelmeNix.ControlItemType;
 
 namespace CalriFen
 {

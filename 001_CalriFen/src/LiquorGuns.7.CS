@@ -12,7 +12,7 @@ namespace CalriFen
 			this.simButton30.InheritPointParameter = false;
 			this.simButton30.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.simButton30.Location = new System.Drawing.Point(122, 22);
-			this.simButton30.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.simButton30.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.simButton30.Name = "simButton30";
 			this.simButton30.NavigateTo = "";
 			this.simButton30.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -47,7 +47,7 @@ namespace CalriFen
 			this.simButton31.InheritPointParameter = false;
 			this.simButton31.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.simButton31.Location = new System.Drawing.Point(151, 22);
-			this.simButton31.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.simButton31.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.simButton31.Name = "simButton31";
 			this.simButton31.NavigateTo = "";
 			this.simButton31.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -82,7 +82,7 @@ namespace CalriFen
 			this.simButton32.InheritPointParameter = false;
 			this.simButton32.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.simButton32.Location = new System.Drawing.Point(180, 22);
-			this.simButton32.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.simButton32.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.simButton32.Name = "simButton32";
 			this.simButton32.NavigateTo = "";
 			this.simButton32.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -117,7 +117,7 @@ namespace CalriFen
 			this.simVisibler3.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.none;
 			this.simVisibler3.Location = new System.Drawing.Point(1602, 340);
 			this.simVisibler3.MakeVisible = TelmeNix.MakeVisibleType.Yes;
-			this.simVisibler3.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.simVisibler3.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.simVisibler3.Name = "simVisibler3";
 			this.simVisibler3.NavigateTo = "";
 			this.simVisibler3.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -180,7 +180,7 @@ namespace CalriFen
 			this.simButton39.InheritPointParameter = false;
 			this.simButton39.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.simButton39.Location = new System.Drawing.Point(6, 22);
-			this.simButton39.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.simButton39.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.simButton39.Name = "simButton39";
 			this.simButton39.NavigateTo = "";
 			this.simButton39.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -215,7 +215,7 @@ namespace CalriFen
 			this.simButton40.InheritPointParameter = false;
 			this.simButton40.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.simButton40.Location = new System.Drawing.Point(35, 22);
-			this.simButton40.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.simButton40.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.simButton40.Name = "simButton40";
 			this.simButton40.NavigateTo = "";
 			this.simButton40.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -250,7 +250,7 @@ namespace CalriFen
 			this.simButton41.InheritPointParameter = false;
 			this.simButton41.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.simButton41.Location = new System.Drawing.Point(64, 22);
-			this.simButton41.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.simButton41.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.simButton41.Name = "simButton41";
 			this.simButton41.NavigateTo = "";
 			this.simButton41.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -285,7 +285,7 @@ namespace CalriFen
 			this.simButton42.InheritPointParameter = false;
 			this.simButton42.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.simButton42.Location = new System.Drawing.Point(93, 22);
-			this.simButton42.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.simButton42.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.simButton42.Name = "simButton42";
 			this.simButton42.NavigateTo = "";
 			this.simButton42.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -320,7 +320,7 @@ namespace CalriFen
 			this.simButton43.InheritPointParameter = false;
 			this.simButton43.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.simButton43.Location = new System.Drawing.Point(122, 22);
-			this.simButton43.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.simButton43.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.simButton43.Name = "simButton43";
 			this.simButton43.NavigateTo = "";
 			this.simButton43.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -355,7 +355,7 @@ namespace CalriFen
 			this.simButton44.InheritPointParameter = false;
 			this.simButton44.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.simButton44.Location = new System.Drawing.Point(151, 22);
-			this.simButton44.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.simButton44.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.simButton44.Name = "simButton44";
 			this.simButton44.NavigateTo = "";
 			this.simButton44.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -390,7 +390,7 @@ namespace CalriFen
 			this.simButton45.InheritPointParameter = false;
 			this.simButton45.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.simButton45.Location = new System.Drawing.Point(180, 22);
-			this.simButton45.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.simButton45.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.simButton45.Name = "simButton45";
 			this.simButton45.NavigateTo = "";
 			this.simButton45.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -425,7 +425,7 @@ namespace CalriFen
 			this.simVisibler4.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.none;
 			this.simVisibler4.Location = new System.Drawing.Point(1602, 397);
 			this.simVisibler4.MakeVisible = TelmeNix.MakeVisibleType.Yes;
-			this.simVisibler4.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.simVisibler4.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.simVisibler4.Name = "simVisibler4";
 			this.simVisibler4.NavigateTo = "";
 			this.simVisibler4.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -488,7 +488,7 @@ namespace CalriFen
 			this.b245.InheritPointParameter = false;
 			this.b245.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.b245.Location = new System.Drawing.Point(6, 22);
-			this.b245.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.b245.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.b245.Name = "b245";
 			this.b245.NavigateTo = "";
 			this.b245.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -524,7 +524,7 @@ namespace CalriFen
 			this.b265.InheritPointParameter = false;
 			this.b265.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.b265.Location = new System.Drawing.Point(35, 22);
-			this.b265.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.b265.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.b265.Name = "b265";
 			this.b265.NavigateTo = "";
 			this.b265.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -560,7 +560,7 @@ namespace CalriFen
 			this.b285.InheritPointParameter = false;
 			this.b285.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.b285.Location = new System.Drawing.Point(64, 22);
-			this.b285.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.b285.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.b285.Name = "b285";
 			this.b285.NavigateTo = "";
 			this.b285.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -596,7 +596,7 @@ namespace CalriFen
 			this.b305.InheritPointParameter = false;
 			this.b305.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.b305.Location = new System.Drawing.Point(93, 22);
-			this.b305.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.b305.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.b305.Name = "b305";
 			this.b305.NavigateTo = "";
 			this.b305.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -632,7 +632,7 @@ namespace CalriFen
 			this.b325.InheritPointParameter = false;
 			this.b325.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.b325.Location = new System.Drawing.Point(122, 22);
-			this.b325.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.b325.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.b325.Name = "b325";
 			this.b325.NavigateTo = "";
 			this.b325.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -668,7 +668,7 @@ namespace CalriFen
 			this.b345.InheritPointParameter = false;
 			this.b345.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.b345.Location = new System.Drawing.Point(151, 22);
-			this.b345.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.b345.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.b345.Name = "b345";
 			this.b345.NavigateTo = "";
 			this.b345.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;
@@ -704,7 +704,7 @@ namespace CalriFen
 			this.b365.InheritPointParameter = false;
 			this.b365.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetToolClicked;
 			this.b365.Location = new System.Drawing.Point(180, 22);
-			this.b365.MinimumRole = TelmeNix.WELRATIXSecurityRole.Guest;
+			this.b365.MinimumRole = TelmeNix.PSASecurityRole.Guest;
 			this.b365.Name = "b365";
 			this.b365.NavigateTo = "";
 			this.b365.PointMode = TelmeNix.AnalogPointMode.ValueIsCurrentValue;

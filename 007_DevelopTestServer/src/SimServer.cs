@@ -10,6 +10,7 @@ namespace DevelopTestServer
     using System.Collections.Generic;
 	using System.Configuration;
 	using TelmeNix;
+	using WELRATIXSecurityRole = TelmeNix.PSASecurityRole;
 
 	#endregion Using Directives
 
