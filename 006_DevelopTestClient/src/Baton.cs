@@ -320,8 +320,7 @@ namespace DevelopTestClient
                     {
                         return;
                     }
-
-                    return;
+                    //If I don't have it and it is stale, take it
                 }
             }
             int attempts = 0;

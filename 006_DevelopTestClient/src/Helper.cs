@@ -84,7 +84,7 @@ namespace DevelopTestClient
             string myServerName = SimSharpConfig.GetString("ServerName");
             string thisComputerName = System.Environment.MachineName.ToLower();
 
-            if (myServerName != "localhost" && "//" + myServerName != thisComputerName)
+            if (myServerName != "localhost" && myServerName.ToLower() != thisComputerName)
             {
                 Logger.Log(3045, LogLevel.Error, true, "Operating System does not support remotely launching the SimSharpEngine.");
                 return;
@@ -154,6 +154,7 @@ namespace DevelopTestClient
                 Logger.Log(3047, LogLevel.Error, true, "User information cannot be loaded from the Database for UserID " + userId.ToString(), ex);
                 return false;
             }
+            if (dr == null) return false;
             Program.CurrentUser = new User(dr);
             Program.MainForm.MyRole = (PSASecurityRole) Enum.Parse(typeof(PSASecurityRole), Program.CurrentUser.Role);
             return true;

@@ -70,7 +70,7 @@ namespace DevelopTestClient
 
             try
             {
-                dr = (da.Select("SELECT * FROM tblUser WHERE UserName <> " + da.Quote("A Guest") + " ORDER BY UserName") as DataTableReader);
+                dr = (da.Select("SELECT * FROM tblUser WHERE UserName <> " + da.Quote("A Guest") + " ORDER BY UserName", DataRecordsType.DataTableReader) as DataTableReader);
             }
 
             catch (Exception e)
