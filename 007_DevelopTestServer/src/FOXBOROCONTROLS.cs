@@ -11,6 +11,7 @@ namespace DevelopTestServer
     {
     }
 
+#if FOXBORO_ON_BLOCKCOMMON // the older copy, on a BlockCommon that stands nowhere; FoxboroCommon.cs holds the one built
     [Serializable()]
     public class FoxboroCommon : BlockCommon
     {
@@ -34,6 +35,7 @@ namespace DevelopTestServer
             Program.mySimRoot.MyControlNode.Subscribe(this);
         }
     }
+#endif
 
     //loads PID
 

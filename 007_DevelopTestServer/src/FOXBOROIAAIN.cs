@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using GraphLib;
 using TelmeNix;
 
 namespace DevelopTestServer

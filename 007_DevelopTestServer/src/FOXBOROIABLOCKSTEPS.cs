@@ -853,7 +853,7 @@ namespace DevelopTestServer
                 private readonly Dictionary<ParamValue, double> D;
                 private readonly ParamValue StoredIndex;
                 private readonly bool Output;
-                public BVal(Dictionary<ParamValue, double> D, ParamValue Index, bool Output)
+                public BVal(Dictionary<ParamValue, double> D, ParamValue Index, bool Output = false)
                 {
                     this.D = D;
                     this.StoredIndex = Index;
@@ -905,7 +905,7 @@ namespace DevelopTestServer
                 private readonly ParamValue StoredIndex;
                 private readonly int StoredBit;
                 private readonly bool Output;
-                public BitVal(Dictionary<ParamValue, double> D, ParamValue Index, int Bit, bool Output)
+                public BitVal(Dictionary<ParamValue, double> D, ParamValue Index, int Bit, bool Output = false)
                 {
                     this.D = D;
                     this.StoredIndex = Index;
@@ -989,7 +989,7 @@ namespace DevelopTestServer
                 private readonly Dictionary<ParamValue, double> D;
                 private readonly ParamValue StoredIndex;
                 private readonly bool Output;
-                public IVal(Dictionary<ParamValue, double> D, ParamValue Index, bool Output)
+                public IVal(Dictionary<ParamValue, double> D, ParamValue Index, bool Output = false)
                 {
                     this.D = D;
                     this.StoredIndex = Index;
@@ -1044,7 +1044,7 @@ namespace DevelopTestServer
                 private readonly Dictionary<ParamValue, double> D;
                 private readonly ParamValue StoredIndex;
                 private readonly bool Output;
-                public RVal(Dictionary<ParamValue, double> D, ParamValue Index, bool Output)
+                public RVal(Dictionary<ParamValue, double> D, ParamValue Index, bool Output = false)
                 {
                     this.D = D;
                     this.StoredIndex = Index;

@@ -658,6 +658,9 @@ namespace DevelopTestServer
             base.RunAlgorithm();
         }
 
+        // The point's ControlItemType for the alarm list, from PointType (148) as in the other Foxboro blocks.
+        private ControlItemType CurrentTypeString() { return (ControlItemType)(int)MyDoubleValues[ParamValue.PointType]; }
+
         /// <summary>
         /// The alarm state is forced to Normal on every run, and the numeric form is written to
         /// Double1 so displays and saved values match it.

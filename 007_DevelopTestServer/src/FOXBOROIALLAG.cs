@@ -636,6 +636,9 @@ namespace DevelopTestServer
             base.RunAlgorithm();
         }
 
+        // The output value the limit alarm is about, as text for the alarm line.
+        private string StringValue { get { return D[ParamValue.CASc].ToString(Program.myCulture); } }
+
         /// <summary>
         /// In this block the limit state is carried only by ALMHPL and ALMHPH. myAlarmState is
         /// always set to NoAlarm here, so any open alarm in the queue is ended and no new one is
@@ -664,7 +667,7 @@ namespace DevelopTestServer
                     return; //no change to existing alarm.
                 if ((_alarm == null) && (myAlarmState == AlarmValue.NoAlarm))
                     return; //no alarm to start or end
-                AlarmType aType = GetAlarmType(myAlarmState);
+                AlarmType aType = GetAlarmType(myAlarmState, false);
                 // If a high or low alarm turns into its persistent form, the existing alarm is
                 // updated in place rather than a second alarm being queued.
                 if ((_alarm != null) &&

@@ -100,6 +100,9 @@ namespace DevelopTestServer
             base.RunAlgorithm();
         }
 
+        // The ControlItemType slot (148, as in the other Foxboro blocks), above MyDoubleBase.
+        private const int LineType = 148;
+
         public override void RunAlarmAlgorithm()
         {
             // currently no known alarms, currently no setup alarm support in engine or historization

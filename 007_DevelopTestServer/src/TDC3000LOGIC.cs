@@ -1,6 +1,5 @@
 using System;
 using TelmeNix;
-using SimSharpEngine;
 using System.Windows.Forms;
 
 namespace DevelopTestServer

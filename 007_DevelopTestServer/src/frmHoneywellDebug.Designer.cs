@@ -3048,5 +3048,48 @@ namespace DevelopTestServer
 
         }
         #endregion
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1, tabPage2, tabPage3, tabPage4;
+        private System.Windows.Forms.Label DICMPlabel32, label35, DICMPlabel31, label34, DICMPlabel30, DICMPlabel29, label27, DICMPlabel28, label32,
+            DICMPlabel27, label31, DICMPlabel26, label30, DICMPlabel25, label29, DICMPlabel24, DICMPlabel23, DICMPlabel22,
+            label23, DICMPlabel21, label28, DICMPlabel20, label26, DICMPlabel19, label25, label21, DICMPlabel18, label19,
+            DICMPlabel17, label20, DICMPlabel16, label22, DICMPlabel15, label24, label18, label15, DICMPlabel14, label17,
+            DICMPlabel13, label16, DICMPlabel12, label14, DICMPlabel11, label8, DICMPlabel10, label12, DICMPlabel9,
+            label10, DICMPlabel8, label13, DICMPlabel7, label11, DICMPlabel6, label9, DICMPerror, DICMPlabel5,
+            DICMPlabel4, DICMPlabel3, DICMPlabel1, label7, label6, label5, label3, label2, label1, LOGIClabel86, label53,
+            LOGIClabel85, label72, LOGIClabel84, label96, LOGIClabel83, label102, LOGIClabel82, label106, LOGIClabel81,
+            label109, LOGIClabel80, label111, LOGIClabel79, label113, LOGIClabel78, label115, LOGIClabel77, label117,
+            LOGIClabel76, label119, LOGIClabel75, label121, LOGIClabel74, label123, LOGIClabel73, label125, LOGIClabel72,
+            label127, LOGIClabel71, label129, LOGIClabel70, label131, LOGIClabel69, label133, LOGIClabel68, label135,
+            LOGIClabel67, label137, LOGIClabel66, label139, LOGIClabel65, label141, LOGIClabel64, label143, LOGIClabel63,
+            label145, LOGIClabel62, label88, LOGIClabel61, label98, LOGIClabel60, label101, LOGIClabel59, label103,
+            LOGIClabel58, label105, LOGIClabel57, label107, LOGIClabel56, label45, LOGIClabel55, label60, LOGIClabel54,
+            label68, LOGIClabel53, label76, LOGIClabel52, label84, LOGIClabel51, label92, LOGIClabel50, label97,
+            LOGIClabel49, label99, LOGIClabel36, label73, LOGIClabel35, label75, LOGIClabel34, label77, LOGIClabel33,
+            label79, LOGIClabel32, label81, LOGIClabel31, label83, LOGIClabel30, label85, LOGIClabel29, label87,
+            LOGIClabel28, label89, LOGIClabel27, label91, LOGIClabel26, label93, LOGIClabel25, label95, LOGIClabel24,
+            label39, LOGIClabel23, label43, LOGIClabel22, label47, LOGIClabel21, label51, LOGIClabel20, label55,
+            LOGIClabel19, label59, LOGIClabel18, label61, LOGIClabel17, label63, LOGIClabel16, label65, LOGIClabel15,
+            label67, LOGIClabel14, label69, LOGIClabel13, label71, LOGIClabel12, label58, LOGIClabel11, label56,
+            LOGIClabel10, label54, LOGIClabel9, label52, LOGIClabel8, label50, LOGIClabel7, label48, LOGIClabel6, label46,
+            LOGIClabel5, label44, LOGIClabel4, label42, LOGIClabel3, label40, LOGIClabel2, label38, LOGIClabel1, label37,
+            LOGICerror, label33, label4, LOGICDetaillabel16, LOGICDetaillabel15, LOGICDetaillabel14, LOGICDetaillabel13,
+            LOGICDetaillabel12, LOGICDetaillabel11, LOGICDetaillabel10, LOGICDetaillabel9, LOGICDetaillabel8,
+            LOGICDetaillabel7, LOGICDetaillabel6, LOGICDetaillabel4, LOGICDetaillabel5, LOGICDetaillabel3,
+            LOGICDetaillabel2, LOGICDetaillabel1, label100, LOGICDetailerror, label64, label80, label155, label154,
+            label153, label152, label151, label150, label149, label148, label86, REGCLlabel31, label147, REGCLlabel30,
+            label146, REGCLlabel29, label138, label128, REGCLlabel28, label120, REGCLlabel27, label134, REGCLlabel26,
+            label142, REGCLlabel25, label140, REGCLlabel24, label144, REGCLlabel23, label132, REGCLlabel22, label136,
+            REGCLlabel21, label124, REGCLlabel20, label116, REGCLlabel19, label112, REGCLlabel18, label126, REGCLlabel17,
+            label130, REGCLlabel16, label118, REGCLlabel15, label122, REGCLlabel14, label110, REGCLlabel13, label114,
+            REGCLlabel12, label108, REGCLlabel11, label94, REGCLlabel10, label36, REGCLlabel9, label104, REGCLlabel8,
+            label90, REGCLlabel7, label82, REGCLlabel6, label78, label62, REGCLlabel5, REGCLlabel4, label57, REGCLlabel3,
+            REGCLlabel2, REGCLlabel1, label66, label70, label74, REGCLerror, label41, label49;
+        private System.Windows.Forms.Button button1, button2, button3, button11, button9, button10, button8, button7, button6, button5, button4;
+        private System.Windows.Forms.TextBox DICMPtextbox, LOGICtextbox, LOGICDetailtextbox, REGCLPVMAN, REGCLT2, REGCLT1, REGCLK, REGCLtextbox;
+        private System.Windows.Forms.NumericUpDown LOGICDetailAlgNumber;
+        private System.Windows.Forms.Timer timer1;
     }
 }

@@ -5,6 +5,46 @@ namespace DevelopTestServer
 {
     public partial class frmHoneywellDebug : Form
     {
+        // The point each tab shows, and whether the timer refreshes it; set by the tab's UPDATE button.
+        private string DICMPName = "", LOGICName = "", LOGICDetailName = "", REGCLName = "";
+        private bool DICMPUpdate, LOGICUpdate, LOGICDetailUpdate, REGCLUpdate;
+        private int LOGICDetailAlgPosition = 1;
+
+        public frmHoneywellDebug()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Shows the configuration of the named digital composite point and starts the timer's
+        /// refresh of its live values, as button4 does for the regulatory point.
+        /// </summary>
+        private void button1_Click(object sender, EventArgs e)
+        {
+            DICMPName = DICMPtextbox.Text;
+            if (Program.mySimRoot.MyControlNode.Items.ContainsKey(DICMPName))
+            {
+                IControlInterface p = Program.mySimRoot.MyControlNode.Items[DICMPName];
+                DICMPUpdate = true;
+                DICMPerror.Text = "";
+                DICMPlabel1.Text = p.Str(TelmeNix.ParamValue.DESCRIPTION);
+                DICMPlabel3.Text = p.Str(TelmeNix.ParamValue.HKEYWORD);
+                DICMPlabel4.Text = p.Str(TelmeNix.ParamValue.HASSOCDSP);
+                DICMPlabel5.Text = p.Dbl(TelmeNix.ParamValue.NODINPTS).ToString(Program.myCulture);
+                DICMPlabel6.Text = p.Str(TelmeNix.ParamValue.CUROFF);
+                DICMPlabel7.Text = p.Str(TelmeNix.ParamValue.CUROP1);
+                DICMPlabel8.Text = p.Str(TelmeNix.ParamValue.CUROP2);
+                DICMPlabel9.Text = p.Dbl(TelmeNix.ParamValue.MOMSTATE).ToString(Program.myCulture);
+                DICMPlabel29.Text = p.Dbl(TelmeNix.ParamValue.PLCDI1).ToString(Program.myCulture);
+                DICMPlabel30.Text = p.Dbl(TelmeNix.ParamValue.PLCDI2).ToString(Program.myCulture);
+                DICMPlabel22.Text = p.Dbl(TelmeNix.ParamValue.PLCDO1).ToString(Program.myCulture);
+                DICMPlabel23.Text = p.Dbl(TelmeNix.ParamValue.PLCDO2).ToString(Program.myCulture);
+                DICMPlabel24.Text = p.Dbl(TelmeNix.ParamValue.PLCDO3).ToString(Program.myCulture);
+            }
+            else
+            { DICMPerror.Text = "Control Point Does not EXIST !!!"; DICMPUpdate = false; }
+        }
+
         /// <summary>
         /// Runs on the UI thread on each timer tick. It refreshes only the panels whose update flag
         /// is set. Each panel indexes Items by the stored name with no existence check, so a name
