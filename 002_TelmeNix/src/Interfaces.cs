@@ -174,6 +174,7 @@ namespace TelmeNix
     public interface PLCSystem
     {
         void Execute();
+        PLCValues Values { get; }
     }
 
     /// <summary>

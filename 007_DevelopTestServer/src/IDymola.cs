@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using clsDymolaAPI;
+using static DevelopTestServer.clsDymolaAPI;
 
 namespace DevelopTestServer
 {

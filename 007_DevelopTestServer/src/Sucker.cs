@@ -10,7 +10,7 @@ using TorsaTec;
 using TelmeNix;
 using System.Windows.Forms;
 using System.Runtime.Remoting;
-using GraphLib;
+using WELRATIX_Sim_Obj_Interface;
 
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;

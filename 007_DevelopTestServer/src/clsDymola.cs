@@ -4,8 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.IO;
-using Modelica;
-using DevelopTestV2;
 using TelmeNix;
 
 namespace DevelopTestServer

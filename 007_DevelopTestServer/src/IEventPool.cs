@@ -1,0 +1,9 @@
+namespace DevelopTestServer
+{
+    /// <summary>
+    /// A pool of the events a scenario can fire (SimEventPool).
+    /// </summary>
+    public interface IEventPool
+    {
+    }
+}
