@@ -718,12 +718,12 @@ namespace DevelopTestServer
 
         public void AddOverlay(string ScreenName, string OverlayName, byte[] compresseddisps)
         {
-            ControlDisplayData[] disps = CDDs.Decompress(compresseddisps);
+            ControlDisplayData[] disps = (ControlDisplayData[])AnkleByter.Decompress(compresseddisps);
             AddOverlay(ScreenName, OverlayName, disps, false);
         }
         public void SwapOverlay(string ScreenName, string OverlayName, string OldOverlayName, byte[] compresseddisps)
         {
-            ControlDisplayData[] disps = CDDs.Decompress(compresseddisps);
+            ControlDisplayData[] disps = (ControlDisplayData[])AnkleByter.Decompress(compresseddisps);
             SwapOverlay(ScreenName, OverlayName, OldOverlayName, disps);
         }
 
@@ -734,7 +734,7 @@ namespace DevelopTestServer
         {
             ControlPointCommon cp = (ControlPointCommon)Program.mySimRoot.MyControlNode.GetPoint(PointName);
             if (cp == null) return null;
-            ControlItemType cit = cp.GetPointType();
+            ControlItemType cit = (ControlItemType)cp.Dbl(ParamValue.POINTTYPE);
             PointInfo pi = new PointInfo(PointName, cit);
             return pi;
 
@@ -838,7 +838,7 @@ namespace DevelopTestServer
             lock (LockData)
             {
                 if (!ClientData.ContainsKey(clientID)) return null;
-             return CDDs.Compress(GetCDDs(clientID));
+             return AnkleByter.Compress(GetCDDs(clientID));
 
             }
         }

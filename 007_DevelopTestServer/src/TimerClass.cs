@@ -594,7 +594,7 @@ namespace DevelopTestServer
                             // An EASTRPARAM1 value of exactly 1 starts the scenario in Train mode.
                             // Any other value starts it in Test mode. Only the first sequence with
                             // a matching name is started.
-                            Program.mySimRoot.myModelPOS.StartScenario(Program.mySimRoot.myModelPOS.POSeqs.IndexOf(my), DBP.Dbl(ParamValue.EASTRPARAM1) == 1 ? SeqMode.Train : SeqMode.Test);
+                            Program.mySimRoot.myModelPOS.StartScenario(Program.mySimRoot.myModelPOS.POSeqs.IndexOf(my), DBP.Dbl(ParamValue.EASTRPARAM1) == 1 ? SeqMode.Learning : SeqMode.Testing);
                             found = true;
                             break;
                         }
