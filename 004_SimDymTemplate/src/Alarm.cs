@@ -87,7 +87,7 @@ namespace SimDymTemplate
                 }
                 else if (a.AlarmingType == TelmeNix.AlarmType.Advisory)
                 {
-                    Urgenciered++;
+                    Advisoried++;
 
                     if (Safeied == 1.0 || (a.Active == false))
                     { }
