@@ -30,7 +30,7 @@ namespace DevelopTestServer
       for (int i = 0; i < 4; i++)
         MyStringValues.Add(ParamValue.SPText1 + i, "");
       MyStringValues.Add(ParamValue.PVText, "");
-      D[ParamValue.ControlItemType] = (double)ControlItemType.DeviceController;
+      D[ParamValue.PointType] = (double)ControlItemType.DeviceController;
     }
 
     public DeviceController(string MyTitle)
