@@ -300,8 +300,9 @@ namespace TorsaTec
 		static public string GetMyDirectoryName(object whowantstoknow)
 		{
 			string location = whowantstoknow.GetType().Assembly.Location.Replace("file://", "");
-			// A location without a drive letter is turned into a UNC path.
-			if (location.Substring(1, 1) != ":")
+			// A location without a drive letter is turned into a UNC path, unless it is a rooted
+			// Unix path.
+			if (location.Substring(1, 1) != ":" && !location.StartsWith("/"))
 			{
 				location = GetValidUNCFromPath(location);
 			}
@@ -367,9 +368,6 @@ namespace TorsaTec
 		[ComVisible(false)]
 		public static string GetCommandArg(string[] args, string settingname)
 		{
-			// Fewer than two arguments always yields "", even when the only one matches.
-			if (args.Length < 2)
-				return "";
 			string[] delims = {"="};
 			foreach (string arg in args)
 			{
@@ -730,7 +728,7 @@ namespace TorsaTec
 			// Entries without a cn stay null, and Array.Sort places those nulls first.
 			string[] machines = new string[resultCol.Count];
 			int j = 0;
-			foreach(SearchResult resEnt in mySearcher.FindAll())
+			foreach(SearchResult resEnt in resultCol)
 			{
 				//"CN" is the dictionary key for Common-Name
 				if(resEnt.Properties["cn"].Count > 0)

@@ -1,0 +1,78 @@
+using System;
+using System.IO;
+using System.Xml;
+using TorsaTec;
+using Xunit;
+
+public class TorsaTecTests
+{
+	static string NewFolder()
+	{
+		string dir = Path.Combine(Path.GetTempPath(), "torsatec_" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(dir);
+		return dir;
+	}
+
+	static XmlDocument Xml(string xml)
+	{
+		XmlDocument doc = new XmlDocument();
+		doc.LoadXml(xml);
+		return doc;
+	}
+
+	static XmlElement Result(string scenario, string stoptime)
+	{
+		return Xml("<scenarioresult simulation=\"Boiler\" scenario=\"" + scenario + "\" instance=\"1\" username=\"ann\" stoptime=\"" + stoptime + "\" />").DocumentElement;
+	}
+
+	[Fact]
+	public void QueryScenariosListsTheCompressedScenariosFile()
+	{
+		string dir = NewFolder();
+		Directory.CreateDirectory(Path.Combine(dir, "Boiler"));
+		Assert.True(Util.SaveCompressedXmlFile(dir + @"\Boiler\scenarios.xmc", Xml("<scenarios><scenario name=\"Startup\" /><scenario name=\"Trip\" /></scenarios>"), false));
+
+		Util util = new Util();
+		Assert.Equal(new[] { "Boiler" }, util.QuerySimulations(dir + @"\"));
+		Assert.Equal(new[] { "Startup", "Trip" }, util.QueryScenarios(dir + @"\", "Boiler"));
+		Assert.Empty(util.QueryScenarios(dir, "Recovery"));
+	}
+
+	[Fact]
+	public void QueryScenarioResultReadsTheLogAndItsQueue()
+	{
+		string dir = NewFolder();
+		string log = dir + @"\LogFile.xmc";
+		Util util = new Util();
+		Assert.True(Util.AddElementToLogFile(log, Result("Startup", "1/2/2020 10:00:00"), false));
+
+		// While another holds the log, a result goes to a tolog_ queue file, where it is found.
+		using (new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.None))
+			Assert.True(Util.AddElementToLogFile(log, Result("Trip", "1/2/2020 11:00:00"), false));
+		Assert.Single(Directory.GetFiles(dir, "tolog_*.xmc"));
+		Assert.Contains("scenario=\"Trip\"", util.QueryScenarioResultSTR(log, "Boiler", "Trip", "1", "ann"));
+
+		// The next write merges the queue; of two results for one key the later stoptime stays.
+		Assert.True(Util.AddElementToLogFile(log, Result("Startup", "1/2/2020 12:00:00"), false));
+		Assert.True(Util.AddElementToLogFile(log, Result("Startup", "1/2/2020 09:00:00"), false));
+		Assert.Empty(Directory.GetFiles(dir, "*_*.xmc"));
+		Assert.Equal(2, Util.OpenCompressedXmlFile(log).SelectNodes("/results/scenarioresult").Count);
+		Assert.Contains("scenario=\"Trip\"", util.QueryScenarioResultSTR(log, "Boiler", "Trip", "1", "ann"));
+		Assert.Contains("12:00:00", util.QueryScenarioResultSTR(log, "Boiler", "Startup", "1", "ann"));
+		Assert.Equal("", util.QueryScenarioResultSTR(log, "Boiler", "Startup", "2", "ann"));
+	}
+
+	[Fact]
+	public void GetCommandArgFindsTheSetting()
+	{
+		Assert.Equal("Boiler", Util.GetCommandArg(new[] { "simulation=\"Boiler\"" }, "simulation"));
+		Assert.Equal("Trip", Util.GetCommandArg(new[] { "simulation=Boiler", "scenario=Trip" }, "scenario"));
+		Assert.Equal("", Util.GetCommandArg(new[] { "scenario=a=b", "instance=1" }, "scenario"));
+	}
+
+	[Fact]
+	public void GetMyDirectoryNameIsTheLibraryFolder()
+	{
+		Assert.Equal(Path.GetDirectoryName(typeof(Util).Assembly.Location), Util.GetMyDirectoryName(new Util()));
+	}
+}
