@@ -55,16 +55,16 @@ namespace Tests
             Assert.Null(ending);
             Assert.False(queue.GetAlarm("TI101").Active);
             queue.AcknowledgeAlarm(ref hi);
-            Assert.Equal(0, queue.Count);
+            Assert.Empty(queue);
 
             // An acknowledged alarm leaves as soon as it ends; a point holds one alarm at a time.
             Alarm lo = Raise(queue, "LI101", AlarmValue.LO, AlarmType.Advisory);
             Raise(queue, "LI101", AlarmValue.LOLO, AlarmType.Advisory);
-            Assert.Equal(1, queue.Count);
+            Assert.Single(queue);
             Alarm lolo = queue.GetAlarm("LI101");
             queue.AcknowledgeAlarm(ref lolo);
             queue.EndAlarm(ref lolo);
-            Assert.Equal(0, queue.Count);
+            Assert.Empty(queue);
 
             // Acknowledge all acknowledges the active alarms and drops the ended ones.
             Alarm gone = Raise(queue, "FI101", AlarmValue.HI, AlarmType.Advisory);
