@@ -1,5 +1,6 @@
 using System;
 using DevelopTestServer;
+using C = CommonUtility.CommonUtility;
 
 namespace SimDymTemplate
 {
