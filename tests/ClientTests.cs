@@ -1,0 +1,57 @@
+using System;
+using System.IO;
+using DevelopTestClient;
+using TelmeNix;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The client's start (006): the licence check in front of everything, and the baton.</summary>
+    public class ClientTests
+    {
+        [Fact]
+        public void LicenceCheckRefusesWithoutALicenceAndForAnotherMachinesLicence()
+        {
+            string file = SimSharpConfig.MachineSimDataFolder + "\\" + Constants.LicenseFileName;
+            bool kept = File.Exists(file);
+            if (kept) File.Move(file, file + ".kept");
+            try
+            {
+                // No licence: this machine's key is shown, and a code not made for it installs nothing.
+                string shownKey = null;
+                Assert.False(Program.IsLicensed(key => { shownKey = key; return "1234567890123"; }));
+                Assert.Equal(LicenseUniqueKey.Value(), shownKey);
+                Assert.False(File.Exists(file));
+                Assert.False(Program.IsLicensed(key => null));
+
+                // A licence installed for another key does not let the client start.
+                Assert.True(new License("1", "0").SaveToFile());
+                Assert.False(Program.IsLicensed(key => null));
+            }
+            finally
+            {
+                File.Delete(file);
+                if (kept) File.Move(file + ".kept", file);
+            }
+        }
+
+        [Fact]
+        public void MemoryMapBatonTakesOverOnlyAStaleBaton()
+        {
+            var map = new SopMemoryMap();
+            var held = new SopMemoryMap.SOPMemoryMapStructure { Version = 1, UniqueClientName = "other", DatetimeStamp = DateTime.Now };
+            map.WriteMemoryMap(held);
+            var baton = (IBaton)Activator.CreateInstance(typeof(Program).Assembly.GetType("DevelopTestClient.MemoryMapBaton"), PSASecurityRole.Operator);
+
+            baton.Run(null, "me");
+            Assert.False(baton.InHand());
+            Assert.Equal("other", baton.OwnerName());
+
+            held.DatetimeStamp = DateTime.Now.AddSeconds(-5);
+            map.WriteMemoryMap(held);
+            baton.Run(null, "me");
+            Assert.True(baton.InHand());
+            Assert.Equal("me", map.ReadMemoryMap().UniqueClientName);
+        }
+    }
+}
