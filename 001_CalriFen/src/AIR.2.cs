@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using GraphLib;
 using TelmeNix;
 
 namespace CalriFen {

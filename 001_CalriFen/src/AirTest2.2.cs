@@ -2104,59 +2104,5 @@ namespace CalriFen
 
         }
 
-	private TelmeNix.SimNumber PAsimnumber1;
-	private TelmeNix.SimNumber TAsimnumber1;
-	private TelmeNix.SimLabel TAModeLabel1;
-	private TelmeNix.SimBitmap PrecipAsimBitmap1;
-	private TelmeNix.SimBitmap PrecipBsimBitmap1;
-	private TelmeNix.SimNumber PrecipAsimNumber2;
-	private TelmeNix.SimNumber PrecipBimNumber2;
-	private TelmeNix.SimLabel PrecipAModeLabel;
-	private TelmeNix.SimLabel PrecipBModeLabel;
-	private TelmeNix.SimNumber FurnacePressureSimNumber;
-	private TelmeNix.SimNumber FurnaceO2SimNumber;
-	private TelmeNix.SimLabel FurnacePressureModeLabel;
-	private TelmeNix.SimBitmap SAsimBitmapDamper2;
-	private TelmeNix.SimBitmap PAsimBitmapDamper2;
-	private TelmeNix.SimNumber PAsimNumber3;
-	private TelmeNix.SimNumber SAsimNumber3;
-	private TelmeNix.SimNumber SAsimNumber4;
-	private TelmeNix.SimNumber PAsimNumber4;
-	private TelmeNix.SimLabel PAModeLabel2;
-	private TelmeNix.SimLabel SAModeLabel2;
-	private System.Windows.Forms.Label label80;
-	private TelmeNix.SimNumber PAAirHeaterSimNumber1;
-	private TelmeNix.SimNumber PAAirHeaterSimNumber2;
-	private TelmeNix.SimLabel PAModeLabel1;
-	private TelmeNix.SimBitmap PAsimBitmapFAN;
-	private TelmeNix.SimNumber PAsimNumber2;
-	private TelmeNix.SimBitmap TAsimBitmapFAN;
-	private TelmeNix.SimNumber TAsimNumber2;
-	private System.Windows.Forms.Label label1;
-	private TelmeNix.SimButton simButton18aaa;
-	private TelmeNix.SimLabelComplex simLabelComplex1;
-	private TelmeNix.SimButton simButton1;
-	private TelmeNix.SimVisibler simVisibler4;
-	private TelmeNix.SimNumber simNumber5;
-	private TelmeNix.SimVisibler simVisibler5;
-	private System.Windows.Forms.Label label2;
-	private TelmeNix.SimLabelComplex simLabelComplex2;
-	private System.Windows.Forms.Label PDlabelSARatio;
-	private System.Windows.Forms.Label PDlabelTARatio;
-	private System.Windows.Forms.Label PDlabelQARatio;
-	private System.Windows.Forms.Label PDlabelTotalAir;
-	private System.Windows.Forms.Label PDlabelPARatio;
-	private TelmeNix.SimNumber PDPAsimNumberRatio;
-	private TelmeNix.SimNumber PDSAsimNumberRatio;
-	private TelmeNix.SimNumber PDTAsimNumberRatio;
-	private TelmeNix.SimNumber PDQAsimNumberRatio;
-	private TelmeNix.SimNumber PDsimNumberTotalAir;
-	/// <summary>
-	/// The three flue gas readings share one column at x 1451, stacked 30 pixels apart from y 470
-	/// to 530.
-	/// </summary>
-	private TelmeNix.SimNumber STKSimNumber3;
-	private TelmeNix.SimNumber simNumber3;
-	private TelmeNix.SimNumber simNumber4;
 		}
 	}

@@ -1,4 +1,3 @@
-using GraphLib;
 using System.Windows.Forms;
 using System.ComponentModel;
 
@@ -57,6 +56,10 @@ namespace CalriFen
         private TelmeNix.SimNumber simNumber5;
         private TelmeNix.SimVisibler simVisibler5;
         private TelmeNix.SimLabelComplex simLabelComplex2;
+        /// <summary>
+        /// The three flue gas readings share one column at x 1451, stacked 30 pixels apart from y 470
+        /// to 530.
+        /// </summary>
         private TelmeNix.SimNumber STKSimNumber3;
         private TelmeNix.SimNumber simNumber3;
         private TelmeNix.SimNumber simNumber4;

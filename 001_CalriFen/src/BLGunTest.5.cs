@@ -248,7 +248,7 @@ namespace CalriFen
             base.Controls.Add(this.simButton19);
             base.Name = "BLGunTest";
             base.Size = new Size(0x6b8, 0x36b);
-            base.Load += new EventHandler(this.BLGunTest_Load);
+            base.Load += new EventHandler(this.BLTest_Load);
             this.G6.ResumeLayout(false);
             this.panel21.ResumeLayout(false);
             this.G4.ResumeLayout(false);

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using TelmeNix;
+using C = CommonUtility.CommonUtility;
 
 namespace CalriFen
 {

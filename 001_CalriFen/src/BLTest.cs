@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using PSAGraphicsLib;
+using C = CommonUtility.CommonUtility;
 using TelmeNix;
 
 namespace CalriFen

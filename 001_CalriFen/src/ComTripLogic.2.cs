@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Timers;
 using System.Windows.Forms;
-using GraphLib;
 using TelmeNix;
 
 namespace CalriFen

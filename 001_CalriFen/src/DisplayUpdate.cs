@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using TelmeNix;
+using C = CommonUtility.CommonUtility;
 
 namespace CalriFen
 {
@@ -70,17 +71,15 @@ namespace CalriFen
             else
                 BlankMe(ref g, ref UpdateThisHere);
             //-----------------------
-            if (me.OldValue != tmpValue)
+            if (cdd != null && me.OldValue != tmpValue)
             {
-                // This reads cdd even on the path where cdd was null above, so that path depends
-                // on OldValue equalling the default 0 to skip this block.
                 if (cdd.ErrorValue != QualityValue.AllGood)
                     BlankMe(ref g, ref UpdateThisHere);
                 else
                     UpdateThisHere = true;
             }
             //-----------------------
-            if (me.AlarmEnabled)
+            if (cdd != null && me.AlarmEnabled)
             {
                 AlarmValue tmpAlarmValue = cdd.AlarmValue;
                 //-------------------------

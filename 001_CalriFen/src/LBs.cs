@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using TelmeNix;
-using GraphLib;
+using C = CommonUtility.CommonUtility;
 
 namespace CalriFen
 {

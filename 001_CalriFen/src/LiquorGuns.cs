@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using PSA;
-using PSA.ControlsPID;
-using PSA.Plant;
-using PSA.Plant.PSA_Machine;
+using C = CommonUtility.CommonUtility;
 using TelmeNix;
 
 

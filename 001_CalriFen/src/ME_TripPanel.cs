@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using TelmeNix;
-using GraphLib;
 using System.Timers;
 
 namespace CalriFen

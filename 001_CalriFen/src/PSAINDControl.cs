@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using TelmeNix;
+using C = CommonUtility.CommonUtility;
 
 namespace CalriFen
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using GraphLib;
+using C = CommonUtility.CommonUtility;
 using TelmeNix;
 
 namespace CalriFen

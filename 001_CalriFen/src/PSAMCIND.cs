@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
+using CommonValues = CommonUtility.CommonUtility;
 
 namespace CalriFen
 {

@@ -1,3 +1,4 @@
+using C = CommonUtility.CommonUtility;
 namespace CalriFen
 {
 	public partial class PSAMCINT : TelmeNix.SimPanel

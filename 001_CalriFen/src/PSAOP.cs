@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using TelmeNix;
+using C = CommonUtility.CommonUtility;
  
 namespace CalriFen
 {

@@ -1,16 +1,10 @@
 using CommonUtility;
-using PSACommonWeb;
-using PSADataAccess.Sim;
-using PSADataAccessPTD;
 using TelmeNix;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PSACommon;
 using C = CommonUtility.CommonUtility;
-using PSACommUtils;
-using GraphLib;
 
 namespace CalriFen
 {
