@@ -130,18 +130,13 @@ namespace CalriFen
 
         /// <summary>
         /// simRunMethod2 names this method: each trend is redrawn from the history its
-        /// SimHistoricalData controls last fetched.
+        /// SimHistoricalData control last fetched (none until the client hands it the server).
         /// </summary>
         private void UpdateTrend()
         {
-            PlotHistory(trend1, simHistoricalData100FC222, simHistoricalData100FI231);
-            PlotHistory(trend2, simHistoricalData100LC211);
-            PlotHistory(trend3, simHistoricalData100PC105, simHistoricalData100PC105OP);
-        }
-
-        private static void PlotHistory(GraphLib.PlotterDisplayEx trend, params SimHistoricalData[] history)
-        {
-            // TODO GraphLib API
+            trend1.Plot(simHistoricalData100FC222.TrendDescription, simHistoricalData100FC222.Values, simHistoricalData100FC222.TrendYMin, simHistoricalData100FC222.TrendYMax);
+            trend2.Plot(simHistoricalData100LC211.TrendDescription, simHistoricalData100LC211.Values, simHistoricalData100LC211.TrendYMin, simHistoricalData100LC211.TrendYMax);
+            trend3.Plot(simHistoricalData100PC105.TrendDescription, simHistoricalData100PC105.Values, simHistoricalData100PC105.TrendYMin, simHistoricalData100PC105.TrendYMax);
         }
 
         private void T4simNumberALO_Load(object sender, EventArgs e) { }
