@@ -109,6 +109,13 @@ namespace TelmeNix
     {
     }
 
+    /// <summary>Which control a SimVisibler shows or hides: its parent or ControlToMakeVisible.</summary>
+    public enum MakeVisibleType
+    {
+        ParentControl = 0,
+        AnotherControl = 1
+    }
+
     /// <summary>
     /// The bits of a whole number held in a double (exact up to 2^53): member xN is bit N. DB
     /// addresses them by name, "x" + N.

@@ -108,6 +108,32 @@ namespace TelmeNix
         string LastScreenSwappedFrom { get; set; }
     }
 
+    /// <summary>A screen that remembers the screen it was last navigated from.</summary>
+    public interface IKnowLastScreenNavigatedFrom
+    {
+        string LastScreenNavigatedFrom { get; set; }
+    }
+
+    /// <summary>The screen DLL's list of screens for the host's screen test.</summary>
+    public interface ISimSharpUnitTest
+    {
+        string[] getScreenNames();
+    }
+
+    /// <summary>
+    /// A slider whose range comes from the values of two other controls (TopControl,
+    /// BottomControl); the display redraws it when its value or either limit moves.
+    /// </summary>
+    public interface ISimSlider
+    {
+        Control TopControl { get; set; }
+        Control BottomControl { get; set; }
+        double TopVal { get; set; }
+        double BottomVal { get; set; }
+        double OldValue { get; set; }
+        bool Inited { get; set; }
+    }
+
     /// <summary>An object drawn on a schematic console (SchemaObj).</summary>
     public interface IHoneywellObj
     {
@@ -130,7 +156,11 @@ namespace TelmeNix
     /// <summary>The screen DLL's display logic that SimTemplate hands each control update to.</summary>
     public interface IDisplayClass
     {
+        /// <summary>The screen size the screens are drawn for.</summary>
+        System.Drawing.Size GetResolution();
         void UpdateDisplay(SimControlCommon me, ControlDisplayData cdd);
+        /// <summary>Whether this client sounds the alarms (SimSound plays only while it is set).</summary>
+        bool AlarmBaton { get; set; }
     }
 
     /// <summary>Read access to a server control point's values.</summary>

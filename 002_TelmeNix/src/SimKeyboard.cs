@@ -1,13 +1,12 @@
 using System;
-using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace TelmeNix
 {
     /// <summary>
-    /// Stand-in for the operator-console keyboard, a serial device with keys and alarm lamps. There
-    /// is no console here: Port is a serial port that is never opened, so no key code ever arrives
-    /// and lamp commands go nowhere.
+    /// The operator-console keyboard, a device with keys and alarm lamps on a serial port: key
+    /// codes read from the port are decoded by ProcessByte (the plant's subclass, 001's Kybd), and
+    /// lamp commands are written to it. The device itself is stubs/SimKeyboard's stand-in.
     /// </summary>
     public class SimKeyboard
     {
@@ -38,12 +37,12 @@ namespace TelmeNix
         /// <summary>The key that code stands for, or Keys.None when ProcessByte left it to a subclass.</summary>
         protected Keys m_Key = Keys.None;
 
-        private readonly SerialPort m_port = new SerialPort();
+        private readonly ConsoleKeyboardDevice m_port = new ConsoleKeyboardDevice();
         /// <summary>Whether key codes are taken; SimSchema stops listening while it reads a prompt.</summary>
         private bool m_listening = false;
 
-        /// <summary>The console's serial port; never opened here.</summary>
-        public SerialPort Port
+        /// <summary>The console on its serial port.</summary>
+        public ConsoleKeyboardDevice Port
         {
             get { return m_port; }
         }
@@ -56,9 +55,10 @@ namespace TelmeNix
 
         public ISimHotKeyHandler HotKeyHandler { get; set; }
 
-        /// <summary>Opens the console. With no console here the port stays closed; listening starts.</summary>
+        /// <summary>Opens the console's port; listening starts.</summary>
         public virtual void Open()
         {
+            m_port.Open();
             m_listening = true;
         }
 
@@ -79,7 +79,7 @@ namespace TelmeNix
             m_listening = false;
         }
 
-        /// <summary>Reads the key codes waiting on the port and processes each; none arrive here.</summary>
+        /// <summary>Reads the key codes waiting on the port and processes each.</summary>
         public virtual void Poll()
         {
             if (!m_listening || !m_port.IsOpen)

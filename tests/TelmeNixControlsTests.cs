@@ -1,0 +1,79 @@
+using System;
+using System.Diagnostics;
+using System.Reflection;
+using System.Windows.Forms;
+using TelmeNix;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The controls on a screen in a client window, as the client holds them (needs a display).</summary>
+    public class TelmeNixControlsTests
+    {
+        /// <summary>The client window: it grants every role and is the topmost screen's parent.</summary>
+        class Client : Form, ISimClientInterface
+        {
+            public bool Auth(PSASecurityRole requestedrole) { return true; }
+            public Assembly GetScreenAssembly() { return GetType().Assembly; }
+            public string GetScreenDLLName() { return "Tests.dll"; }
+            public bool IWannaDie { get { return false; } }
+        }
+
+        /// <summary>A screen with a private refresh method, as 001's screens have.</summary>
+        class Screen : SimPanel
+        {
+            public int Updates;
+            private void UpdateSim() { Updates++; }
+        }
+
+        static void Click(Control c)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        [Fact]
+        public void SimButtonClickForcesItsValueIntoTheCommandTheScreenRaises()
+        {
+            var client = new Client();
+            var screen = new Screen();
+            var button = new SimButton();
+            client.Controls.Add(screen);
+            screen.Controls.Add(button);
+            button.PointName = "FIC101";
+            button.PointParameter = ParamValue.OP;
+            button.LeftClickBehavior = DisplayObjectBehavior.ForceValueToControlPoint;
+            button.ForceValueTo = 37.5;
+            button.DataObject = new ControlDisplayData(button);
+            IDisplayObjectInterface sender = null;
+            ControlDisplayData sent = null;
+            screen.CommandEvent += (s, cdd) => { sender = s; sent = cdd; };
+
+            Click(button);
+
+            Assert.Same(button, sender);
+            double value = 0;
+            sent.GetValue(ref value);
+            Assert.Equal(37.5, value);
+            Assert.Equal("FIC101", sent.ControlName);
+            Assert.Equal(ParamValue.OP, sent.ParamValue);
+        }
+
+        [Fact]
+        public void SimRunMethodRunsItsScreensPrivateMethodWhileShown()
+        {
+            var client = new Client();
+            var screen = new Screen();
+            var run = new SimRunMethod();
+            run.CustomMethodName = "UpdateSim";
+            screen.Controls.Add(run);
+            client.Controls.Add(screen);
+            client.Show();
+            var clock = Stopwatch.StartNew();
+            while (screen.Updates < 2 && clock.ElapsedMilliseconds < 5000)
+                Application.DoEvents();
+            client.Close();
+
+            Assert.True(screen.Updates >= 2);
+        }
+    }
+}
