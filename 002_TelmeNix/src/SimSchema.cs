@@ -2675,6 +2675,7 @@ namespace TelmeNix
         {
             if (m_SimKybd == null)
                 return;
+            m_SimKybd.Poll();
         }
 
         public bool BlinkState
