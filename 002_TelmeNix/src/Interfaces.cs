@@ -204,6 +204,7 @@ namespace TelmeNix
     public interface PLCSystem
     {
         void Execute();
+        PLCValues Values { get; }
     }
 
     /// <summary>
