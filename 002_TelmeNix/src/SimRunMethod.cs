@@ -5,10 +5,10 @@ using System.Windows.Forms;
 namespace TelmeNix
 {
     /// <summary>
-    /// Runs its screen's own refresh method: while the control is shown, every half second it
-    /// calls the parent's parameterless method named in CustomMethodName (a screen's private
-    /// UpdateSim or UpdateTrend, which restyles the screen from the values its other controls
-    /// hold). A name the parent lacks stops the calls.
+    /// Runs its screen's own refresh method: from the screen's first showing until it is closed,
+    /// every half second it calls the parent's parameterless method named in CustomMethodName (a
+    /// screen's private UpdateSim or UpdateTrend, which restyles the screen from the values its
+    /// other controls hold). A name the parent lacks stops the calls.
     /// </summary>
     public class SimRunMethod : SimControlCommon
     {
