@@ -188,7 +188,11 @@ namespace DevelopTestClient
             panel.ChangedControlNameEvent += changedname => { Globals.Server.Object.ChangeControlName(changedname); Subscribe(); };
             panel.ChangedControlNamesEvent += changednames => { Globals.Server.Object.ChangeControlNames(changednames); Subscribe(); };
             panel.SwapScreenEvent += newScreenName => Subscribe();
-            panel.NavEvent += navobject => panel.RaiseSwapScreenEvent(navobject.ToScreen);
+            panel.NavEvent += navobject =>
+            {
+                if (panel is IKnowLastScreenNavigatedFrom) ((IKnowLastScreenNavigatedFrom)panel).LastScreenNavigatedFrom = panel.ScreenName;
+                panel.RaiseSwapScreenEvent(navobject.ToScreen);
+            };
             panel.LaunchWindowEvent += LaunchWindow;
         }
 
