@@ -782,6 +782,7 @@ namespace TelmeNix
         // Other names the code reads as the same key (Title, pvTAG, TagName, TAG, Tag, ALIASNAME, TAGID = NAME; POINTTYPE = PointType; WINDOW_TO_LAUNCH = FaceplateType; AREA = Area).
         POINTTYPE = PointType, ALIASNAME = NAME, TAG = NAME, TAGID = NAME, Tag = NAME, TagName = NAME, Title = NAME,
         pvTAG = NAME, WINDOW_TO_LAUNCH = FaceplateType, AREA = Area,
+        AckAlarm = AlarmAcknowledgeRequest, AckAll = AcknowledgeAllAlarms, Mute = MuteSound, // SimServer's names of what the alarm controls send
         // SimCommandPoint: 005 writes EV4, Name and MsgClass, 001 Training writes SP, TimerClass reads ER_ALARM_STATUS, ASTRPARAM1 and EASTRPARAM1, ControlNode writes NewData, STRING1 and ANALOG1.
         ER_ALARM_STATUS = 4, NewData = 4, ANALOG1 = 18, EASTRPARAM1 = 18, ASTRPARAM1 = 1455, Name = 1455,
         STRING1 = 1455,
@@ -1707,12 +1708,12 @@ namespace TelmeNix
         // Names no block holds and nothing numbers: each is a slot of its own that no other name shares.
         A = 5, AM_Mode = 5, Alarm = 5, AlarmValue = 5, BLOCKTYPE = 5, Command = 5, ConfigType = 5,
         ControlItemType = 5, ER_ACTIVE_DELTA = 5, ExecutionFlag = 5, FOXBOROFLAGSSTART = 5, I1 = 5, IsAlarming = 5,
-        MSG = 5, MaintenanceTuning06 = 5, Mode = 5, Mute = 5, SCANPERIOD = 5, SCAN_INTERVAL = 5,
-        SelectParentList = 5, Time = 5, Timefactor = 5, TypeNumber = 5, pvUNSET = 5, ALM_ENABLE = 6, AckAlarm = 6,
+        MSG = 5, MaintenanceTuning06 = 5, Mode = 5, SCANPERIOD = 5, SCAN_INTERVAL = 5,
+        SelectParentList = 5, Time = 5, Timefactor = 5, TypeNumber = 5, pvUNSET = 5, ALM_ENABLE = 6,
         AlarmState = 6, AlarmUpdateTime = 6, AlgCount = 6, BLKTYPE = 6, DO = 6, Dev = 6, FOXBOROFLAGSMEMORY = 6,
         ItemType = 6, Kc = 6, LinkInput = 6, LoadInitialStateFile = 6, OPValue = 6, Output01 = 6, PLCDO1 = 6,
         RawOut = 6, Safe = 6, ScanCounter = 6, Status = 6, TYPICAL = 6, Theta = 6, USER_SCRATCH_VALUE = 6,
-        ALM_HIGH_TYPE = 7, AckAll = 7, AlarmActive = 7, BO = 7, Bias = 7, CONTYPE = 7, CV = 7, DIRACT = 7,
+        ALM_HIGH_TYPE = 7, AlarmActive = 7, BO = 7, Bias = 7, CONTYPE = 7, CV = 7, DIRACT = 7,
         Deviation = 7, ER = 7, FOXBOROSTATUSTIME = 7, HandlerRate = 7, INS = 7, LinkInvert = 7, MODATTR = 7,
         NMBRINPT = 7, PIDSP = 7, PVEUInput = 7, PVManual = 7, PerfInput03 = 7, ALMSTATE = 8, ALM_HIGH_INPUT = 8,
         Alarming = 8, Alarms = 8, CT = 8, Cycle = 8, GroupType = 8, IsDLEnabled = 8, MIN_OUT = 8, OSRANGE = 8,

@@ -9,6 +9,7 @@ namespace DevelopTestServer
 	using System.Collections;
     using System.Collections.Generic;
 	using System.Configuration;
+	using System.Linq;
 	using TelmeNix;
 	using WELRATIXSecurityRole = TelmeNix.PSASecurityRole;
 
@@ -629,7 +630,8 @@ namespace DevelopTestServer
                 return;
             }
 
-            ControlDisplayData[] OrgDisps =(ControlDisplayData[])myScreens[ScreenName];
+            ControlDisplayData[] OrgDisps =(ControlDisplayData[])myScreens[ScreenName] ?? new ControlDisplayData[0];  // an overlay registers an unknown screen
+            if (!myScreenCounter.ContainsKey(ScreenName)) myScreenCounter[ScreenName] = 1;
 
             ControlDisplayData[] AddedDisps = new ControlDisplayData[OrgDisps.Length + disps.Length];
             Array.Copy(OrgDisps, 0, AddedDisps, 0, OrgDisps.Length);
@@ -672,7 +674,7 @@ namespace DevelopTestServer
                 }
             }
             
-            ControlDisplayData[] disps = (ControlDisplayData[])myScreens[ScreenName];
+            ControlDisplayData[] disps = (ControlDisplayData[])myScreens[ScreenName] ?? new ControlDisplayData[0];
 
             List<ControlDisplayData> cdds = new List<ControlDisplayData>();
 
@@ -787,6 +789,7 @@ namespace DevelopTestServer
                 {
                     ClientData[clientId].CDDs.Add(c);
                 }
+                RegisterScreens(cDDs);
                 UpdateValues();
             }
         }
@@ -847,6 +850,24 @@ namespace DevelopTestServer
 
         public void UnsubscribeFromList(int clientID, string pointName, ParamValue parameter)
         {
+            lock (LockData)
+            {
+                ClientData[clientID].CDDs.RemoveAll(v => v.ControlName == pointName && v.ParamValue == parameter);
+            }
+        }
+
+        // A subscription registers the screens it shows under their schema names, with the number
+        // of clients showing each, for the overlays, the name changes and UnLoadScreen.
+        private void RegisterScreens(ControlDisplayData[] cDDs)
+        {
+            lock (myScreenLock)
+            {
+                foreach (var screen in cDDs.Where(c => c.SchemaScreen != "").GroupBy(c => c.SchemaScreen))
+                {
+                    myScreens[screen.Key] = screen.ToArray();
+                    myScreenCounter[screen.Key] = ClientData.Values.Count(d => d.CDDs.Exists(c => c.SchemaScreen == screen.Key));
+                }
+            }
         }
 
 
