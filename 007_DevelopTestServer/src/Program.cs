@@ -1,6 +1,13 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Tcp;
+using System.Runtime.Serialization.Formatters;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -66,12 +73,55 @@ namespace DevelopTestServer
         public static string SystemDebugLog = "";
         public static int PLCBoolThreshold = 1000;
 
+        /// <summary>
+        /// One engine a machine. Without its database (SimSharpAdmin beside the simulation's folder)
+        /// the engine closes, as DB says.
+        /// </summary>
         [STAThread]
         static void Main()
         {
+            if (Helper.SimSharpEngineAlreadyRunning())
+            {
+                Logger.Log(1001, LogLevel.Warning, false, "SimSharpEngine is already running.");
+                return;
+            }
             Application.EnableVisualStyles();
-            MyForm = new frmSimServer();
+            if (!DB.EnsureDatabase()) return;
+            DB.GetSimulationID();
+            if (!StartEngine()) return;
             Application.Run(MyForm);
+        }
+
+        /// <summary>What Main does before the message loop: the main window, which starts the simulation.</summary>
+        public static bool StartEngine()
+        {
+            MyForm = new frmSimServer();
+            return MyForm.Start();
+        }
+
+        /// <summary>
+        /// Creates the model: the class named by the setting SimulationClass from the assembly file
+        /// of the setting SimulationDLL in the given folder.
+        /// </summary>
+        public static ISimulation LoadSimulation(string folder)
+        {
+            Assembly model = Assembly.LoadFrom(Path.Combine(folder, SimSharpConfig.GetString("SimulationDLL")));
+            return (ISimulation)Activator.CreateInstance(model.GetType(SimSharpConfig.GetString("SimulationClass"), true));
+        }
+
+        /// <summary>
+        /// Offers the server to the clients at tcp://ServerName:ServerPort/SimServer. The channel
+        /// also carries calls back to the clients (the broadcast relays they hand in).
+        /// </summary>
+        public static void RegisterSimServer(SimServer server)
+        {
+            BinaryServerFormatterSinkProvider serverSinks = new BinaryServerFormatterSinkProvider();
+            serverSinks.TypeFilterLevel = TypeFilterLevel.Full;
+            Hashtable channel = new Hashtable();
+            channel["port"] = (int)SimSharpConfig.GetDouble("ServerPort", false, 8085);
+            channel["machineName"] = SimSharpConfig.GetString("ServerName", false, "localhost");
+            ChannelServices.RegisterChannel(new TcpChannel(channel, new BinaryClientFormatterSinkProvider(), serverSinks), false);
+            RemotingServices.Marshal(server, "SimServer");
         }
 
         /// <summary>True while fast-forward cycles remain (the broadcast to clients waits meanwhile).</summary>

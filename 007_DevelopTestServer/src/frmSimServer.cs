@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using TorsaTec;
@@ -8,8 +9,10 @@ using TelmeNix;
 namespace DevelopTestServer
 {
     /// <summary>
-    /// The server's main window (Program.MyForm): it owns the engine loop's timer, which fires
-    /// TimerClass.FireTimer with Program.TimerFlag, and the saved dynamic states in its folder.
+    /// The server's main window (Program.MyForm): it starts the simulation, owns the engine loop's
+    /// timer, which fires TimerClass.FireTimer with Program.TimerFlag, shows the engine's status,
+    /// opens the debug windows, and knows the saved dynamic states in its folder. With the setting
+    /// RunInTray it waits in the notification area instead of the taskbar.
     /// </summary>
     public class frmSimServer : Form
     {
@@ -19,10 +22,50 @@ namespace DevelopTestServer
         private System.Threading.Timer engineTimer;
         private TimerClass engine = new TimerClass(10, 1);
         private int periodms = 100;
+        private Label status = new Label();
+        private NotifyIcon tray = new NotifyIcon();
 
         public frmSimServer()
         {
             Text = "SimSharpEngine";
+            Icon = SystemIcons.Application;
+            ClientSize = new Size(420, 140);
+            status.Dock = DockStyle.Fill;
+            status.TextAlign = ContentAlignment.MiddleCenter;
+            Controls.Add(status);
+            MenuStrip menu = new MenuStrip();
+            ToolStripMenuItem engineMenu = new ToolStripMenuItem("Engine");
+            engineMenu.DropDownItems.Add("Pause", null, (s, e) => Pause());
+            engineMenu.DropDownItems.Add("Resume", null, (s, e) => Resume());
+            engineMenu.DropDownItems.Add("Exit", null, (s, e) => KillMe());
+            ToolStripMenuItem debugMenu = new ToolStripMenuItem("Debug");
+            debugMenu.DropDownItems.Add("Terminal", null, (s, e) => (Program.MyDebugTerminal = new frmDebugTerminal()).Show());
+            debugMenu.DropDownItems.Add("Model", null, (s, e) => (Program.MyModelDebug = new frmModelDebug((Program.mySimmyBaby as ISimKing) ?? Program.mySimRoot.DymolaAPI)).Show());
+            debugMenu.DropDownItems.Add("Model items", null, (s, e) => new frmModelItemsDebug().Show());
+            debugMenu.DropDownItems.Add("PLC", null, (s, e) => new frmPLCDebug().Show());
+            debugMenu.DropDownItems.Add("Sim objects", null, (s, e) => new frmSimObjDebug().Show());
+            debugMenu.DropDownItems.Add("Honeywell points", null, (s, e) => (Program.MyHoneyDebugForm = new frmHoneywellDebug()).Show());
+            debugMenu.DropDownItems.Add("Sim events", null, (s, e) => (Program.MySimEventsForm = new frmSimEvents()).Show());
+            debugMenu.DropDownItems.Add("Evaluate states", null, (s, e) => new SetUpEvaluateStates().Show());
+            menu.Items.AddRange(new ToolStripItem[] { engineMenu, debugMenu });
+            Controls.Add(menu);
+            MainMenuStrip = menu;
+
+            // The window shows the engine's status every second.
+            Timer statusTimer = new Timer();
+            statusTimer.Interval = 1000;
+            statusTimer.Tick += (s, e) => UpdateGUI();
+            statusTimer.Start();
+
+            if (SimSharpConfig.GetBoolean("RunInTray", false, false))
+            {
+                tray.Icon = Icon;
+                tray.Text = Text;
+                tray.Visible = true;
+                tray.DoubleClick += (s, e) => { ShowInTaskbar = true; WindowState = FormWindowState.Normal; };
+                ShowInTaskbar = false;
+                WindowState = FormWindowState.Minimized;
+            }
         }
 
         public string MyDirectoryName
@@ -48,11 +91,46 @@ namespace DevelopTestServer
             return Array.IndexOf(getDynamicStates(), name) >= 0;
         }
 
-        /// <summary>Starts the engine loop.</summary>
+        /// <summary>
+        /// Starts the simulation once: the control points of ControlNodeFile and their blocks, the
+        /// PLC, the model failures, the history points of the settings, the training sequences of
+        /// Training.json, the scenarios, the model and its engine, SimServer for the clients, then
+        /// the engine loop. A later call (SimServer.Start from a client) finds it running.
+        /// </summary>
         public bool Start()
         {
-            if (engineTimer == null)
-                engineTimer = new System.Threading.Timer(engine.FireTimer, Program.TimerFlag, 0, periodms);
+            if (engineTimer != null) return true;
+            SimRoot root = Program.mySimRoot;
+            string err = "";
+            try
+            {
+                root.MyControlNode = new ControlNode(Util.OpenCompressedXmlFile(Path.Combine(MyDirectoryName, SimSharpConfig.GetString("ControlNodeFile"))).DocumentElement);
+                root.MyControlNode.InitializeAllPoints();
+                root.MyPLCNode = new PLCNode();
+                root.myModelEvents = new ModelEvents();
+                root.myHistoricalData = new HistoricalData();
+                foreach (PointNameParameterPair pair in SimSharpConfig.GetHistoricalPointsFromConfig())
+                    root.myHistoricalData.AddControlPoint(new HistoricalValues(pair), root.MyControlNode);
+                // Without Training.json there are no training sequences yet.
+                root.myModelPOS = Sucker.DeserializeFromJSON<POS>(MyDirectoryName, Constants.ScenariosFileName, ref err) ?? new POS();
+                root.myModelPOS.Initialize();
+                string scenarios = SimSharpConfig.GetString("ScenarioFile");
+                if (File.Exists(scenarios)) Program.MyScenarios = Util.OpenCompressedXmlFile(scenarios);
+
+                Program.mySimmyBaby = Program.LoadSimulation(MyDirectoryName);
+                root.DymolaAPI = SimSharpConfig.GetBoolean("UseFMI") ? new clsDymolaFMI() : new clsDymolaAPI();
+                root.DymolaAPI.DLLname = SimSharpConfig.GetString("PSADymDLLname");
+                root.DymolaAPI.initialize(root);
+
+                root.MySimServer = new SimServer();
+                Program.RegisterSimServer(root.MySimServer);
+            }
+            catch (Exception e)
+            {
+                Logger.Log(1002, LogLevel.Fatal, false, "The simulation could not start.", e);
+                return false;
+            }
+            engineTimer = new System.Threading.Timer(engine.FireTimer, Program.TimerFlag, 0, periodms);
             return true;
         }
 
@@ -78,13 +156,21 @@ namespace DevelopTestServer
         {
             if (engineTimer != null) engineTimer.Dispose();
             engineTimer = null;
-            Application.Exit();
+            tray.Visible = false;
+            // The engine loop and the clients call this from their own threads.
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)Application.Exit);
+            else Application.Exit();
         }
 
         public void UpdateGUI()
         {
             if (IsHandleCreated)
-                BeginInvoke((MethodInvoker)delegate { Text = "SimSharpEngine - " + Program.MyServerStatus; });
+                BeginInvoke((MethodInvoker)delegate
+                {
+                    Text = "SimSharpEngine - " + Program.MyServerStatus;
+                    status.Text = Program.MyServerStatus + Environment.NewLine + "Model steps: " + Program.mySimRoot.DebugData[8]
+                        + Environment.NewLine + "Clients: " + (Program.mySimRoot.MySimServer == null ? 0 : Program.mySimRoot.MySimServer.GetClientDataCount());
+                });
         }
 
         public void FastForward(int cycles)
