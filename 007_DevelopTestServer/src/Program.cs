@@ -88,7 +88,11 @@ namespace DevelopTestServer
             Application.EnableVisualStyles();
             if (!DB.EnsureDatabase()) return;
             DB.GetSimulationID();
-            if (!StartEngine()) return;
+            if (!StartEngine())
+            {
+                MessageBox.Show("The simulation could not start (see the log). SimSharp will now close.");
+                return;
+            }
             Application.Run(MyForm);
         }
 
