@@ -29,14 +29,14 @@ namespace TelmeNix
             mailFrom = "simlog@logmail.example";
             SMTPusername = "smtp@logmail.example";
             SMTPpassword = "<SMTP_PASSWORD>";
-            SMTPserver = "smtp.logmail.example";
-            SMTPport = 587;
+            SMTPserver = SimSharpConfig.GetString("SMTPServer", false, "smtp.logmail.example");
+            SMTPport = (int)SimSharpConfig.GetDouble("SMTPPort", false, 587);
             try
             {
                 client = new System.Net.Mail.SmtpClient();
                 client.Port = SMTPport;
                 client.Host = SMTPserver;
-                client.EnableSsl = true;
+                client.EnableSsl = SimSharpConfig.GetBoolean("SMTPEnableSsl", false, true);
                 client.Timeout = 10000;
                 client.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
                 client.UseDefaultCredentials = false;

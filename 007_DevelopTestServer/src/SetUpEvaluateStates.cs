@@ -67,6 +67,23 @@ namespace DevelopTestServer
             Y = cboStates.Top + cboStates.Height + 25;
         }
 
+        /// <summary>
+        /// Edits the state ranges of the loaded scenario's evaluations by state, one dialog each,
+        /// and saves the scenario to the scenarios file.
+        /// </summary>
+        public static void EditCurrentScenario()
+        {
+            SimScenario scenario = Program.mySimmyBaby == null ? null : Program.mySimmyBaby.CurrentScenario;
+            List<SimScenarioEventEvaluateByState> evaluations = new List<SimScenarioEventEvaluateByState>();
+            if (scenario != null)
+                foreach (SimScenarioEvent se in scenario.SimScenarioEvents)
+                    if (se is SimScenarioEventEvaluateByState) evaluations.Add((SimScenarioEventEvaluateByState)se);
+            if (evaluations.Count == 0) { MessageBox.Show("The loaded scenario has no evaluation by state."); return; }
+            foreach (SimScenarioEventEvaluateByState evie in evaluations)
+                using (SetUpEvaluateStates f = new SetUpEvaluateStates(Program.mySimRoot.MyControlNode, evie)) f.ShowDialog();
+            scenario.Save(Program.MyScenarios);
+        }
+
         private void cboStates_SelectedIndexChanged(object sender, EventArgs e)
         {
             int ilimit = 0;

@@ -73,7 +73,7 @@ namespace DevelopTestServer
         /// </summary>
         public static KeyValuePair<string,double> GetVarName(string varname)
         {
-            if (MySim == null) MySim = Program.mySimmyBaby as ISimKing;
+            if (MySim == null) MySim = (Program.mySimmyBaby as ISimKing) ?? Program.mySimRoot.DymolaAPI;
             if (MySim == null) return new KeyValuePair<string, double>("",1);
             foreach (string s in MySim.VariableNames)
             {

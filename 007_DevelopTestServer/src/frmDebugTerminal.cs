@@ -40,6 +40,14 @@ namespace DevelopTestServer
             InitializeComponent();
         }
 
+        /// <summary>Opens the terminal, or brings the open one forward (Program.MyDebugTerminal holds it while open).</summary>
+        public static void Open()
+        {
+            if (Program.MyDebugTerminal == null) Program.MyDebugTerminal = new frmDebugTerminal();
+            Program.MyDebugTerminal.Show();
+            Program.MyDebugTerminal.Activate();
+        }
+
         //===========================================================
         //=========KEYBOARD EVENTS...Constructor event handlers======
         //===========================================================

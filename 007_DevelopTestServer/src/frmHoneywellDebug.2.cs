@@ -29,7 +29,7 @@ namespace DevelopTestServer
                 //label1
                 LOGICDetaillabel1.Text = getLOGICIDtext((int)Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(269 + LOGICDetailAlgPosition - 1)));
                 //label2
-                LOGICDetaillabel2.Text = "SO" + LOGICDetailAlgPosition.ToString() + " (" + (45 + LOGICDetailAlgPosition).ToString() + ")";
+                LOGICDetaillabel2.Text = "SO" + LOGICDetailAlgPosition.ToString() + " (" + (44 + LOGICDetailAlgPosition).ToString() + ")";
                 //label4
                 LOGICDetaillabel4.Text = "# " + LOGICDetailAlgPosition.ToString();
                 //label5 9 13
@@ -268,7 +268,7 @@ namespace DevelopTestServer
             }
         }
         /// <summary>
-        /// Sets parameter 151 to 1, turning manual process value on.
+        /// Sets PVSOURCE (151) to 1: TDC3000REGCL takes its PV from its input again.
         /// </summary>
         private void button10_Click(object sender, EventArgs e)
         {
@@ -282,7 +282,7 @@ namespace DevelopTestServer
             }
         }
         /// <summary>
-        /// Sets parameter 151 to 0, turning manual process value off.
+        /// Sets PVSOURCE (151) to 0: TDC3000REGCL takes the manual PV (152).
         /// </summary>
         private void button9_Click(object sender, EventArgs e)
         {

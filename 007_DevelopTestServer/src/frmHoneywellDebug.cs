@@ -15,6 +15,14 @@ namespace DevelopTestServer
             InitializeComponent();
         }
 
+        /// <summary>Opens the window, or brings the open one forward (Program.MyHoneyDebugForm holds it while open).</summary>
+        public static void Open()
+        {
+            if (Program.MyHoneyDebugForm == null) Program.MyHoneyDebugForm = new frmHoneywellDebug();
+            Program.MyHoneyDebugForm.Show();
+            Program.MyHoneyDebugForm.Activate();
+        }
+
         /// <summary>
         /// Shows the configuration of the named digital composite point and starts the timer's
         /// refresh of its live values, as button4 does for the regulatory point.
@@ -28,8 +36,9 @@ namespace DevelopTestServer
                 DICMPUpdate = true;
                 DICMPerror.Text = "";
                 DICMPlabel1.Text = p.Str(TelmeNix.ParamValue.DESCRIPTION);
-                DICMPlabel3.Text = p.Str(TelmeNix.ParamValue.HKEYWORD);
-                DICMPlabel4.Text = p.Str(TelmeNix.ParamValue.HASSOCDSP);
+                // The keyword and associated display are there only where the control definition gives them.
+                DICMPlabel3.Text = p.hasParam(TelmeNix.ParamValue.HKEYWORD) ? p.Str(TelmeNix.ParamValue.HKEYWORD) : "";
+                DICMPlabel4.Text = p.hasParam(TelmeNix.ParamValue.HASSOCDSP) ? p.Str(TelmeNix.ParamValue.HASSOCDSP) : "";
                 DICMPlabel5.Text = p.Dbl(TelmeNix.ParamValue.NODINPTS).ToString(Program.myCulture);
                 DICMPlabel6.Text = p.Str(TelmeNix.ParamValue.CUROFF);
                 DICMPlabel7.Text = p.Str(TelmeNix.ParamValue.CUROP1);
@@ -60,11 +69,10 @@ namespace DevelopTestServer
             {
                 DICMPlabel10.Text = Program.mySimRoot.MyControlNode.Items[this.DICMPName].Dbl(CV.CIP) .ToString(Program.myCulture);
                 DICMPlabel11.Text = (Program.mySimRoot.MyControlNode.Items[this.DICMPName].Dbl(CV.HldBx) == 1) ? "YES" : "NO";
-                // For isCasOut, isZeroCasOut and isCasZeroOut the label reads "YES" when the
-                // stored value equals 0, which is the reverse of the flags below that test for 1.
-                DICMPlabel12.Text = (Program.mySimRoot.MyControlNode.Items[this.DICMPName].Dbl(CV.isCasOut) == 0) ? "YES" : "NO"; ;
-                DICMPlabel13.Text = (Program.mySimRoot.MyControlNode.Items[this.DICMPName].Dbl(CV.isZeroCasOut) == 0) ? "YES" : "NO";
-                DICMPlabel14.Text = (Program.mySimRoot.MyControlNode.Items[this.DICMPName].Dbl(CV.isCasZeroOut) == 0) ? "YES" : "NO";
+                // "State n Allowed": TDC3000DICMP commands state n only while its flag is 1.
+                DICMPlabel12.Text = (Program.mySimRoot.MyControlNode.Items[this.DICMPName].Dbl(CV.isCasOut) == 1) ? "YES" : "NO"; ;
+                DICMPlabel13.Text = (Program.mySimRoot.MyControlNode.Items[this.DICMPName].Dbl(CV.isZeroCasOut) == 1) ? "YES" : "NO";
+                DICMPlabel14.Text = (Program.mySimRoot.MyControlNode.Items[this.DICMPName].Dbl(CV.isCasZeroOut) == 1) ? "YES" : "NO";
                 DICMPlabel15.Text = (Program.mySimRoot.MyControlNode.Items[this.DICMPName].Dbl(CV.BlocksZeroCascade) == 1) ? "YES" : "NO";
                 DICMPlabel16.Text = (Program.mySimRoot.MyControlNode.Items[this.DICMPName].Dbl(CV.BlocksZeroBadIn) == 1) ? "YES" : "NO";
                 DICMPlabel17.Text = (Program.mySimRoot.MyControlNode.Items[this.DICMPName].Dbl(CV.BlocksPV) == 1) ? "YES" : "NO";

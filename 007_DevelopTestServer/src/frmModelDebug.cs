@@ -56,6 +56,19 @@ namespace DevelopTestServer
             SetList();
         }
 
+        /// <summary>
+        /// Opens the watch window on the model engine (the model itself when it is an ISimKing, else
+        /// the model interface), or brings the open one forward; the engine loop refreshes it
+        /// through Program.MyModelDebug.
+        /// </summary>
+        public static void Open()
+        {
+            if (Program.MyModelDebug == null)
+                Program.MyModelDebug = new frmModelDebug((Program.mySimmyBaby as ISimKing) ?? Program.mySimRoot.DymolaAPI);
+            Program.MyModelDebug.Show();
+            Program.MyModelDebug.Activate();
+        }
+
         private void CheckAliasSetting(object itm)
         {
             string foundname = itm.ToString();

@@ -29,6 +29,14 @@ namespace DevelopTestServer
             InitializeComponent();
         }
 
+        /// <summary>Opens the training-sequence editor, or brings the open one forward (Program.MySimEventsForm holds it while open).</summary>
+        public static void Open()
+        {
+            if (Program.MySimEventsForm == null) Program.MySimEventsForm = new frmSimEvents();
+            Program.MySimEventsForm.Show();
+            Program.MySimEventsForm.Activate();
+        }
+
         private void frmSimEvents_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Drops the program's reference to this form once it has closed.

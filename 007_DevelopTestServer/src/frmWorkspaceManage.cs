@@ -7,8 +7,9 @@ namespace DevelopTestServer
 {
     /// <summary>
     /// Manages the model debug window's workspaces (the workspace elements of ModelDebug.xml):
-    /// a checked workspace is active and shown in the window's list; Delete removes the selected
-    /// one. The "default" workspace always stays and stays active.
+    /// a checked workspace is active and shown in the window's list; New adds the named one through
+    /// the owning frmModelDebug, Delete removes the selected one. The "default" workspace always
+    /// stays and stays active.
     /// </summary>
     public class frmWorkspaceManage : Form
     {
@@ -20,9 +21,18 @@ namespace DevelopTestServer
             this.rootelm = rootelm;
             Text = "Manage Workspaces";
             FormBorderStyle = FormBorderStyle.FixedDialog;
-            ClientSize = new Size(284, 256);
-            Button delete = new Button { Text = "Delete", Location = new Point(12, 220) };
-            Button close = new Button { Text = "Close", Location = new Point(197, 220), DialogResult = DialogResult.OK };
+            ClientSize = new Size(284, 286);
+            TextBox newname = new TextBox { Location = new Point(12, 222), Width = 179 };
+            Button add = new Button { Text = "New", Location = new Point(197, 220) };
+            Button delete = new Button { Text = "Delete", Location = new Point(12, 250) };
+            Button close = new Button { Text = "Close", Location = new Point(197, 250), DialogResult = DialogResult.OK };
+            add.Click += delegate
+            {
+                string name = newname.Text.Trim();
+                if (name == "" || Workspace(name) != null) return;
+                ((frmModelDebug)Owner).CreateWorkspace(name);
+                lstWorkspaces.Items.Add(name, true);
+            };
             delete.Click += delegate
             {
                 string name = lstWorkspaces.SelectedItem as string;
@@ -38,7 +48,7 @@ namespace DevelopTestServer
             };
             foreach (XmlElement elm in rootelm.SelectNodes("./workspace"))
                 lstWorkspaces.Items.Add(elm.GetAttribute("name"), elm.GetAttribute("active") != "0");
-            Controls.AddRange(new Control[] { lstWorkspaces, delete, close });
+            Controls.AddRange(new Control[] { lstWorkspaces, newname, add, delete, close });
             AcceptButton = close;
         }
 

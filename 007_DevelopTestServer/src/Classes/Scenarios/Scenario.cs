@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using System.Windows.Forms;
 using TelmeNix;
 
 namespace DevelopTestServer.Classes.Scenarios
@@ -62,6 +63,19 @@ namespace DevelopTestServer.Classes.Scenarios
 			foreach (ScenarioItemPortConnection port in PortConnections)
 				port.Render(g);
 
+		}
+
+		/// <summary>
+		/// Shows the flow chart in a plain window; a click selects the item under the cursor.
+		/// </summary>
+		public static Form ShowChart()
+		{
+			Scenario chart = new Scenario();
+			Form f = new Form { Text = "Scenario", ClientSize = new Size(480, 400), BackColor = Color.White };
+			f.Paint += (s, e) => chart.Render(e.Graphics);
+			f.MouseClick += (s, e) => { chart.GetItemUnderCursor(e.X, e.Y); f.Invalidate(); };
+			f.Show();
+			return f;
 		}
 		/// <summary>
 		/// Sets ConnectedTo on both ports and always returns true. Nothing is added to
