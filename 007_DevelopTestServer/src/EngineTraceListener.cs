@@ -19,7 +19,7 @@ namespace DevelopTestServer
 		public EngineTraceListener(string myname)
 		{
 			Name = myname;
-			string tracefilename = SimSharpConfig.CurrentSimDataFolder + Constants.TraceFileName;
+			string tracefilename = SimSharpConfig.CurrentSimDataFolder + "\\" + Constants.TraceFileName;
 			try
 			{
 				FileInfo traceFile = new FileInfo(tracefilename);
@@ -27,7 +27,7 @@ namespace DevelopTestServer
 				// is overwritten, after its read-only flag is cleared so File.Copy can replace it.
 				if (traceFile.Exists && traceFile.Length > 10000000)
 				{
-					string ArchiveFileName = SimSharpConfig.CurrentSimDataFolder + Constants.TraceArchiveFileName;
+					string ArchiveFileName = SimSharpConfig.CurrentSimDataFolder + "\\" + Constants.TraceArchiveFileName;
 					if (File.Exists(ArchiveFileName))
 					{
 						if ((File.GetAttributes(ArchiveFileName) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly)
