@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 
 namespace TelmeNix
 {
@@ -43,6 +44,27 @@ namespace TelmeNix
       this.EnergizedOld = new bool[Networks + 1, Columns, Rows];
 
       currentSearchPosition = 0;
+    }
+
+    /// <summary>
+    /// A PLC from its modicon element in the ladder file (PLC.Load): its sizes as attributes, then
+    /// a cell element for each used cell: network n, column c, row r, function f (a Con name), PLC
+    /// address a or constant k, and to, the rows of the next column it powers.
+    /// </summary>
+    public PLCModicon1(XmlElement plc)
+      : this(plc.GetAttribute("name"), int.Parse(plc.GetAttribute("lastbool")), int.Parse(plc.GetAttribute("lastint")),
+          int.Parse(plc.GetAttribute("networks")), int.Parse(plc.GetAttribute("columns")), int.Parse(plc.GetAttribute("rows")))
+    {
+      foreach (XmlElement cell in plc.SelectNodes("./cell"))
+      {
+        int N = int.Parse(cell.GetAttribute("n")), C = int.Parse(cell.GetAttribute("c")), R = int.Parse(cell.GetAttribute("r"));
+        Functions[N, C, R] = (int)(Con)Enum.Parse(typeof(Con), cell.GetAttribute("f"));
+        isPLC[N, C, R] = cell.HasAttribute("a");
+        string v = isPLC[N, C, R] ? cell.GetAttribute("a") : cell.GetAttribute("k");
+        if (v != "") Value[N, C, R] = int.Parse(v);
+        foreach (string to in cell.GetAttribute("to").Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+          Target[N, C, R, int.Parse(to)] = true;
+      }
     }
 
 

@@ -1001,6 +1001,7 @@ namespace SimDymTemplate
             int i = 0;
             foreach (IControlInterface b in cn.Items.Values) {
             }
+            InitializeDCS = false;
         }
 
         // -------------------------------------------------------------------------------

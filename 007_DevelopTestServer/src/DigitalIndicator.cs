@@ -13,6 +13,8 @@ namespace DevelopTestServer
     {
       MyType = ControlPointType.DigitalIndicator;
       MyDoubleValues.Add(ParamValue.PIDPV, 0.0);
+      MyDoubleValues.Add(ParamValue.LinkInput, 0.0);
+      MyDoubleValues.Add(ParamValue.LinkInvert, 0.0);
       MyDoubleValues.Add(ParamValue.AlarmHI, 0.0);
       MyDoubleValues.Add(ParamValue.AlarmHIEnabled, 0.0);
       MyDoubleValues.Add(ParamValue.LogPVScaled, 0.0);

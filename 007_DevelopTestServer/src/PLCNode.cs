@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Xml;
 
 namespace DevelopTestServer
 {
@@ -15,6 +16,30 @@ namespace DevelopTestServer
         public PLCUnit UnitOld = new PLCUnit();
         public Dictionary<int, PLCLine> Line = new Dictionary<int, PLCLine>();
         public Dictionary<int, string> Label = new Dictionary<int, string>();
+
+        /// <summary>
+        /// Reads the labels and the ladder lines of the ladder file, each line keyed by its place
+        /// there: a line element's n and t are its assignee, f its function, its ands elements its
+        /// sets of contacts and its drop elements the function's extra arguments.
+        /// </summary>
+        public void Load(string file)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.Load(file);
+            foreach (XmlElement elm in doc.SelectNodes("/plc/label"))
+                Label[int.Parse(elm.GetAttribute("n"))] = elm.GetAttribute("v");
+            foreach (XmlElement elm in doc.SelectNodes("/plc/line"))
+            {
+                PLCLine line = new PLCLine();
+                line.Assignee = new PLCParam(elm);
+                line.FunctionName = elm.GetAttribute("f");
+                foreach (XmlElement set in elm.SelectNodes("./ands"))
+                    line.ParamSet.Add(new PLCAndSet(set));
+                foreach (XmlElement drop in elm.SelectNodes("./drop"))
+                    line.DropParams.Add(new PLCParam(drop));
+                Line.Add(Line.Count, line);
+            }
+        }
 
         /// <summary>Keeps this cycle's memory as last cycle's, for edge detection.</summary>
         public void SaveOld()

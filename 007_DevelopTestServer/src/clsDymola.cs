@@ -16,11 +16,11 @@ namespace DevelopTestServer
     {
         public static SortedList<string, string> Aliases = new SortedList<string, string>();
 
-        static ISimKing MySim;
+        // The model engine: the model itself when it is one, else the server's model interface.
+        static ISimKing MySim { get { return (Program.mySimmyBaby as ISimKing) ?? Program.mySimRoot.DymolaAPI; } }
 
         static clsDymola()
         {
-            MySim=Program.mySimmyBaby as ISimKing;
             LoadAliases();
         }
 
@@ -73,7 +73,6 @@ namespace DevelopTestServer
         /// </summary>
         public static KeyValuePair<string,double> GetVarName(string varname)
         {
-            if (MySim == null) MySim = Program.mySimmyBaby as ISimKing;
             if (MySim == null) return new KeyValuePair<string, double>("",1);
             foreach (string s in MySim.VariableNames)
             {

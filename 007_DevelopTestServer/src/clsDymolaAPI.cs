@@ -603,6 +603,7 @@ namespace DevelopTestServer
                 }
 				if (varType > 0)
                 {
+                    if (vn[CPos] == '.') CPos++;
                     // CNameLength is the index of the first '.' after the three-character prefix.
                     // It marks where both the event name and the base path end.
                     CNameLength = vn.IndexOf('.', CPos + 3);

@@ -355,7 +355,7 @@ namespace DevelopTestServer
                 return false;
             // Each native call returns 0 on success; the first non-zero result ends the step early
             // and the later calls are skipped.
-            if (!checkErrorVariables())
+            if (checkErrorVariables())
                 return false;
             return true;
         }
