@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Runtime.CompilerServices;
 using System.Xml;
 using Jet;
@@ -34,6 +35,23 @@ namespace TelmeNix
             if (!string.Equals(Provider, JetProvider, StringComparison.OrdinalIgnoreCase))
                 throw new NotSupportedException("Database provider '" + Provider + "' is not supported.");
             db = new JetDatabase(DataSource);
+        }
+
+        /// <summary>
+        /// Creates a missing database from the schema shipped beside it (the same name with .sql:
+        /// Jet SQL statements, each ending in ';'), as on a fresh machine. An existing database,
+        /// or one without a schema, is left as it is.
+        /// </summary>
+        public static void CreateFromSchema(string dataSource)
+        {
+            string schema = Path.ChangeExtension(dataSource, ".sql");
+            if (File.Exists(dataSource) || !File.Exists(schema))
+                return;
+            JetDatabase.Create(dataSource);
+            using (JetDatabase created = new JetDatabase(dataSource))
+                foreach (string statement in File.ReadAllText(schema).Split(';'))
+                    if (statement.Trim().Length > 0)
+                        created.ExecuteNonQuery(statement);
         }
 
         public string Provider { get; private set; }

@@ -122,6 +122,7 @@ namespace TelmeNix
             {
                 return false;
             }
+            GenericData.CreateFromSchema(_simSharpAdminDatabasePath);
             if (!File.Exists(_simSharpAdminDatabasePath))
             {
                 return false;
@@ -132,7 +133,7 @@ namespace TelmeNix
             if (_simSharpAdminDatabasePath.ToLower().EndsWith(".mdb"))
                 doc.LoadXml("<root><Provider VendorLocked=\"False\">Microsoft.Jet.OLEDB.4.0</Provider>" +
                     "<DataSource VendorLocked=\"False\">" + System.Security.SecurityElement.Escape(_simSharpAdminDatabasePath) + "</DataSource>" +
-                    "<UserID VendorLocked=\"False\"></UserID><Password VendorLocked=\"False\">&lt;DB_PASSWORD&gt;</Password>" +
+                    "<UserID VendorLocked=\"False\"></UserID><Password VendorLocked=\"False\">YOUR_DB_PASSWORD</Password>" +
                     "<InitialCatalog VendorLocked=\"False\"></InitialCatalog></root>"
                     );
             else

@@ -22,7 +22,7 @@ namespace TelmeNix
             UserName = dataUnion["UserName"].ToString();
             object pass = dataUnion["UserPassword"];
             if (pass == null || pass == DBNull.Value)
-                Password = Streamer.DecryptToString(string.Empty);
+                Password = string.Empty;
             else
                 Password = Streamer.DecryptToString(pass.ToString());
             UserId = dataUnion["UserID"].ToString();

@@ -103,7 +103,7 @@ namespace DevelopTestClient
                 ", LastName = " + da.Quote(this.txtLastName.Text) +
                 ", UserName = " + da.Quote(userName) +
                 ", EmailAddress = " + da.QuoteOrNull(this.txtEmail.Text) +
-                ", UserPassword = " + da.QuoteOrNull(this.pwdPassword.Password) +
+                ", UserPassword = " + da.QuoteOrNull(this.pwdPassword.Password == "" ? "" : TelmeNix.Streamer.EncryptToString(this.pwdPassword.Password)) +
                 ", UserRole = " + da.Quote(this.cboRole.Text) +
                 " WHERE UserID = " + selecteduser.UserId;
 
@@ -111,7 +111,7 @@ namespace DevelopTestClient
                 {
                     if (da.ExecuteNonQuery(sqlStr) == 1) // it worked
                     {
-
+                        selecteduser.UserName = userName;
                         return true;
 
                     }
@@ -138,7 +138,7 @@ namespace DevelopTestClient
                 da.Quote(this.txtLastName.Text) + ", " +
                 da.Quote(userName) + ", " +
                 da.QuoteOrNull(this.txtEmail.Text) + ", " +
-                da.QuoteOrNull(this.pwdPassword.Password) + ", " +
+                da.QuoteOrNull(this.pwdPassword.Password == "" ? "" : TelmeNix.Streamer.EncryptToString(this.pwdPassword.Password)) + ", " +
                 da.Quote(this.cboRole.Text) + ")";
 
                 try
@@ -192,7 +192,7 @@ namespace DevelopTestClient
                 System.Windows.MessageBox.Show("Last Name cannot be blank.", "Invalid Last Name", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);
                 return false;
             }
-            this.pwdPassword.Password.Trim();
+            this.pwdPassword.Password = this.pwdPassword.Password.Trim();
             if (this.pwdPassword.Password.Length > 0 && this.pwdPassword.Password.Length < 3)
             {
                 System.Windows.MessageBox.Show("You can set a password to be either blank or it must be 3 to 10 characters in length. A blank passwod will prompt the user to set their own passsword the first time they log in.", "Invalid Password", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);
@@ -203,7 +203,7 @@ namespace DevelopTestClient
                 System.Windows.MessageBox.Show("Role cannot be blank.", "Invalid Role", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);
                 return false;
             }
-            this.txtEmail.Text.Trim();
+            this.txtEmail.Text = this.txtEmail.Text.Trim();
 
             return true;
 

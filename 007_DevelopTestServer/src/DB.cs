@@ -142,6 +142,7 @@ namespace DevelopTestServer
             {
                 return false;
             }
+            GenericData.CreateFromSchema(DBPath);
             if (!File.Exists(DBPath))
             {
                 MessageBox.Show("The Database file \"" + DBPath + "\" could not be found. SimSharp will now close. Please notify your SimSharp administrator.");

@@ -70,6 +70,9 @@ namespace DevelopTestServer
         static void Main()
         {
             Application.EnableVisualStyles();
+            // The admin database, where the users' activity in this simulation (the folder's name) is kept.
+            if (SimSharpAdmin.IsActive && !DB.EnsureDatabase()) return;
+            if (SimSharpAdmin.IsActive) DB.GetSimulationID();
             MyForm = new frmSimServer();
             Application.Run(MyForm);
         }

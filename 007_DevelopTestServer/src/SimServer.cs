@@ -536,6 +536,7 @@ namespace DevelopTestServer
 		{
 			Started = false;
             Program.PromptToClose = promptToClose;
+            DB.UpdateUserActivityDataRow();
 
             try
             {

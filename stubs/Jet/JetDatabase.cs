@@ -23,7 +23,8 @@ namespace Jet
             if (!File.Exists(dataSource))
                 throw new FileNotFoundException("Could not find file '" + dataSource + "'.", dataSource);
             DataSource = dataSource;
-            connection = new SqliteConnection("Data Source=" + dataSource + ";Version=3");
+            // The code's paths use '\' (MONO_IOMAP maps them for managed file calls, not for SQLite's own).
+            connection = new SqliteConnection("Data Source=" + dataSource.Replace('\\', Path.DirectorySeparatorChar) + ";Version=3");
             connection.Open();
         }
 
@@ -40,14 +41,18 @@ namespace Jet
 
         /// <summary>
         /// Rewrites the Jet forms the code uses into SQLite's: "DELETE * FROM" becomes
-        /// "DELETE FROM". Text inside quotes is left alone. (True and False are SQLite keywords too,
+        /// "DELETE FROM", and an AutoNumber key ("COUNTER PRIMARY KEY") becomes SQLite's
+        /// ("INTEGER PRIMARY KEY AUTOINCREMENT"). Text inside quotes is left alone. (True and False are SQLite keywords too,
         /// and brackets around names, &lt;&gt; and COUNT(*) mean the same in both.)
         /// </summary>
         public static string Translate(string jetSql)
         {
             string[] parts = Regex.Split(jetSql, "('(?:[^']|'')*')");
             for (int i = 0; i < parts.Length; i += 2)
+            {
                 parts[i] = Regex.Replace(parts[i], @"\bDELETE\s+\*\s+FROM\b", "DELETE FROM", RegexOptions.IgnoreCase);
+                parts[i] = Regex.Replace(parts[i], @"\bCOUNTER\s+PRIMARY\s+KEY\b", "INTEGER PRIMARY KEY AUTOINCREMENT", RegexOptions.IgnoreCase);
+            }
             return string.Concat(parts);
         }
 
