@@ -10,9 +10,6 @@ using Newtonsoft.Json;
 using TelmeNix;
 using Xunit;
 
-// The server's tests set its shared state (Program.mySimRoot, Program.MyForm) and the working folder: one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Tests
 {
     /// <summary>The server's debug and editing windows, opened as its menu opens them, on the server's objects.</summary>
