@@ -1,12 +1,11 @@
 using System;
 using System.IO;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Channels;
 using System.Threading;
 using DevelopTestServer;
 using TelmeNix;
 using Xunit;
-
-// The server's state is static (Program), and its engine loop runs on a timer: tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests
 {
@@ -35,6 +34,8 @@ namespace Tests
             {
                 Program.MyForm.Pause();
                 while (Program.InTimer) Thread.Sleep(10);
+                RemotingServices.Disconnect(Program.mySimRoot.MySimServer);
+                ChannelServices.UnregisterChannel(ChannelServices.GetChannel("SimServer"));
             }
         }
     }

@@ -73,10 +73,7 @@ namespace DevelopTestServer
         public static string SystemDebugLog = "";
         public static int PLCBoolThreshold = 1000;
 
-        /// <summary>
-        /// One engine a machine. Without its database (SimSharpAdmin beside the simulation's folder)
-        /// the engine closes, as DB says.
-        /// </summary>
+        /// <summary>One engine a machine.</summary>
         [STAThread]
         static void Main()
         {
@@ -86,8 +83,9 @@ namespace DevelopTestServer
                 return;
             }
             Application.EnableVisualStyles();
-            if (!DB.EnsureDatabase()) return;
-            DB.GetSimulationID();
+            // The admin database, where the users' activity in this simulation (the folder's name) is kept.
+            if (SimSharpAdmin.IsActive && !DB.EnsureDatabase()) return;
+            if (SimSharpAdmin.IsActive) DB.GetSimulationID();
             if (!StartEngine())
             {
                 MessageBox.Show("The simulation could not start (see the log). SimSharp will now close.");
@@ -122,6 +120,7 @@ namespace DevelopTestServer
             BinaryServerFormatterSinkProvider serverSinks = new BinaryServerFormatterSinkProvider();
             serverSinks.TypeFilterLevel = TypeFilterLevel.Full;
             Hashtable channel = new Hashtable();
+            channel["name"] = "SimServer";
             channel["port"] = (int)SimSharpConfig.GetDouble("ServerPort", false, 8085);
             channel["machineName"] = SimSharpConfig.GetString("ServerName", false, "localhost");
             ChannelServices.RegisterChannel(new TcpChannel(channel, new BinaryClientFormatterSinkProvider(), serverSinks), false);

@@ -93,7 +93,7 @@ namespace DevelopTestServer
 
         /// <summary>
         /// Starts the simulation once: the control points of ControlNodeFile and their blocks, the
-        /// PLC, the model failures, the history points of the settings, the training sequences of
+        /// PLCs of PLC.xml, the model failures, the history points of the settings, the training sequences of
         /// Training.json, the scenarios, the model and its engine, SimServer for the clients, then
         /// the engine loop. A later call (SimServer.Start from a client) finds it running.
         /// </summary>
@@ -107,6 +107,8 @@ namespace DevelopTestServer
                 root.MyControlNode = new ControlNode(Util.OpenCompressedXmlFile(Path.Combine(MyDirectoryName, SimSharpConfig.GetString("ControlNodeFile"))).DocumentElement);
                 root.MyControlNode.InitializeAllPoints();
                 root.MyPLCNode = new PLCNode();
+                root.MyPLCNode.Load(Path.Combine(MyDirectoryName, "PLC.xml"));
+                root.myPLC.Load(Path.Combine(MyDirectoryName, "PLC.xml"));
                 root.myModelEvents = new ModelEvents();
                 root.myHistoricalData = new HistoricalData();
                 foreach (PointNameParameterPair pair in SimSharpConfig.GetHistoricalPointsFromConfig())
