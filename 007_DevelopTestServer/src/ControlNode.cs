@@ -166,8 +166,8 @@ namespace DevelopTestServer
                     case "TDC3000ARRAY":
                         c = new TDC3000ARRAY(elm);
                         break;
-                    case "TDC3000REGAM": // the AM regulatory point runs the same algorithms as REGCL
-                        c = new TDC3000REGCL(elm);
+                    case "TDC3000REGAM":
+                        c = new TDC3000REGAM(elm);
                         break;
                     case "TDC3000COUNTHG":
                         c = new TDC3000COUNTHG(elm);

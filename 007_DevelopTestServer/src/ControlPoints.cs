@@ -63,8 +63,9 @@ namespace DevelopTestServer
 			MyStringValues.Add(ParamValue.DESCRIPTION, ((XmlElement)control.SelectSingleNode("./p[@n=\"DESCRIPTION\"]")).GetAttribute("v"));
 			MyStringValues.Add(ParamValue.UNIT, ((XmlElement)control.SelectSingleNode("./p[@n=\"UNIT\"]")).GetAttribute("v"));
 			MyStringValues.Add(ParamValue.WINDOW_TO_LAUNCH, ((XmlElement)control.SelectSingleNode("./p[@n=\"FaceplateType\"]")).GetAttribute("v"));
-			MyStringValues.Add(ParamValue.AlarmAcknowledgeRequest, ((XmlElement)control.SelectSingleNode("./p[@n=\"AlarmAcknowledgeRequest\"]")).GetAttribute("v"));
+			MyDoubleValues.Add(ParamValue.AlarmAcknowledgeRequest, double.Parse(((XmlElement)control.SelectSingleNode("./p[@n=\"AlarmAcknowledgeRequest\"]")).GetAttribute("v"), Program.myCulture));
 			MyStringValues.Add(ParamValue.AREA, ((XmlElement)control.SelectSingleNode("./p[@n=\"Area\"]")).GetAttribute("v"));
+			MyDoubleValues.Add(ParamValue.POINTTYPE, -1);
 		}
 		protected void BuildValues()
 		{
@@ -86,7 +87,7 @@ namespace DevelopTestServer
 		protected double GetCompositeAlarmValue(Alarm myAlarm)
 		{
 			if (myAlarm == null) return 0;
-			return (int)_alarm.AlarmingValue + 100d * (1d + (int)_alarm.AlarmingType) + 1000 * (_alarm.Acknowledged ? 1 : 0) + 10000 * (_alarm.Active ? 1 : 0);
+			return (int)myAlarm.AlarmingValue + 100d * (1d + (int)myAlarm.AlarmingType) + 1000 * (myAlarm.Acknowledged ? 1 : 0) + 10000 * (myAlarm.Active ? 1 : 0);
 		}
 		/// <summary>
 		/// Looks up the configured alarm type for a state in a numeric parameter. States in one
