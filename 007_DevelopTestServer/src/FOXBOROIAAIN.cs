@@ -525,7 +525,9 @@ namespace DevelopTestServer
 
             //A Bristol blokk megfelelőjének kiszámítása.
 
-            myAlarmState = AlarmValue.Nincs;
+            // The flags above give the state: the S1/S6 pair the outer limits, the JI pair the inner ones.
+            myAlarmState = D[ParamValue.Dv257] == 1 ? AlarmValue.Megszűnt : D[ParamValue.Dv417] == 1 ? AlarmValue.Hiba
+                : D[ParamValue.Dv258] == 1 ? AlarmValue.LOLO : D[ParamValue.Dv418] == 1 ? AlarmValue.Alarm : AlarmValue.Nincs;
 
             // Dv1 holds the alarm state as its integer code, so screens and trends can read it as
             // a number.

@@ -601,11 +601,11 @@ namespace DevelopTestServer
                 else
                     D[ParamValue.LO] = 0;
 
-                // InRampOld is true only when the last executed scan had ramp, LINLOCKED and
-                // WAPALOCK all off. While it is false, an active ramp sets PV to IAR instead of
+                // InRampOld is true only when the last executed scan was ramping (ramp on, LINLOCKED
+                // and WAPALOCK off). While it is false, an active ramp sets PV to IAR instead of
                 // stepping. It starts false, so the first ramping scan after construction loads
                 // IAR.
-                InRampOld = (D[ParamValue.IsInRamp] == 0 && D[ParamValue.IsLINLOCKED] == 0 && D[ParamValue.IsWAPALOCK] == 0);
+                InRampOld = (D[ParamValue.IsInRamp] == 1 && D[ParamValue.IsLINLOCKED] == 0 && D[ParamValue.IsWAPALOCK] == 0);
             }
             else
             {
