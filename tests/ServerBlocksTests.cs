@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Xml;
 using DevelopTestServer;
 using TelmeNix;
@@ -5,42 +6,219 @@ using Xunit;
 
 namespace Tests
 {
+    // The server's objects are static (Program): the tests that run the engine share one collection, so they run one at a time.
+    [Collection("Server")]
     public class ServerBlocksTests
     {
+        internal static string D(string name, double value) { return "<p n='" + name + "' t='d' v='" + value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'/>"; }
+        internal static string S(string name, string value) { return "<p n='" + name + "' t='s' v='" + value + "'/>"; }
+
         // One control element of the control-definition file: the parameters every point reads, then its own.
-        private static string Point(string type, string name, string parameters)
+        internal static string Point(string type, string name, string parameters)
         {
-            return "<control t='" + type + "' n='" + name + "'><p n='NAME' t='s' v='" + name + "'/><p n='DESCRIPTION' t='s' v=''/>"
-                + "<p n='UNIT' t='s' v=''/><p n='FaceplateType' t='s' v=''/><p n='AlarmAcknowledgeRequest' t='d' v='0'/>"
-                + "<p n='Area' t='s' v=''/>" + parameters + "</control>";
+            return "<control t='" + type + "' n='" + name + "'>" + S("NAME", name) + S("DESCRIPTION", "") + S("UNIT", "")
+                + S("FaceplateType", "") + D("AlarmAcknowledgeRequest", 0) + S("Area", "") + parameters + "</control>";
         }
 
-        [Fact]
-        public void ControlDefinitionBuildsANodeWhoseBlocksRunAndConnect()
+        // Builds the node from the control definition as the server's start does.
+        internal static ControlNode Start(string controls)
         {
             var doc = new XmlDocument();
-            doc.LoadXml("<controls>"
-                + Point("DeviceController", "P101", "<p n='SP' t='d' v='1'/>")
-                // Gate 1 (269) is an AND (1) of inputs L1 and L2 (selectors 300, 301); L2 (202) is on.
-                + Point("TDC3000LOGIC", "US101", "<p n='269' t='d' v='1'/><p n='300' t='d' v='1'/><p n='301' t='d' v='2'/><p n='202' t='d' v='1'/>")
-                + Point("TDC3000DICMP", "HS101", "")
-                + Point("FOXBOROIAAIN", "TI101", "")
-                + "<connection trgn='US101' trgv='201' srcn='P101' srcv='STATE'/></controls>");
-
+            doc.LoadXml("<controls>" + controls + "</controls>");
             ControlNode node = new ControlNode(doc.DocumentElement);
             Program.mySimRoot.MyControlNode = node;
-            Program.mySimRoot.DebugData[3] = 1; // ExecuteAllPoints clears it when a block throws
+            Program.mySimRoot.DebugData[3] = 1; // Initialize/ExecuteAllPoints clear it when a block throws
             node.InitializeAllPoints();
-            for (int step = 0; step < 2; step++)
+            return node;
+        }
+
+        // Engine ticks as TimerClass runs them: links first, then every point's algorithm.
+        internal static void Tick(ControlNode node, int ticks)
+        {
+            for (int i = 0; i < ticks; i++)
             {
                 node.RefreshConnections();
                 node.ExecuteAllPoints();
             }
-
-            Assert.Equal(9, node.Items.Count); // the four points and the node's own five
             Assert.Equal(1, Program.mySimRoot.DebugData[3]);
-            Assert.Equal(1, node.Dbl("P101", ParamValue.STATE)); // the pump runs as commanded
-            Assert.Equal(1, node.Dbl("US101", (ParamValue)245)); // its state, linked to L1, passes the AND gate
+        }
+
+        // A model with two methods that control points call by name.
+        public class HookModel : ISimulation
+        {
+            public int LoopCalls, PrmodCalls;
+            public bool Run(SimRoot root) { return true; }
+            public void RunPre(SimRoot root) { }
+            public void RunPost(SimRoot root) { }
+            public SimEventPool EventPool { get { return null; } }
+            public SimScenario CurrentScenario { get; set; }
+            public void LoopHook(ControlNode cn, PLCNode plc) { LoopCalls++; }
+            public void PrmodHook(ControlNode cn, PLCNode plc) { PrmodCalls++; cn.SetValue("HOOKED", ParamValue.PV, PrmodCalls); }
+        }
+
+        [Fact]
+        public void EveryBlockTypeRunsFromTheParametersItsDefinitionCarries()
+        {
+            // Each type with the parameters its algorithm reads and does not default.
+            string[][] types = {
+                new[] { "LoopNode", D("AlgCount", 0) + D("HandlerRate", 0) }, new[] { "TextController", "" }, new[] { "OutputController", "" },
+                new[] { "DeviceController", "" }, new[] { "DataPoint", "" }, new[] { "IndicatorNode", D("PIDSP", 0) }, new[] { "ScenarioController", "" },
+                new[] { "TDC3000REGPV", D("Frequency", 1) }, new[] { "TDC3000ANIM", D("PERIOD", 1) }, new[] { "TDC3000ANOUT", "" }, new[] { "TDC3000DIIN", "" },
+                new[] { "TDC3000DIOUT", "" }, new[] { "TDC3000DICMP", "" }, new[] { "TDC3000LOGIC", "" }, new[] { "TDC3000FLAG", "" },
+                new[] { "TDC3000TIMER", D("PERIOD", 1) }, new[] { "TDC3000NUMER", "" }, new[] { "TDC3000PRMOD", "" }, new[] { "TDC3000REGCL", D("Frequency", 1) + D("11", 1) },
+                new[] { "TDC3000CUSTOM", "" }, new[] { "TDC3000ARRAY", "" }, new[] { "TDC3000REGAM", D("Frequency", 1) + D("11", 1) }, new[] { "TDC3000COUNTHG", D("PERIOD", 1) },
+                new[] { "TDC3000DIGINHG", D("NMBRINPT", 0) }, new[] { "TDC3000DIGOUTHG", "" }, new[] { "TDC3000DIGCMPHG", D("OPValue", 0) },
+                new[] { "FOXBOROIAAIN", "" }, new[] { "FOXBOROIAAOUT", "" }, new[] { "FOXBOROIASWCH", "" }, new[] { "FOXBOROIACOUT", "" }, new[] { "FOXBOROIASIGSEL", "" },
+                new[] { "FOXBOROIARAMP", "" }, new[] { "FOXBOROIAREALM", "" }, new[] { "FOXBOROIABLNALM", "" }, new[] { "FOXBOROIACALC", "" }, new[] { "FOXBOROIAPIDA", D("PV", 0) },
+                new[] { "FOXBOROIACIN", "" }, new[] { "FOXBOROIACHARC", "" }, new[] { "FOXBOROIAPID", D("PV", 0) }, new[] { "FOXBOROIALLAG", "" }, new[] { "FOXBOROIALOGIC", "" },
+                new[] { "FOXBOROIABIAS", "" }, new[] { "FOXBOROIAIND", "" }, new[] { "FOXBOROIALIM", "" }, new[] { "FOXBOROIATIM", "" }, new[] { "FOXBOROIAMCIN", "" },
+                new[] { "FOXBOROIAMCOUT", "" }, new[] { "FOXBOROIARATIO", D("PV", 0) } };
+            ControlNode node = Start(string.Concat(types.Select(t => Point(t[0], "X" + t[0], t[1]))));
+            Tick(node, 3);
+
+            Assert.Equal(types.Length + 5, node.Items.Count); // and the node's own five
+            Assert.Equal(ControlPointType.TDC3000REGAM, node.GetPoint("XTDC3000REGAM").GetPointType());
+        }
+
+        [Fact]
+        public void RegulatoryPointReadsItsInputByTagAndDrivesItsOutputTowardTheSetpoint()
+        {
+            // FIC101: PID (CTLALGID 11 = 1) in AUTO (MODE 1), PV from TI101.PV, OP written to FV101.OP; K 1, T1 2 by default.
+            ControlNode node = Start(Point("TDC3000ANIM", "TI101", D("PVRAW", 40) + D("PVEUHI", 100) + D("PERIOD", 1))
+                + Point("TDC3000REGCL", "FIC101", D("11", 1) + D("MODE", 1) + D("SP", 60) + D("Frequency", 1) + S("HDISRC1", "TI101.PV") + S("HDODSTN1", "FV101.OP"))
+                + Point("DataPoint", "FV101", D("OP", 0)));
+
+            var outputs = Enumerable.Range(0, 3).Select(i => { Tick(node, 1); return node.Dbl("FIC101", ParamValue.OP); }).ToArray();
+            Assert.Equal(new double[] { 30, 40, 50 }, outputs); // error 20% plus its integral, 10% a scan
+            Assert.Equal(50, node.Dbl("FV101", ParamValue.OP));
+
+            // At the setpoint the integral holds the output where it is.
+            node.SetValue("TI101", ParamValue.PVRAW, 60);
+            Tick(node, 2);
+            Assert.Equal(30, node.Dbl("FIC101", ParamValue.OP));
+            Tick(node, 1);
+            Assert.Equal(30, node.Dbl("FV101", ParamValue.OP));
+        }
+
+        [Fact]
+        public void IndicatorScalesItsInputAndTrendsTheScaledValueItsLogFlagNames()
+        {
+            ControlNode node = Start(Point("IndicatorNode", "TI102", D("ValueInput", 4) + D("OutTstValue", 2.5) + D("TestOffset", 1)
+                + D("HDESC", 0) + D("MaxPV", 20) + D("PIDSP", 10) + D("LogPV", 1)));
+            Tick(node, 3);
+
+            Assert.Equal(11, node.Dbl("TI102", ParamValue.PIDPV)); // 4 x 2.5 + 1
+            TrendDump trend = node.DumpTrends(new[] { new TrendDumpRequest("TI102", ParamValue.PVScaled, TrendSpan.Minute, "trend1") })[0];
+            Assert.Equal(new double[] { 55, 55, 55 }, trend.Values); // 11 in 0..20
+        }
+
+        [Fact]
+        public void MotorsMoveWithinTheirPermissivesAndAlarmWhenFeedbackDisagrees()
+        {
+            ControlNode node = Start(Point("DeviceController", "P101", D("SP", 1) + D("PermissiveState1", 0))
+                + Point("TDC3000DICMP", "HS101", D("OP", 1) + D("CMDDISEnabled", 1) + D("D2D1_01", 1) + S("AlarmDisableText", "HS101") + S("AlarmIdentifier", "") + S("Color", "")));
+            Tick(node, 2);
+
+            // A start without its permissive is refused; with it the pump runs.
+            Assert.Equal(0, node.Dbl("P101", ParamValue.STATE));
+            Assert.Equal(0, node.Dbl("P101", ParamValue.SP));
+            node.SetValue("P101", ParamValue.PermissiveState1, 1);
+            node.SetValue("P101", ParamValue.SP, 1);
+            Tick(node, 1);
+            Assert.Equal(1, node.Dbl("P101", ParamValue.STATE));
+
+            // Commanded on with no running feedback: command disagree, until the feedback comes.
+            Alarm disagree = Program.AlarmQueue.GetAlarm("HS101");
+            Assert.Equal(AlarmValue.COMMANDDISAGREE, disagree.AlarmingValue);
+            Assert.True(disagree.Active);
+            node.SetValue("HS101", ParamValue.DI1, 1);
+            Tick(node, 1);
+            Assert.Equal(1, node.Dbl("HS101", ParamValue.PV));
+            Assert.False(disagree.Active);
+        }
+
+        [Fact]
+        public void LogicGatesFollowTheirLinkedInputsAndCalcBlocksRunTheirSteps()
+        {
+            // Gate 1 (269) is an AND (1) of L1 and L2 (selectors 300, 301); L1 follows SW1.PV, L2 the inverse of SW2.PV.
+            ControlNode node = Start(Point("DataPoint", "SW1", D("PV", 1)) + Point("DataPoint", "SW2", D("PV", 0))
+                + Point("TDC3000LOGIC", "US101", D("269", 1) + D("300", 1) + D("301", 2))
+                // RO01 (455) = RI01 (412) + RI02 (413), written while in AUTO.
+                + Point("FOXBOROIACALC", "CALC1", D("AUTO", 1) + D("412", 2) + D("413", 3)
+                    + S("VARIABLE00", "IN RI01") + S("VARIABLE01", "ADD RI02") + S("VARIABLE02", "OUT RO01") + S("VARIABLE03", "END"))
+                + "<connection trgn='US101' trgv='201' srcn='SW1' srcv='PV'/><connection trgn='US101' trgv='202' srcn='SW2' srcv='PV' not='1'/>");
+            Tick(node, 1);
+            Assert.Equal(1, node.Dbl("US101", (ParamValue)245));
+            Assert.Equal(5, node.Dbl("CALC1", (ParamValue)455));
+
+            node.SetValue("SW2", ParamValue.PV, 1);
+            Tick(node, 1);
+            Assert.Equal(0, node.Dbl("US101", (ParamValue)202));
+            Assert.Equal(0, node.Dbl("US101", (ParamValue)245));
+        }
+
+        [Fact]
+        public void RampClimbsAtItsRateFromItsStartValue()
+        {
+            ControlNode node = Start(Point("FOXBOROIARAMP", "FY101", D("IsSimpleControl", 1) + D("IsInRamp", 1) + D("IAR", 10)
+                + D("RAREUPR", 60) + D("MRH", 100) + D("PV", 0)));
+            var pv = Enumerable.Range(0, 3).Select(i => { Tick(node, 1); return node.Dbl("FY101", ParamValue.PV); }).ToArray();
+            Assert.Equal(new double[] { 10, 11, 12 }, pv); // 60 a minute at a scan a second
+        }
+
+        [Fact]
+        public void TimerCountsUpWhileEnabled()
+        {
+            ControlNode node = Start(Point("TDC3000TIMER", "KS101", D("COMMAND", 1) + D("SP", 10) + D("TIMEBASE", 1) + D("PERIOD", 1)));
+            Tick(node, 3);
+            Assert.Equal(3, node.Dbl("KS101", ParamValue.PV));
+
+            node.SetValue("KS101", ParamValue.PTEXECST, 0);
+            Tick(node, 2);
+            Assert.Equal(3, node.Dbl("KS101", ParamValue.PV));
+        }
+
+        [Fact]
+        public void OffNormalFlagRaisesAnAlarmThatItsAcknowledgeRequestAcknowledges()
+        {
+            ControlNode node = Start(Point("TDC3000FLAG", "XS101", D("OFFNRMLEnabled", 1) + D("AlarmFAILType", (int)AlarmType.Advisory)
+                + S("AlarmDisableText", "XS101") + S("AlarmIdentifier", "") + S("Color", "")));
+            node.SetValue("XS101", ParamValue.PV, 1);
+            Tick(node, 1);
+
+            Alarm offNormal = Program.AlarmQueue.GetAlarm("XS101");
+            Assert.Equal(AlarmValue.OFFNORMAL, offNormal.AlarmingValue);
+            Assert.Equal(AlarmType.Advisory, offNormal.AlarmingType);
+            node.SetValue("XS101", ParamValue.AlarmAcknowledgeRequest, 1);
+            Assert.True(offNormal.Acknowledged);
+
+            // Back to normal, the acknowledged alarm leaves the queue.
+            node.SetValue("XS101", ParamValue.PV, 0);
+            Tick(node, 1);
+            Assert.Null(Program.AlarmQueue.GetAlarm("XS101"));
+
+            // A saved alarm list put back on the points, as a state load does, is ended by the point that holds it.
+            Program.AlarmQueue = new SimDymTemplate.Alarms();
+            Alarm saved = new Alarm(new AlarmArgs("XS101", "", AlarmReading.EVENT, AlarmValue.OFFNORMAL, AlarmType.Advisory, "", "", "", ControlItemType.Unknown));
+            Program.AlarmQueue.StartAlarm(ref saved);
+            node.SetAlarms(Program.AlarmQueue);
+            Tick(node, 1);
+            Assert.False(saved.Active);
+        }
+
+        [Fact]
+        public void ScriptHooksCallTheModelMethodTheyName()
+        {
+            var model = new HookModel();
+            Program.mySimmyBaby = model;
+            ControlNode node = Start(Point("TDC3000PRMOD", "HS201", D("ControlState", 1) + S("ChangeStateSim", "PrmodHook"))
+                + Point("LoopNode", "FIC201", D("AlgCount", 0) + D("HandlerRate", 0) + S("MyStartScan", "LoopHook"))
+                + Point("DataPoint", "HOOKED", D("PV", 0)));
+            Tick(node, 2);
+
+            Assert.Equal(2, model.PrmodCalls);
+            Assert.Equal(2, model.LoopCalls);
+            Assert.Equal(2, node.Dbl("HOOKED", ParamValue.PV));
         }
     }
 }
