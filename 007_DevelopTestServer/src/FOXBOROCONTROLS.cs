@@ -984,9 +984,10 @@ namespace DevelopTestServer
 
         public override void RunAlarmAlgorithm()
         {
-            // The alarm state is set to NOALARM on every call, so any existing queue alarm is
-            // ended on this path.
-            myAlarmState = AlarmValue.NOALARM;
+            // The state comes from the flags Update_Alarms set this scan: HHA/LLA (HIA, LOA) the
+            // critical limits, the measurement alarms MHA/MLA the inner ones.
+            myAlarmState = D[ParamValue.HIA] == 1 ? AlarmValue.UPPER_CRITICAL : D[ParamValue.MHA] == 1 ? AlarmValue.UPPER_LIMIT
+                : D[ParamValue.LOA] == 1 ? AlarmValue.LOWER_CRITICAL : D[ParamValue.MLA] == 1 ? AlarmValue.LOWER_LIMIT : AlarmValue.NOALARM;
             this.MyDoubleValues[ParamValue.AlarmState] = (double)this.myAlarmState;
 
             // if the alarm's not going off and there's an alarm in the AlarmQueue then end the alarm

@@ -640,15 +640,14 @@ namespace DevelopTestServer
         private string StringValue { get { return D[ParamValue.CASc].ToString(Program.myCulture); } }
 
         /// <summary>
-        /// In this block the limit state is carried only by ALMHPL and ALMHPH. myAlarmState is
-        /// always set to NoAlarm here, so any open alarm in the queue is ended and no new one is
-        /// started.
+        /// In this block the limit state is carried by ALMHPL and ALMHPH: the output at its high
+        /// limit raises AlarmHigh, at its low limit AlarmLow.
         /// </summary>
         public override void RunAlarmAlgorithm()
         {
             Update_Alarms();
             //--------------------------------
-            myAlarmState = AlarmValue.NoAlarm;
+            myAlarmState = D[ParamValue.ALMHPH] == 1 ? AlarmValue.AlarmHigh : D[ParamValue.ALMHPL] == 1 ? AlarmValue.AlarmLow : AlarmValue.NoAlarm;
             // IsAlarming is written before the queue is touched, so displays read the same state
             // that the queue receives.
             MyDoubleValues[ParamValue.IsAlarming] = (int)myAlarmState;
