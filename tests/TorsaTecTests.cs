@@ -71,6 +71,24 @@ public class TorsaTecTests
 	}
 
 	[Fact]
+	public void UpdateAndCopyFilesCopiesADeploymentAndPointsItsConfigAtTheLogAndScenarios()
+	{
+		string src = NewFolder(), trg = NewFolder();
+		Directory.CreateDirectory(Path.Combine(src, "Boiler"));
+		File.WriteAllText(Path.Combine(src, "Boiler", "SimSharp.exe.config"), "<configuration><appSettings><add key=\"LogFile\" value=\"\" /><add key=\"ScenarioFile\" value=\"\" /></appSettings></configuration>");
+		File.WriteAllText(Path.Combine(src, "LogFile.xmc"), "");
+
+		Assert.True(new Util().UpdateAndCopyFiles(new DirectoryInfo(src), new DirectoryInfo(trg), new[] { "simsharp.exe.config" }, Path.GetTempPath(), src));
+
+		// The results log stays; a simulation's config points at the log one folder up and at its own scenarios.
+		Assert.False(File.Exists(Path.Combine(trg, "LogFile.xmc")));
+		XmlDocument config = new XmlDocument();
+		config.Load(Path.Combine(trg, "Boiler", "SimSharp.exe.config"));
+		Assert.Equal(src + @"\LogFile.xmc", ((XmlElement)config.SelectSingleNode("//add[@key='LogFile']")).GetAttribute("value"));
+		Assert.Equal(Path.Combine(src, "Boiler") + @"\scenarios.xmc", ((XmlElement)config.SelectSingleNode("//add[@key='ScenarioFile']")).GetAttribute("value"));
+	}
+
+	[Fact]
 	public void GetMyDirectoryNameIsTheLibraryFolder()
 	{
 		Assert.Equal(Path.GetDirectoryName(typeof(Util).Assembly.Location), Util.GetMyDirectoryName(new Util()));

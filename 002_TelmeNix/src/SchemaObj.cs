@@ -262,10 +262,11 @@ namespace TelmeNix
 
         #region Look
 
+        // What a screen class sets on the objects it is made of: their place and fixed text.
+
         public bool Visible
         {
             get { return m_visible; }
-            set { m_visible = value; }
         }
 
         public PointF LowerLeft
@@ -286,57 +287,10 @@ namespace TelmeNix
             set { m_position = value; }
         }
 
-        public List<PointF> Vertices
-        {
-            get { return m_vertices; }
-        }
-
         public string Text
         {
             get { return m_string; }
             set { m_string = value ?? ""; }
-        }
-
-        public string Format
-        {
-            get { return m_format; }
-            set { m_format = value ?? ""; }
-        }
-
-        public string FillMode
-        {
-            get { return m_fillmode; }
-            set { m_fillmode = value ?? ""; }
-        }
-
-        public bool TextSize
-        {
-            get { return m_textsize; }
-            set { m_textsize = value; }
-        }
-
-        public bool Reverse
-        {
-            get { return m_reverse; }
-            set { m_reverse = value; }
-        }
-
-        public bool Blink
-        {
-            get { return m_blink; }
-            set { m_blink = value; }
-        }
-
-        public Color ForeColor
-        {
-            get { return m_forecolornow; }
-            set { m_forecolornow = value; }
-        }
-
-        public Color ReverseColor
-        {
-            get { return m_ReverseColorNow; }
-            set { m_ReverseColorNow = value; }
         }
 
         #endregion

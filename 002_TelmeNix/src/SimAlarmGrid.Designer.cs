@@ -201,6 +201,7 @@ namespace TelmeNix
             // 
             // mrBindy
             // 
+            this.mrBindy.DataSource = typeof(TelmeNix.Alarm);
             this.mrBindy.CurrentChanged += new System.EventHandler(this.mrBindy_CurrentChanged);
             // 
             // SimAlarmGrid

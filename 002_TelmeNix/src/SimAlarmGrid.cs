@@ -144,10 +144,10 @@ namespace TelmeNix
                 {
                     // Critical rows are red and Advisory rows pink. Other priorities keep the
                     // yellow row template colour.
-                    if (mydgr.Cells["colPriority"].Value.ToString() == "Critical")
+                    if (mydgr.Cells["colPriority"].Value.ToString() == AlarmType.Critical.ToString())
                         mydgr.DefaultCellStyle.BackColor = Color.Red;
                     else
-                        if (mydgr.Cells["colPriority"].Value.ToString() == "Advisory")
+                        if (mydgr.Cells["colPriority"].Value.ToString() == AlarmType.Advisory.ToString())
                             mydgr.DefaultCellStyle.BackColor = Color.Pink;
 
                     // c follows row order and so assumes one row per alarm in array order. Values

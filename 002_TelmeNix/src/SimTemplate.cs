@@ -17,7 +17,7 @@ namespace TelmeNix
 	/// code that puts the form into the simscreen and parses out where to send the UpdateDisplay calls.
 	/// </summary>
 	[DesignTimeVisible(true)]
-	public class SimTemplate : SimData100, I20StrPointNameParameters, IList<StrSetObj>
+	public class SimTemplate : SimData100, I20StrPointNameParameters, IList<StrSetObj>, ISimScreenInterface
 	{
 		#region Data Members
 
@@ -1071,7 +1071,16 @@ namespace TelmeNix
         /// </summary>
         public override void UpdateDisplay(ControlDisplayData cdd)
         {
-            base.UpdateDisplay(cdd);
+            // Text points (parameters from 500 up, as BuildCDDs sorts them) fill the text slot of
+            // their index; the others the numeric slot.
+            if ((int)cdd.ParamValue < 500)
+                base.UpdateDisplay(cdd);
+            else
+            {
+                string text = "";
+                cdd.GetValue(ref text);
+                _strobs[cdd.Index].Value = text;
+            }
             foreach (Control c in Controls)
             {
                 if (!(c is SimControlCommon)) continue;
@@ -1186,6 +1195,19 @@ namespace TelmeNix
             return _strobs.Remove(item);
         }
 
+        #endregion
+        #region ISimScreenInterface
+        // The template's controls ask it, as their screen, to authorize and to send their commands
+        // and requests; it hands them on to the screen it is placed on.
+        bool ISimScreenInterface.Auth(PSASecurityRole requestedrole) { return Auth(requestedrole); }
+        void ISimScreenInterface.RaiseNavEvent(SimNavObject navobject) { if (Parent is ISimScreenInterface) ((ISimScreenInterface)Parent).RaiseNavEvent(navobject); }
+        void ISimScreenInterface.RaiseSwapScreenEvent(string newScreenName) { if (Parent is ISimScreenInterface) ((ISimScreenInterface)Parent).RaiseSwapScreenEvent(newScreenName); }
+        void ISimScreenInterface.RaiseSwapToPreviousScreenEvent() { if (Parent is ISimScreenInterface) ((ISimScreenInterface)Parent).RaiseSwapToPreviousScreenEvent(); }
+        void ISimScreenInterface.RaiseLaunchWindowEvent(string WindowControlName, string PointName, ParamValue PointParameter) { if (Parent is ISimScreenInterface) ((ISimScreenInterface)Parent).RaiseLaunchWindowEvent(WindowControlName, PointName, PointParameter); }
+        void ISimScreenInterface.RaiseCommandEvent(IDisplayObjectInterface sender, ControlDisplayData cdd) { if (Parent is ISimScreenInterface) ((ISimScreenInterface)Parent).RaiseCommandEvent(sender, cdd); }
+        void ISimScreenInterface.RaiseChangedControlNameEvent(ChangedControlName changedname) { if (Parent is ISimScreenInterface) ((ISimScreenInterface)Parent).RaiseChangedControlNameEvent(changedname); }
+        void ISimScreenInterface.QueueNameChange(ChangedControlName changedname) { if (Parent is ISimScreenInterface) ((ISimScreenInterface)Parent).QueueNameChange(changedname); }
+        void ISimScreenInterface.RaiseCustomMethod(IDisplayObjectInterface sender, string myCustomMethodName) { if (Parent is ISimScreenInterface) ((ISimScreenInterface)Parent).RaiseCustomMethod(sender, myCustomMethodName); }
         #endregion
         #region Component Designer generated code
 		/// <summary> 

@@ -107,7 +107,7 @@ namespace TorsaTec
             }
 
 			Process sim = new Process();
-			sim.StartInfo.FileName = dinfo.FullName + @"\SimSharp.exe";
+			sim.StartInfo.FileName = Path.Combine(dinfo.FullName, "SimSharp.exe");
 			sim.StartInfo.Arguments = "scenariomode=\"" + StripQuotes(scenariomode) + 
 									  "\" instance=\"" + StripQuotes(instance) + 
 									  "\" username=\"" + StripQuotes(username) + 
@@ -300,9 +300,8 @@ namespace TorsaTec
 		static public string GetMyDirectoryName(object whowantstoknow)
 		{
 			string location = whowantstoknow.GetType().Assembly.Location.Replace("file://", "");
-			// A location without a drive letter is turned into a UNC path, unless it is a rooted
-			// Unix path.
-			if (location.Substring(1, 1) != ":" && !location.StartsWith("/"))
+			// A location without a drive letter is turned into a UNC path.
+			if (location.Substring(1, 1) != ":")
 			{
 				location = GetValidUNCFromPath(location);
 			}
@@ -320,9 +319,10 @@ namespace TorsaTec
 		[ComVisible(false)]
 		static public string GetValidUNCFromPath(string pathfilename)
 		{
-			if (pathfilename.StartsWith(@"\\") || pathfilename.StartsWith(@"//"))
+			// A rooted Unix path is already one every user of this machine reaches.
+			if (pathfilename.StartsWith(@"\\") || pathfilename.StartsWith(@"/"))
 				return pathfilename;
-			// Paths that are neither UNC nor drive-lettered yield "".
+			// Other paths that are neither UNC nor drive-lettered yield "".
 			if (!pathfilename.Substring(1, 1).Equals(":"))
 				return "";
 			string strdrivechar = pathfilename.Substring(0, 2);
