@@ -5,7 +5,6 @@ using static Tests.ServerBlocksTests;
 
 namespace Tests
 {
-    [Collection("Server")]
     public class EnumTests
     {
         [Fact]

@@ -6,8 +6,6 @@ using Xunit;
 
 namespace Tests
 {
-    // The server's objects are static (Program): the tests that run the engine share one collection, so they run one at a time.
-    [Collection("Server")]
     public class ServerBlocksTests
     {
         internal static string D(string name, double value) { return "<p n='" + name + "' t='d' v='" + value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'/>"; }
