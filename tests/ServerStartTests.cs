@@ -20,10 +20,10 @@ namespace Tests
             try
             {
                 ControlNode node = Program.mySimRoot.MyControlNode;
-                double level = node.Dbl("100LC211", ParamValue.PV);
-                for (int wait = 0; wait < 100 && Program.mySimRoot.DebugData[8] < 5; wait++) Thread.Sleep(100);
+                double level = node.Dbl("100LC211", ParamValue.PV), steps = Program.mySimRoot.DebugData[8] + 5;
+                for (int wait = 0; wait < 100 && Program.mySimRoot.DebugData[8] < steps; wait++) Thread.Sleep(100);
 
-                Assert.True(Program.mySimRoot.DebugData[8] >= 5); // the model's steps
+                Assert.True(Program.mySimRoot.DebugData[8] >= steps); // the model's steps
                 Assert.NotEqual(level, node.Dbl("100LC211", ParamValue.PV)); // the drum level, from the plant model
                 Assert.Equal(1, node.Dbl("P101", ParamValue.STATE)); // the pump, run by its block as commanded
 
