@@ -537,6 +537,7 @@ namespace DevelopTestServer
 		{
 			Started = false;
             Program.PromptToClose = promptToClose;
+            DB.UpdateUserActivityDataRow();
 
             try
             {
