@@ -98,7 +98,7 @@ namespace DevelopTestServer
         public static bool StartEngine()
         {
             MyForm = new frmSimServer();
-            return MyForm.Start();
+            return SimServer.Started = MyForm.Start(); // started, the engine resumes after each client request
         }
 
         /// <summary>

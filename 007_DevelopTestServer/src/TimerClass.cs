@@ -496,7 +496,8 @@ namespace DevelopTestServer
 
             #endregion
 
-            // Release the timer and signal the waiting event, so the next pass can be admitted.
+            // Release the timer (the flag first: a pass admitted next must not find it set) and signal the waiting event.
+            FireTimerRunning = false;
             Program.InTimer = false;
             AutoResetEvent autoEvent1 = (AutoResetEvent)stateInfo;
             autoEvent1.Set();
@@ -506,7 +507,6 @@ namespace DevelopTestServer
             // A time of zero gives infinity.
             Program.mySimRoot.DebugData[21] = Math.Round(1000 / TS.TotalMilliseconds, 1);       // Work out Debug frq!
 
-            FireTimerRunning = false;
             TimerCodeLocation = 16;
         }
 
