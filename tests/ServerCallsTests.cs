@@ -54,7 +54,6 @@ namespace Tests
                 Program.mySimRoot.MyControlNode.AddControlPoints(doc.DocumentElement);
                 // A client stays subscribed: once the last one leaves, the engine offers to shut down.
                 Server.SubscribeToList(99, new ControlDisplayData[0]);
-                Server.Start();
                 Server.Resume();
             }
 
