@@ -71,11 +71,11 @@ namespace CalriFen
                     return;
 
                 // Entries are prefixed with "Screen", so typing "12" targets "Screen12"; an entry
-                // typed as "SCREEN12" becomes "ScreenSCREEN12" and the replace turns it into
-                // "ScreenScreen12".
-                screennum = "Screen" + screennum;
+                // typed in full as "SCREEN12" (the keys give capitals) becomes "Screen12".
                 if (screennum.StartsWith("SCREEN", StringComparison.CurrentCulture))
                     screennum = screennum.Replace("SCREEN", "Screen");
+                else
+                    screennum = "Screen" + screennum;
 
                 m_TopControl.RaiseSwapSchemaEvent(screennum);
             }

@@ -135,6 +135,13 @@ namespace TelmeNix
             // colAlarm has no bound property. Its text and the row colours are set after binding
             // because the rows are rebuilt from the new array.
             mrBindy.DataSource = thealarms;
+            // Mono binds the designer's columns only when the grid is handed a source that holds
+            // alarms already: hand it over again the first time.
+            if (!dataGridView1.Columns["colModuleParam"].IsDataBound)
+            {
+                dataGridView1.DataSource = null;
+                dataGridView1.DataSource = mrBindy;
+            }
 
             // Any exception silently stops colouring and labelling of the remaining rows.
             try

@@ -213,8 +213,10 @@ namespace DevelopTestClient
             handler.TopControl = schema;
             handler.Keyboard.HotKeyHandler = handler;
             schema.SimKybd = handler.Keyboard;
+            schema.KickStart();
+            // A key goes to the operator read the schema has open, else to the hot keys.
             KeyPreview = true;
-            KeyDown += (sender, e) => hotKeys.HandleHotKey(schema.SwappableSchemaName, schema, e);
+            KeyDown += (sender, e) => { if (!schema.KeyWasPressed(sender, e)) hotKeys.HandleHotKey(schema.SwappableSchemaName, schema, e); };
         }
 
         /// <summary>Opens a faceplate on the point of the control that asked for it.</summary>
@@ -311,6 +313,7 @@ namespace DevelopTestClient
             try
             {
                 baton.Run(MainPanel, clientName);
+                foreach (SimSchema schema in hooked) schema.PollSimKybd();
                 byte[] packed = Globals.Server.Object.GetCompressedCDDs(clientId);
                 if (packed != null) Paint((ControlDisplayData[])AnkleByter.Decompress(packed));
                 Alarm[] alarms = Globals.Server.Object.GetAlarms();

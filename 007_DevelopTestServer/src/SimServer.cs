@@ -630,7 +630,8 @@ namespace DevelopTestServer
                 return;
             }
 
-            ControlDisplayData[] OrgDisps =(ControlDisplayData[])myScreens[ScreenName];
+            // A screen the server holds no data for (clients subscribe through SubscribeToList) starts empty.
+            ControlDisplayData[] OrgDisps = (ControlDisplayData[])myScreens[ScreenName] ?? new ControlDisplayData[0];
 
             ControlDisplayData[] AddedDisps = new ControlDisplayData[OrgDisps.Length + disps.Length];
             Array.Copy(OrgDisps, 0, AddedDisps, 0, OrgDisps.Length);
@@ -673,7 +674,7 @@ namespace DevelopTestServer
                 }
             }
             
-            ControlDisplayData[] disps = (ControlDisplayData[])myScreens[ScreenName];
+            ControlDisplayData[] disps = (ControlDisplayData[])myScreens[ScreenName] ?? new ControlDisplayData[0];
 
             List<ControlDisplayData> cdds = new List<ControlDisplayData>();
 
