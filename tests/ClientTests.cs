@@ -1,13 +1,6 @@
 using System;
-using System.Collections;
 using System.IO;
-using System.Linq;
-using System.Runtime.Remoting;
-using System.Runtime.Remoting.Channels;
-using System.Runtime.Remoting.Channels.Tcp;
-using System.Runtime.Serialization.Formatters;
 using System.Windows.Forms;
-using System.Xml;
 using DevelopTestClient;
 using TelmeNix;
 using Xunit;
@@ -66,43 +59,15 @@ namespace Tests
         public void MainWindowShowsAServerValueInTheScreenItSwapsIn()
         {
             // The server on loopback: a SimServer whose plant holds the point ESP's first number shows.
-            var doc = new XmlDocument();
-            doc.LoadXml("<controls><control t='TDC3000ARRAY' n='PLC'><p n='NAME' t='s' v='PLC'/><p n='DESCRIPTION' t='s' v=''/><p n='UNIT' t='s' v=''/>"
-                + "<p n='FaceplateType' t='s' v=''/><p n='AlarmAcknowledgeRequest' t='d' v='0'/><p n='Area' t='s' v=''/></control></controls>");
-            DevelopTestServer.Program.mySimRoot.MyControlNode = new DevelopTestServer.ControlNode(doc.DocumentElement);
-            DevelopTestServer.Program.MyServerStatus = ServerStatus.Running;
-            var server = new DevelopTestServer.SimServer();
-            var provider = new BinaryServerFormatterSinkProvider { TypeFilterLevel = TypeFilterLevel.Full };
-            var channel = new TcpChannel(new Hashtable { { "name", "testserver" }, { "port", 0 } }, new BinaryClientFormatterSinkProvider(), provider);
-            ChannelServices.RegisterChannel(channel, false);
-            RemotingServices.Marshal(server, ServerCommunication.ObjectUri);
-            string port = new Uri(channel.GetUrlsForUri(ServerCommunication.ObjectUri)[0]).Port.ToString();
-            foreach (var setting in new[] { "ServerName", "ServerPort", "ScreenDLL", "CommonScreenDLL" }) SimSharpConfig.GetString(setting);
-            SimSharpConfig.SetString("ServerName", "localhost");
-            SimSharpConfig.SetString("ServerPort", port);
-            SimSharpConfig.SetString("ScreenDLL", typeof(CalriFen.MainPanel).Assembly.Location);
-            SimSharpConfig.SetString("CommonScreenDLL", typeof(CalriFen.MainPanel).Assembly.Location);
-
-            var form = new Form1();
-            try
+            using (var client = new ClientHarness())
             {
-                form.Show();
-                Application.DoEvents();
-                form.MainPanel.RaiseSwapScreenEvent("ESP");
-                Control esp = form.MainPanel.SwappableScreen;
+                client.Form.MainPanel.RaiseSwapScreenEvent("ESP");
+                Control esp = client.Screen;
                 Assert.Equal("CalriFen.ESP", esp.GetType().FullName);
 
-                DevelopTestServer.Program.mySimRoot.MyControlNode.SetValue("PLC", ParamValue.NM_405, 42);
-                server.UpdateValues();
-                form.Poll();
-                var number = (SimNumber)esp.Controls.Find("simNumber1", false).Single();
-                Assert.Equal("42", number.Label.Text);
-            }
-            finally
-            {
-                form.Close();
-                RemotingServices.Disconnect(server);
-                ChannelServices.UnregisterChannel(channel);
+                client.Set("PLC", ParamValue.NM_405, 42);
+                client.Tick();
+                Assert.Equal("42", ClientHarness.Find<SimNumber>(esp, "simNumber1").Label.Text);
             }
         }
     }

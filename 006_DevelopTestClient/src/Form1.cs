@@ -191,7 +191,9 @@ namespace DevelopTestClient
             panel.NavEvent += navobject =>
             {
                 if (panel is IKnowLastScreenNavigatedFrom) ((IKnowLastScreenNavigatedFrom)panel).LastScreenNavigatedFrom = panel.ScreenName;
-                panel.RaiseSwapScreenEvent(navobject.ToScreen);
+                // A nav button that names no screen (the top panel's Prev) goes back to the screen before.
+                if (navobject.ToScreen == "") panel.RaiseSwapToPreviousScreenEvent();
+                else panel.RaiseSwapScreenEvent(navobject.ToScreen);
             };
             panel.LaunchWindowEvent += LaunchWindow;
         }

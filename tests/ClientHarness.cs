@@ -1,0 +1,106 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Tcp;
+using System.Runtime.Serialization.Formatters;
+using System.Windows.Forms;
+using System.Xml;
+using DevelopTestClient;
+using DevelopTestServer;
+using TelmeNix;
+
+namespace Tests
+{
+    /// <summary>
+    /// The client's main window, created directly behind the licence, against a SimServer on
+    /// loopback TCP whose plant holds the given control points (needs a display).
+    /// </summary>
+    sealed class ClientHarness : IDisposable
+    {
+        public readonly SimServer Server;
+        public readonly Form1 Form;
+        private readonly TcpChannel channel;
+
+        /// <summary>One control element of the control-definition file: the parameters every point reads, then its own.</summary>
+        public static string Point(string type, string name, string parameters = "")
+        {
+            return "<control t='" + type + "' n='" + name + "'><p n='NAME' t='s' v='" + name + "'/><p n='DESCRIPTION' t='s' v=''/>"
+                + "<p n='UNIT' t='s' v=''/><p n='FaceplateType' t='s' v=''/><p n='AlarmAcknowledgeRequest' t='d' v='0'/>"
+                + "<p n='Area' t='s' v=''/>" + parameters + "</control>";
+        }
+
+        public ClientHarness(params string[] points)
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml("<controls>" + Point("TDC3000ARRAY", "PLC") + string.Concat(points) + "</controls>");
+            DevelopTestServer.Program.mySimRoot.MyControlNode = new ControlNode(doc.DocumentElement);
+            if (DevelopTestServer.Program.MyForm == null) DevelopTestServer.Program.MyForm = new frmSimServer();
+            DevelopTestServer.Program.MyServerStatus = ServerStatus.Running;
+            Server = new SimServer();
+            var provider = new BinaryServerFormatterSinkProvider { TypeFilterLevel = TypeFilterLevel.Full };
+            channel = new TcpChannel(new Hashtable { { "name", "testserver" }, { "port", 0 } }, new BinaryClientFormatterSinkProvider(), provider);
+            ChannelServices.RegisterChannel(channel, false);
+            RemotingServices.Marshal(Server, ServerCommunication.ObjectUri);
+            string port = new Uri(channel.GetUrlsForUri(ServerCommunication.ObjectUri)[0]).Port.ToString();
+            foreach (var setting in new[] { "ServerName", "ServerPort", "ScreenDLL", "CommonScreenDLL" }) SimSharpConfig.GetString(setting);
+            SimSharpConfig.SetString("ServerName", "localhost");
+            SimSharpConfig.SetString("ServerPort", port);
+            SimSharpConfig.SetString("ScreenDLL", typeof(CalriFen.MainPanel).Assembly.Location);
+            SimSharpConfig.SetString("CommonScreenDLL", typeof(CalriFen.MainPanel).Assembly.Location);
+            Form = new Form1();
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        /// <summary>The screen the main panel shows.</summary>
+        public Control Screen { get { return Form.MainPanel.SwappableScreen; } }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>A click on a control, as the mouse gives it.</summary>
+        public static void Click(Control c)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>The server's engine step (its values to the subscriptions), then the client's poll.</summary>
+        public void Tick()
+        {
+            DevelopTestServer.Program.MyServerStatus = ServerStatus.Running;
+            Server.UpdateValues();
+            Form.Poll();
+            Application.DoEvents();
+        }
+
+        public double Value(string point, ParamValue parameter)
+        {
+            return DevelopTestServer.Program.mySimRoot.MyControlNode.Dbl(point, parameter);
+        }
+
+        public void Set(string point, ParamValue parameter, double value)
+        {
+            DevelopTestServer.Program.mySimRoot.MyControlNode.SetValue(point, parameter, value);
+        }
+
+        /// <summary>The text of the newest message box the code showed with FloatBox.Show.</summary>
+        public static string LastFloatBoxText()
+        {
+            FloatBox box = Application.OpenForms.OfType<FloatBox>().LastOrDefault();
+            return box == null ? null : (string)typeof(FloatBox).GetField("msg", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
+            RemotingServices.Disconnect(Server);
+            ChannelServices.UnregisterChannel(channel);
+        }
+    }
+}
