@@ -39,5 +39,49 @@ namespace Tests
                 Assert.Equal("The previous screen cannot be navigated to.", LastFloatBoxText());
             }
         }
+
+        [Fact]
+        public void EachKindOfDisplayShowsTheServersValuesAndTheBatonHolderSoundsTheAlarm()
+        {
+            using (var client = new ClientHarness(Point("TDC3000REGCL", "FIC1"), Point("TDC3000REGCL", "FIC2")))
+            {
+                client.Form.MainPanel.RaiseSwapScreenEvent("ESP");
+                // The kinds no plant screen carries, placed on the screen as a screen holds them.
+                var pictures = new[] { new System.Drawing.Bitmap(4, 4), new System.Drawing.Bitmap(4, 4), new System.Drawing.Bitmap(4, 4), new System.Drawing.Bitmap(4, 4) };
+                var bar = new SimBar { Name = "bar", PointName = "FIC1", PointParameter = ParamValue.PV, MaxValue = 100 };
+                var bitmap = new SimBitmap { Name = "bitmap", PointName = "FIC1", PointParameter = ParamValue.MODE, Picture0 = pictures[0], Picture1 = pictures[1] };
+                var mega = new SimMegaBitmap { Name = "mega", PointName = "FIC1", PointParameter = ParamValue.NormalMode, Picture0 = pictures[0], Picture3 = pictures[3] };
+                var toggle = new SimTextColorToggle { Name = "toggle", PointName = "FIC1", PointParameter = ParamValue.OP };
+                var slider = new SimSlider { Name = "slider", PointName = "FIC1", PointParameter = ParamValue.SP };
+                var gauge = new SimGauge { Name = "gauge", PointName = "FIC1", PointParameter = ParamValue.PV, TopValue = 100 };
+                var target = new SimNumber { Name = "target", PointName = "FIC1", PointParameter = ParamValue.PV };
+                var chooser = new SimSetPointName { Name = "chooser", PointName = "FIC1", PointParameter = ParamValue.PVSOURCE, ControlToMakeVisible = target, PointName1 = "FIC1", PointName2 = "FIC2" };
+                client.Screen.Controls.AddRange(new Control[] { bar, bitmap, mega, toggle, slider, gauge, target, chooser });
+                client.Form.Subscribe();
+                client.Set("FIC1", ParamValue.PV, 11);
+                client.Set("FIC1", ParamValue.NormalMode, 3);
+                client.Set("FIC1", ParamValue.OP, 1);
+                client.Set("FIC1", ParamValue.SP, 40);
+                client.Set("FIC2", ParamValue.PV, 22);
+                client.Set("PLC", ParamValue.bm14, 1);
+                client.Tick();
+
+                Assert.Equal(11, bar.OldValue);
+                Assert.Same(pictures[1], bitmap.PictureBox.Image); // 0 shows the second picture while red does not mean off
+                Assert.Same(pictures[3], mega.PictureBox.Image);
+                Assert.Equal(toggle.ColorState1, toggle.ForegroundColor);
+                Assert.Equal(40, slider.OldValue);
+                Assert.Equal(11, gauge.OldValue);
+                Assert.Equal("11", target.Label.Text);
+                // The top panel's ESP horn sounds on the client that holds the baton (no recording ships: it plays silence).
+                Assert.True(Find<SimSoundPlus>(client.Form.MainPanel, "simSoundPlusTopESP").IsAlreadyPlaying());
+
+                client.Set("FIC1", ParamValue.PVSOURCE, 2); // the chooser hands the number the second point
+                client.Tick();
+                client.Tick();
+                Assert.Equal("FIC2", target.PointName);
+                Assert.Equal("22", target.Label.Text);
+            }
+        }
     }
 }

@@ -446,7 +446,7 @@ namespace CalriFen
             this.simButtonSETDESC.HotKey = System.Windows.Forms.Keys.None;
             this.simButtonSETDESC.InheritPointName = false;
             this.simButtonSETDESC.InheritPointParameter = false;
-            this.simButtonSETDESC.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.SetValue;
+            this.simButtonSETDESC.LeftClickBehavior = TelmeNix.DisplayObjectBehavior.ForceStrValueToControlPoint;
             this.simButtonSETDESC.Location = new System.Drawing.Point(322, 535);
             this.simButtonSETDESC.MinimumRole = TelmeNix.PSASecurityRole.TECH;
             this.simButtonSETDESC.Name = "simButtonSETDESC";

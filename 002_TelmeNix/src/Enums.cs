@@ -95,7 +95,7 @@ namespace TelmeNix
         LaunchFaceplate = 8, SwapScreen = 9, LaunchWindow = 10, ForceStrValueToControlPoint = 11,
         ForceValueByAmount = 12, ForceValueByPercentage = 13, ToggleValuesToControlPoint = 14,
         // The screens' spellings, by what the controls that carry them set: a window, a method, a screen to swap or a value.
-        CommandIncrement = None, CommandPoint = None, DoNothing = None, MakeVisible = None, NONE = None,
+        CommandIncrement = ForceValueToControlPoint, CommandPoint = None, DoNothing = None, MakeVisible = None, NONE = None,
         NoAction = None, NoResponce = None, Normal = None, Nothing = None, Off = None, ToggleValue = None,
         ValueSetter = None, inactive = None, none = None, normal = None, ActivateMethod = ForceValueToControlPoint,
         DoAlphaNumerickeyPadLaunch = ForceValueToControlPoint, Downwards = ForceValueToControlPoint,
@@ -137,8 +137,8 @@ namespace TelmeNix
         ReadOnly = Operator, RoleNoAccess = Operator, Student = Operator, SystemAdministrator = Operator,
         TECH = Operator, Tech = Operator, Technician = Operator, User = Operator, Viewer = Operator,
         X_SIM_NORMAL = Operator, eAuthor = Operator, op = Operator, operatorRole = Operator, operator_ = Operator,
-        operators = Operator, readOnly = Operator, undefined = Operator, view = Operator, Anybody = 11,
-        Configurator = 12, Instructor = 13, RoleOperator = 14, X_SIM_MINIMAL = 15, eAdministrators = 16,
+        operators = Operator, readOnly = Operator, undefined = Operator, view = Operator, Anybody = 5,
+        Configurator = 5, Instructor = 13, RoleOperator = 5, X_SIM_MINIMAL = 5, eAdministrators = 5,
         Demonstrator = 17, Supervisor = 18, SystemAdmin = 19, Unknown = 20
     }
 

@@ -313,6 +313,8 @@ namespace DevelopTestClient
             try
             {
                 baton.Run(MainPanel, clientName);
+                // The client holding the baton sounds the alarms.
+                if (displayClass != null) displayClass.AlarmBaton = baton.InHand();
                 byte[] packed = Globals.Server.Object.GetCompressedCDDs(clientId);
                 if (packed != null) Paint((ControlDisplayData[])AnkleByter.Decompress(packed));
                 Alarm[] alarms = Globals.Server.Object.GetAlarms();
