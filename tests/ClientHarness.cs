@@ -63,6 +63,12 @@ namespace Tests
             return (T)parent.Controls.Find(name, true).Single();
         }
 
+        /// <summary>Every control of type T under parent, at any depth.</summary>
+        public static T[] All<T>(Control parent) where T : Control
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => All<T>(c).Concat(c is T ? new[] { (T)c } : new T[0])).ToArray();
+        }
+
         /// <summary>A click on a control, as the mouse gives it.</summary>
         public static void Click(Control c)
         {
@@ -77,6 +83,13 @@ namespace Tests
             Server.UpdateValues();
             Form.Poll();
             Application.DoEvents();
+        }
+
+        /// <summary>Lets the window's timers run (the screens' UpdateSim runs every half second).</summary>
+        public static void Run(int milliseconds)
+        {
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            while (clock.ElapsedMilliseconds < milliseconds) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
         }
 
         public double Value(string point, ParamValue parameter)

@@ -1,4 +1,6 @@
+using System.Linq;
 using System.Windows.Forms;
+using DevelopTestClient;
 using CalriFen;
 using TelmeNix;
 using Xunit;
@@ -81,6 +83,78 @@ namespace Tests
                 client.Tick();
                 Assert.Equal("FIC2", target.PointName);
                 Assert.Equal("22", target.Label.Text);
+            }
+        }
+
+        [Fact]
+        public void ThePidFaceplateStepsItsLoopSwitchesModesMarksAlarmsAndClosesOrPins()
+        {
+            using (var client = new ClientHarness(Point("TDC3000REGCL", "100TC114", "<p n='SP' t='d' v='50'/><p n='OP' t='d' v='40'/>"
+                + "<p n='AlarmHIHIEnabled' t='d' v='1'/><p n='PVHHTP' t='d' v='80'/>")))
+            {
+                client.Form.MainPanel.RaiseSwapScreenEvent("AirTest");
+                client.Tick();
+                Click(Find<SimNumber>(client.Screen, "PAAirHeaterSimNumber1").Label);
+                var window = Application.OpenForms.OfType<FaceplateWindow>().Single();
+                var pid = (PSAPID)window.Controls[0];
+                client.Tick();
+                Run(600);
+
+                Click(Find<Button>(pid, "buttonSPUP")); // 2 % of the 0-100 span
+                Click(Find<Button>(pid, "SPUPUP")); // and 5 % more, before the server's echo
+                Click(Find<Button>(pid, "OPDWNDWN"));
+                Assert.Equal(57, client.Value("100TC114", ParamValue.SP));
+                Assert.Equal(35, client.Value("100TC114", ParamValue.OP));
+                client.Tick();
+                Assert.Equal(57, Find<SimNumber>(pid, "SP").OldValue);
+
+                Click(Find<SimButton>(pid, "simButton2")); // AUTO
+                Assert.Equal(1, client.Value("100TC114", ParamValue.MODERequested));
+                Click(Find<SimButton>(pid, "simButton3")); // MAN
+                Assert.Equal(0, client.Value("100TC114", ParamValue.MODERequested));
+
+                // In cascade neither SP nor OP can be stepped; the HIHI limit's marker sits at 80 % of the bar.
+                client.Set("100TC114", ParamValue.MODE, 2);
+                client.Set("100TC114", ParamValue.NormalMode, 2);
+                client.Set("100TC114", ParamValue.ALARM, 1);
+                ((DevelopTestServer.ControlPointCommon)DevelopTestServer.Program.mySimRoot.MyControlNode.Items["100TC114"]).ResetAlarm();
+                client.Tick();
+                Run(600);
+                Assert.False(Find<Button>(pid, "buttonSPUP").Visible);
+                Assert.True(Find<SimButton>(pid, "simButtonCAS").Visible);
+                Assert.True(Find<Panel>(pid, "PanelAHIHI").Visible);
+                Assert.Equal(85 + (int)(234 * 0.2), Find<Panel>(pid, "PanelAHIHI").Top);
+
+                Click(Find<SimButton>(pid, "simButtonAlarmAck"));
+                Assert.True(((DevelopTestServer.ControlPointCommon)DevelopTestServer.Program.mySimRoot.MyControlNode.Items["100TC114"]).Alarm.Acknowledged);
+
+                Click(Find<PictureBox>(pid, "pictureBox2")); // the loop's info
+                Assert.Equal("100TC114", Application.OpenForms.OfType<PSAInfo>().Single().Text);
+                Click(Find<SimToggleButton>(pid, "simToggleButton1")); // Pin
+                Assert.True(window.TopMost);
+                Click(Find<SimButton>(pid, "simButton1")); // CloseMe
+                Assert.Empty(Application.OpenForms.OfType<FaceplateWindow>());
+            }
+        }
+
+        [Fact]
+        public void EveryOtherFaceplateOpensOnItsPointShowsItAndClosesWithItsOwnButton()
+        {
+            using (var client = new ClientHarness(Point("TDC3000REGCL", "100TI100", "<p n='AlarmHIHIEnabled' t='d' v='1'/><p n='PVHHTP' t='d' v='80'/>")))
+            {
+                client.Tick();
+                foreach (string name in new[] { "PSAIND", "PSAMC", "PSAMCIND", "PSAMCINT", "PSAMCPERM", "PSAOP", "BLGunFP" })
+                {
+                    client.Form.MainPanel.RaiseLaunchWindowEvent(name, "100TI100", ParamValue.PV);
+                    Control faceplate = Application.OpenForms.OfType<FaceplateWindow>().Single().Controls[0];
+                    Assert.Equal("CalriFen." + name, faceplate.GetType().FullName);
+                    client.Tick();
+                    Run(600);
+                    Assert.Contains(All<SimControlCommon>(faceplate), c => c.DataObject != null && c.DataObject.ControlName == "100TI100");
+                    if (name == "PSAIND") Assert.Equal(85 + (int)(234 * 0.2), Find<Panel>(faceplate, "PanelAHIHI").Top);
+                    Click(All<SimButton>(faceplate).First(b => b.CustomMethodName == "CloseMe"));
+                    Assert.Empty(Application.OpenForms.OfType<FaceplateWindow>());
+                }
             }
         }
     }

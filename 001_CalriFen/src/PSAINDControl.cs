@@ -44,10 +44,10 @@ namespace CalriFen
         private System.Windows.Forms.Label customLoopLabel;
 
         /// <summary>
-        /// The limit-marker block in UpdateSim runs only while this is false. Every assignment
-        /// shown sets it to true.
+        /// The limit-marker block in UpdateSim runs only while this is false: the markers are
+        /// placed once, on the first update that has a limit enabled.
         /// </summary>
-        bool set = true;
+        bool set = false;
         public PSAIND()
         {
             InitializeComponent();

@@ -135,7 +135,7 @@ namespace CalriFen
         /// -1 matches no mode value, so the first update always applies a mode layout.
         /// </summary>
         double OldMode = -1;
-        bool set = true;
+        bool set = false;
         
         private void UpdateSim()
         {
@@ -199,7 +199,8 @@ namespace CalriFen
 	        PV.DecimalNumbers = (short)simNumberDecimalPlaces.OldValue;
 	        SP.DecimalNumbers = (short)simNumberDecimalPlaces.OldValue;
 
-	        if (!set) return;
+	        // The limit markers are placed once, on the first update that has a limit enabled.
+	        if (set) return;
 	        if (simNumberAHIHIEnabled.OldValue != 0)
 	        {
 		        // Maps the limit onto the 234 px bar whose top is at y 85. simNumber6 is the value
