@@ -85,6 +85,22 @@ namespace Tests
             Application.DoEvents();
         }
 
+        /// <summary>Runs action, answering the message box it shows with answer.</summary>
+        public static void Answer(DialogResult answer, Action action)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (box == null) return;
+                timer.Stop();
+                box.DialogResult = answer;
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+        }
+
         /// <summary>Lets the window's timers run (the screens' UpdateSim runs every half second).</summary>
         public static void Run(int milliseconds)
         {

@@ -157,5 +157,108 @@ namespace Tests
                 }
             }
         }
+
+        [Fact]
+        public void ButtonsAndNumberEntryWriteTheServerWithinTheUsersRole()
+        {
+            using (var client = new ClientHarness(Point("TDC3000REGCL", "100EV421"), Point("TDC3000REGCL", "FIC1", "<p n='SP' t='d' v='50'/>")))
+            {
+                client.Form.MainPanel.RaiseSwapScreenEvent("LBs");
+                Control screen = client.Screen;
+                // The behaviours no plant screen carries, on the screen as a screen holds them.
+                var add = new SimButton { Name = "add", PointName = "FIC1", PointParameter = ParamValue.SP, LeftClickBehavior = DisplayObjectBehavior.ForceValueByAmount, ForceValueTo = 5 };
+                var scale = new SimButton { Name = "scale", PointName = "FIC1", PointParameter = ParamValue.SP, LeftClickBehavior = DisplayObjectBehavior.ForceValueByPercentage, ForceValueTo = 10 };
+                var toggle = new SimButton { Name = "toggle", PointName = "FIC1", PointParameter = ParamValue.OP, LeftClickBehavior = DisplayObjectBehavior.ToggleValuesToControlPoint, ToggleValues = new double[] { 10, 20, 30 } };
+                var hidden = new SimNumber { Name = "hidden", PointName = "100EV421", PointParameter = ParamValue.SP, Visible = false };
+                var show = new SimButton { Name = "show", PointName = "FIC1", LeftClickBehavior = DisplayObjectBehavior.MakeControlObjectVisibleSetName, ControlToMakeVisible = hidden };
+                var entry = new SimNumber { Name = "entry", PointName = "FIC1", PointParameter = ParamValue.SP, PointMode = AnalogPointMode.AUTOMATIC, LeftClickBehavior = DisplayObjectBehavior.EditValue };
+                var guarded = new SimButton { Name = "guarded", PointName = "FIC1", PointParameter = ParamValue.PV, ForceValueTo = 7, MinimumRole = PSASecurityRole.Supervisor };
+                screen.Controls.AddRange(new Control[] { add, scale, toggle, hidden, show, entry, guarded });
+                client.Form.Subscribe();
+                client.Tick();
+
+                Click(Find<SimButton>(screen, "LB1START1")); // the load burner's start forces 1
+                Assert.Equal(1, client.Value("100EV421", ParamValue.PV));
+                Click(add);
+                client.Tick(); // each control writes from the value it last showed
+                Click(scale);
+                Assert.Equal(60.5, client.Value("FIC1", ParamValue.SP), 6);
+                Click(toggle);
+                Click(toggle);
+                Assert.Equal(30, client.Value("FIC1", ParamValue.OP));
+                Click(show);
+                Assert.True(hidden.Visible);
+                Assert.Equal("FIC1", hidden.PointName);
+
+                Click(entry.Label); // the number turns into an entry box
+                TextBox box = All<TextBox>(entry).Single();
+                box.Text = "42";
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.Equal(42, client.Value("FIC1", ParamValue.SP));
+                client.Tick();
+                Assert.Equal("42", entry.Label.Text);
+                Assert.Equal("42", hidden.Label.Text); // the shown number took FIC1's name
+
+                guarded.LeftClickBehavior = DisplayObjectBehavior.ForceValueToControlPoint;
+                Click(guarded); // a supervisor's button: the operator's click writes nothing
+                Assert.Equal(0, client.Value("FIC1", ParamValue.PV));
+                client.Form.MyRole = PSASecurityRole.Supervisor;
+                Click(guarded);
+                Assert.Equal(7, client.Value("FIC1", ParamValue.PV));
+            }
+        }
+
+        [Fact]
+        public void TrainingStartsAScenarioGuidedOrLiveAndTerminatesItThroughTheCommandPoint()
+        {
+            using (var client = new ClientHarness())
+            {
+                client.Form.MainPanel.RaiseSwapScreenEvent("Training");
+                Control training = client.Screen;
+                client.Tick();
+                var tree = Find<TreeView>(training, "treeView1");
+                tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => (string)n.Tag == "ID Fan TRIP");
+                Assert.True(Find<Button>(training, "button1").Enabled);
+
+                Click(Find<Button>(training, "button1")); // Start Guided
+                var command = (DevelopTestServer.ControlPointCommon)DevelopTestServer.Program.mySimRoot.MyControlNode.Items["SimCommandPoint"];
+                Assert.Equal("ID Fan TRIP", command.Str(ParamValue.ASTRPARAM1));
+                Assert.Equal(1, command.Dbl(ParamValue.EASTRPARAM1)); // guided
+                Assert.Equal((double)SimCommand.StartPOSScenario, command.Dbl(ParamValue.ER_ALARM_STATUS));
+                Click(Find<Button>(training, "button2")); // Start Real Live
+                Assert.Equal(0, command.Dbl(ParamValue.EASTRPARAM1));
+                Click(Find<Button>(training, "button3")); // Terminate
+                Assert.Equal((double)SimCommand.StopReset, command.Dbl(ParamValue.ER_ALARM_STATUS));
+            }
+        }
+
+        [Fact]
+        public void TheExitAsksFirstAndOnYesEndsTheServerAndTheClient()
+        {
+            using (var client = new ClientHarness())
+            {
+                client.Tick();
+                Control exit = Find<SimComposite>(client.Form.MainPanel, "simCompositeExit");
+                DevelopTestServer.Program.PromptToClose = true;
+                Answer(DialogResult.No, () => Click(exit));
+                Assert.True(client.Form.Visible);
+                Assert.True(DevelopTestServer.Program.PromptToClose);
+
+                // KillEmAll closes the other clients of this name on the machine: there are none here.
+                Assert.Single(System.Diagnostics.Process.GetProcessesByName(System.Diagnostics.Process.GetCurrentProcess().ProcessName));
+                var server = DevelopTestServer.Program.MyForm;
+                DevelopTestServer.Program.MyForm = null; // the server's window would end this process: End stops before it
+                try
+                {
+                    Answer(DialogResult.Yes, () => Click(exit));
+                }
+                finally
+                {
+                    DevelopTestServer.Program.MyForm = server;
+                }
+                Assert.False(DevelopTestServer.Program.PromptToClose); // the server's End ran
+                Assert.True(client.Form.IsDisposed);
+            }
+        }
     }
 }

@@ -46,7 +46,7 @@ namespace DevelopTestClient
             Process[] myProcs = Process.GetProcessesByName(currentProcess.ProcessName);
             foreach (Process proc in myProcs)
             {
-                if (proc != currentProcess)
+                if (proc.Id != currentProcess.Id)
                     proc.CloseMainWindow();
             }
 
