@@ -1,11 +1,10 @@
 using System;
-using System.Collections;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
-using System.Runtime.Remoting.Channels.Tcp;
-using System.Runtime.Serialization.Formatters;
 using System.Windows.Forms;
 using System.Xml;
 using DevelopTestClient;
@@ -15,14 +14,16 @@ using TelmeNix;
 namespace Tests
 {
     /// <summary>
-    /// The client's main window, created directly behind the licence, against a SimServer on
-    /// loopback TCP whose plant holds the given control points (needs a display).
+    /// The client's main window, created directly behind the licence, against a SimServer that the
+    /// server's start code offers on this machine, its plant holding the given control points (needs a display).
     /// </summary>
     sealed class ClientHarness : IDisposable
     {
         public readonly SimServer Server;
         public readonly Form1 Form;
-        private readonly TcpChannel channel;
+        private static readonly string[] Settings = { "ServerName", "ServerPort", "ScreenDLL", "CommonScreenDLL" };
+        private readonly string[] kept;
+        private readonly double keptPort;
 
         /// <summary>One control element of the control-definition file: the parameters every point reads, then its own.</summary>
         public static string Point(string type, string name, string parameters = "")
@@ -39,15 +40,18 @@ namespace Tests
             DevelopTestServer.Program.mySimRoot.MyControlNode = new ControlNode(doc.DocumentElement);
             if (DevelopTestServer.Program.MyForm == null) DevelopTestServer.Program.MyForm = new frmSimServer();
             DevelopTestServer.Program.MyServerStatus = ServerStatus.Running;
-            Server = new SimServer();
-            var provider = new BinaryServerFormatterSinkProvider { TypeFilterLevel = TypeFilterLevel.Full };
-            channel = new TcpChannel(new Hashtable { { "name", "testserver" }, { "port", 0 } }, new BinaryClientFormatterSinkProvider(), provider);
-            ChannelServices.RegisterChannel(channel, false);
-            RemotingServices.Marshal(Server, ServerCommunication.ObjectUri);
-            string port = new Uri(channel.GetUrlsForUri(ServerCommunication.ObjectUri)[0]).Port.ToString();
-            foreach (var setting in new[] { "ServerName", "ServerPort", "ScreenDLL", "CommonScreenDLL" }) SimSharpConfig.GetString(setting);
+            // The server offered as its start offers it, on a free port of this machine.
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            kept = Settings.Select(SimSharpConfig.GetString).ToArray();
+            keptPort = SimSharpConfig.GetDouble("ServerPort");
             SimSharpConfig.SetString("ServerName", "localhost");
-            SimSharpConfig.SetString("ServerPort", port);
+            SimSharpConfig.SetString("ServerPort", port.ToString()); // the client's reading
+            SimSharpConfig.SetDouble("ServerPort", port); // the server's
+            Server = new SimServer();
+            DevelopTestServer.Program.RegisterSimServer(Server);
             SimSharpConfig.SetString("ScreenDLL", typeof(CalriFen.MainPanel).Assembly.Location);
             SimSharpConfig.SetString("CommonScreenDLL", typeof(CalriFen.MainPanel).Assembly.Location);
             Form = new Form1();
@@ -129,7 +133,9 @@ namespace Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
             RemotingServices.Disconnect(Server);
-            ChannelServices.UnregisterChannel(channel);
+            ChannelServices.UnregisterChannel(ChannelServices.GetChannel("SimServer"));
+            for (int i = 0; i < Settings.Length; i++) SimSharpConfig.SetString(Settings[i], kept[i]);
+            SimSharpConfig.SetDouble("ServerPort", keptPort);
         }
     }
 }
