@@ -33,6 +33,8 @@ namespace Tests
 
                 Click(Find<Panel>(main, "TopPanelP1S")); // Prev
                 Assert.IsType<AirTest>(client.Screen);
+                Click(Find<Label>(main, "labelESP")); // the top panel's ESP alarm
+                Assert.IsType<ESP>(client.Screen);
                 Click(Find<Panel>(main, "TOPHOMEpanel1"));
                 Assert.IsType<DCSScreenWelcome>(client.Screen);
 
