@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using TelmeNix;
 using Xunit;
+using static Tests.ClientHarness;
 
 namespace Tests
 {
@@ -21,16 +22,20 @@ namespace Tests
             }
         }
 
-        private static T Find<T>(Control screen, string name) where T : Control
+        private static DevelopTestServer.ControlNode Plant { get { return DevelopTestServer.Program.mySimRoot.MyControlNode; } }
+
+        /// <summary>Runs the window's messages (timers included) until done holds, for at most 3 s.</summary>
+        private static bool Until(Func<bool> done)
         {
-            return (T)screen.Controls.Find(name, true).Single();
+            DateTime end = DateTime.Now.AddSeconds(3);
+            while (!done() && DateTime.Now < end) Application.DoEvents();
+            return done();
         }
 
-        /// <summary>What a mouse click on the control raises.</summary>
-        private static void Click(Control c, MouseEventArgs e = null)
+        /// <summary>A left click of the mouse on a grid's current cell.</summary>
+        private static void MouseClick(Control c)
         {
-            string method = e == null ? "OnClick" : "OnMouseClick";
-            typeof(Control).GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { e ?? EventArgs.Empty });
+            typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
         }
 
         /// <summary>A key pressed on the main window.</summary>
@@ -47,7 +52,7 @@ namespace Tests
         }
 
         /// <summary>The schematic console in the main window, showing ScreenA.</summary>
-        private static TestConsole OpenConsole(LoopbackClient client)
+        private static TestConsole OpenConsole(ClientHarness client)
         {
             var console = new TestConsole { Dock = DockStyle.Fill };
             client.Form.MainPanel.Controls.Add(console);
@@ -73,7 +78,7 @@ namespace Tests
                 { "ME_TripPanel", s => Find<Control>(s, "panelHS301Operate").Visible && !Find<Control>(s, "panelHS301Wash").Visible },
                 { "ME_FieldTasks", s => Find<Control>(s, "panel0").BackColor == Color.Lime && Find<Control>(s, "panelp1").BackColor == Color.Red },
             };
-            using (var client = new LoopbackClient(""))
+            using (var client = new ClientHarness())
             {
                 foreach (string name in new[] { "AIR", "AirTest", "AirTest2", "WaterSteam", "WaterSteamTest2", "BLTest", "BLGunTest", "LiquorGuns",
                     "LBs", "SUBsTest", "ComTripLogic", "ESP", "ME_FieldTasks", "ME_TripPanel", "ME_Verify", "CoachTest", "Intro8", "Placeholder" })
@@ -86,19 +91,19 @@ namespace Tests
                     var controls = PointControls(screen).ToList();
                     foreach (SimControlCommon c in controls)
                     {
-                        if (!client.Plant.Exists(c.PointName)) client.Plant.AddControlPoint(new DevelopTestServer.TDC3000ARRAY(c.PointName));
+                        if (!Plant.Exists(c.PointName)) Plant.AddControlPoint(new DevelopTestServer.TDC3000ARRAY(c.PointName));
                         // Parameters from 500 up are text (ControlPointCommon.GetValue).
-                        if ((int)c.PointParameter < 500) client.Plant.SetValue(c.PointName, c.PointParameter, 1);
-                        else client.Plant.SetValue(c.PointName, c.PointParameter, "1");
+                        if ((int)c.PointParameter < 500) Plant.SetValue(c.PointName, c.PointParameter, 1);
+                        else Plant.SetValue(c.PointName, c.PointParameter, "1");
                     }
                     client.Form.Subscribe(); // as if the server had held them when the screen came in
-                    client.Poll();
+                    client.Tick();
                     var subscribed = client.Server.GetCDDs(System.Diagnostics.Process.GetCurrentProcess().Id);
                     Assert.All(controls, c => Assert.Contains(subscribed, cdd => cdd.ControlName == c.PointName && cdd.ParamValue == c.PointParameter));
                     // A number on a numeric parameter shows the server's value.
                     SimNumber number = controls.OfType<SimNumber>().FirstOrDefault(n => (int)n.PointParameter < 500);
                     if (number != null) Assert.Equal(number.PrefixText + 1.0.ToString(number.FormatString) + number.SuffixText, number.Label.Text);
-                    if (updateSim.ContainsKey(name)) Assert.True(LoopbackClient.Until(() => updateSim[name](screen)), name);
+                    if (updateSim.ContainsKey(name)) Assert.True(Until(() => updateSim[name](screen)), name);
                 }
             }
         }
@@ -106,7 +111,7 @@ namespace Tests
         public void TrendScreenPlotsTheHistoryTheServerKeepsOfItsPoints()
         {
             string[] points = { "100FC222", "100LC211", "100PC105" };
-            using (var client = new LoopbackClient(string.Concat(points.Select(LoopbackClient.Point))))
+            using (var client = new ClientHarness(points.Select(p => Point("TDC3000ARRAY", p)).ToArray()))
             {
                 client.Form.MainPanel.RaiseSwapScreenEvent("ESPTrend");
                 Control screen = client.Form.MainPanel.SwappableScreen;
@@ -114,21 +119,21 @@ namespace Tests
                 var trended = points.Select(p => Find<SimHistoricalData>(screen, "simHistoricalData" + p)).ToList();
                 foreach (SimHistoricalData h in trended)
                 {
-                    client.Plant.SetValue(h.PointName, h.PointParameter, 0);
-                    Assert.True(history.AddControlPoint(new HistoricalValues(new PointNameParameterPair(h.PointName, h.PointParameter)), client.Plant));
+                    Plant.SetValue(h.PointName, h.PointParameter, 0);
+                    Assert.True(history.AddControlPoint(new HistoricalValues(new PointNameParameterPair(h.PointName, h.PointParameter)), Plant));
                 }
                 // Three of the engine's ticks: point n's history is n, 2n, 3n.
                 for (int tick = 1; tick <= 3; tick++)
                 {
-                    for (int n = 1; n <= 3; n++) client.Plant.SetValue(trended[n - 1].PointName, trended[n - 1].PointParameter, tick * n);
-                    history.Update(client.Plant);
+                    for (int n = 1; n <= 3; n++) Plant.SetValue(trended[n - 1].PointName, trended[n - 1].PointParameter, tick * n);
+                    history.Update(Plant);
                 }
 
                 // Each SimHistoricalData fetches every second; UpdateTrend plots what they hold on the three plotters.
                 for (int n = 1; n <= 3; n++)
                 {
                     var pane = ((ZedGraph.ZedGraphControl)Find<GraphLib.PlotterDisplayEx>(screen, "trend" + n).Controls[0]).GraphPane;
-                    Assert.True(LoopbackClient.Until(() => pane.CurveList.Count == 1 && pane.CurveList[0].Points.Count == 3), "trend" + n);
+                    Assert.True(Until(() => pane.CurveList.Count == 1 && pane.CurveList[0].Points.Count == 3), "trend" + n);
                     Assert.Equal(new double[] { n, 2 * n, 3 * n }, Enumerable.Range(0, 3).Select(i => pane.CurveList[0].Points[i].Y));
                 }
             }
@@ -137,7 +142,7 @@ namespace Tests
         public void AlarmGridAndTilesShowTheServersAlarmsOpenTheirFaceplatesAndAcknowledge()
         {
             DevelopTestServer.Program.AlarmQueue = new SimDymTemplate.Alarms();
-            using (var client = new LoopbackClient(LoopbackClient.Point("100FC222") + LoopbackClient.Point("100LC211")))
+            using (var client = new ClientHarness(Point("TDC3000ARRAY", "100FC222"), Point("TDC3000ARRAY", "100LC211")))
             {
                 Alarm flow = RaiseAlarm("100FC222", AlarmType.Critical, "PSAPID", "");
                 Alarm level = RaiseAlarm("100LC211", AlarmType.Warning, "PSAIND", "");
@@ -146,7 +151,7 @@ namespace Tests
                 var tiles = new SimAlarmButtonPanel2 { PointName = "AlarmPoint", Dock = DockStyle.Bottom };
                 client.Form.MainPanel.Controls.AddRange(new Control[] { grid, tiles });
                 client.Form.Subscribe();
-                client.Poll();
+                client.Tick();
 
                 var rows = Find<DataGridView>(grid, "dataGridView1");
                 // In the server's order (the alarm queue sorts them).
@@ -158,7 +163,7 @@ namespace Tests
 
                 // A row opens its point's faceplate, and so does a tile.
                 rows.CurrentCell = rows.Rows[order.IndexOf("100FC222")].Cells["colDescription"];
-                Click(rows, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                MouseClick(rows);
                 Click(levelTile);
                 var faceplates = Application.OpenForms.OfType<DevelopTestClient.FaceplateWindow>().ToList();
                 Assert.Equal(new[] { "PSAPID 100FC222", "PSAIND 100LC211" }, faceplates.Select(f => f.Text));
@@ -166,7 +171,7 @@ namespace Tests
 
                 // The Ack box of a row acknowledges that alarm on the server.
                 rows.CurrentCell = rows.Rows[order.IndexOf("100LC211")].Cells["colAck"];
-                Click(rows, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                MouseClick(rows);
                 Assert.True(level.Acknowledged);
                 Assert.False(flow.Acknowledged);
 
@@ -174,18 +179,18 @@ namespace Tests
                 client.Form.MyRole = PSASecurityRole.Instructor;
                 Click(Find<Panel>(client.Form.MainPanel, "panelMAINAcknowledgeALLalarms"));
                 Assert.True(flow.Acknowledged);
-                client.Poll();
+                client.Tick();
                 Assert.All(rows.Rows.Cast<DataGridViewRow>(), r => Assert.True((bool)r.Cells["colAck"].Value));
             }
         }
         [Fact]
         public void OperatorMessageTheServerBroadcastsShowsUntilAcknowledged()
         {
-            using (var client = new LoopbackClient(""))
+            using (var client = new ClientHarness())
             {
                 client.Server.SafeBroadcastMessage(new OperatorMessage("Open the feedwater valve", OperatorMessagePriority.High));
                 Form box = null;
-                Assert.True(LoopbackClient.Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Controls.OfType<MessageBoxOperator>().Any())) != null));
+                Assert.True(Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Controls.OfType<MessageBoxOperator>().Any())) != null));
                 var message = box.Controls.OfType<MessageBoxOperator>().Single();
                 Assert.Equal("Open the feedwater valve", Find<Label>(message, "MessageText").Text);
                 Click(Find<ButtonRounded1>(message, "buttonAcknowledge"));
@@ -195,9 +200,9 @@ namespace Tests
         [Fact]
         public void HotKeysSwapTheConsolesSchemasAndTakeTheOperatorsEntries()
         {
-            using (var client = new LoopbackClient(LoopbackClient.Point("LOOP1")))
+            using (var client = new ClientHarness(Point("TDC3000ARRAY", "LOOP1")))
             {
-                client.Plant.SetValue("LOOP1", ParamValue.POINTTYPE, (double)ControlItemType.AI);
+                Plant.SetValue("LOOP1", ParamValue.POINTTYPE, (double)ControlItemType.AI);
                 TestConsole console = OpenConsole(client);
                 Key(client.Form, Keys.Next | Keys.Control);
                 Assert.Equal("ScreenB", console.SwappableSchemaName);
@@ -226,33 +231,33 @@ namespace Tests
         public void ConsoleKeysChangeTheOutputThroughSetCNMuteAndLampsFollowTheAlarms()
         {
             DevelopTestServer.Program.AlarmQueue = new SimDymTemplate.Alarms();
-            using (var client = new LoopbackClient(LoopbackClient.Point("LOOP1")))
+            using (var client = new ClientHarness(Point("TDC3000ARRAY", "LOOP1")))
             {
-                client.Plant.SetValue("LOOP1", ParamValue.POINTTYPE, (double)ControlItemType.AI);
-                client.Plant.SetValue("LOOP1", ParamValue.MODE, 1);
+                Plant.SetValue("LOOP1", ParamValue.POINTTYPE, (double)ControlItemType.AI);
+                Plant.SetValue("LOOP1", ParamValue.MODE, 1);
                 TestConsole console = OpenConsole(client);
                 ConsoleKeyboardDevice device = console.SimKybd.Port;
                 console.AddOverlay("ScreenLoop", "LOOP1");
-                client.Poll();
+                client.Tick();
 
                 // Increment OP from the PC's keyboard, decrement and maximum from the console's.
                 foreach (var key in new[] { Tuple.Create(0, 0.0), Tuple.Create(0x20, 1.0), Tuple.Create(0x21, 99.0) })
                 {
-                    client.Plant.SetValue("LOOP1", ParamValue.OPCMD, -1);
+                    Plant.SetValue("LOOP1", ParamValue.OPCMD, -1);
                     if (key.Item1 == 0) Key(client.Form, Keys.PrintScreen);
                     else device.Press(key.Item1);
-                    client.Poll();
-                    Assert.Equal(key.Item2, client.Plant.Dbl("LOOP1", ParamValue.OPCMD));
+                    client.Tick();
+                    Assert.Equal(key.Item2, Plant.Dbl("LOOP1", ParamValue.OPCMD));
                 }
 
                 // MUTE silences the alarms.
                 RaiseAlarm("100FC222", AlarmType.Critical, "PSAPID", "410D016A");
                 RaiseAlarm("100LC211", AlarmType.Warning, "PSAIND", "410D017B").Acknowledge();
                 device.Press(0x66);
-                client.Poll();
-                object alarmPoint = client.Plant.ALARMTAG;
+                client.Tick();
+                object alarmPoint = Plant.ALARMTAG;
                 DevelopTestServer.Program.AlarmQueue.UpdateStatus(ref alarmPoint);
-                Assert.Equal(1, client.Plant.Dbl("AlarmPoint", ParamValue.Mute));
+                Assert.Equal(1, Plant.Dbl("AlarmPoint", ParamValue.Mute));
 
                 // A display's lamp blinks while its alarm waits for acknowledgement and is lit after; the common lamp W blinks.
                 Assert.Equal(new[] { "LB", "LN", "LF", "LB" }, new[] { "01", "09", "03", "W" }.Select(device.Lamp));

@@ -191,7 +191,9 @@ namespace DevelopTestClient
             panel.NavEvent += navobject =>
             {
                 if (panel is IKnowLastScreenNavigatedFrom) ((IKnowLastScreenNavigatedFrom)panel).LastScreenNavigatedFrom = panel.ScreenName;
-                panel.RaiseSwapScreenEvent(navobject.ToScreen);
+                // A nav button that names no screen (the top panel's Prev) goes back to the screen before.
+                if (navobject.ToScreen == "") panel.RaiseSwapToPreviousScreenEvent();
+                else panel.RaiseSwapScreenEvent(navobject.ToScreen);
             };
             panel.LaunchWindowEvent += LaunchWindow;
         }
@@ -314,6 +316,8 @@ namespace DevelopTestClient
             {
                 baton.Run(MainPanel, clientName);
                 foreach (SimSchema schema in hooked) schema.PollSimKybd();
+                // The client holding the baton sounds the alarms.
+                if (displayClass != null) displayClass.AlarmBaton = baton.InHand();
                 byte[] packed = Globals.Server.Object.GetCompressedCDDs(clientId);
                 if (packed != null) Paint((ControlDisplayData[])AnkleByter.Decompress(packed));
                 Alarm[] alarms = Globals.Server.Object.GetAlarms();
