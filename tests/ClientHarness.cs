@@ -40,6 +40,7 @@ namespace Tests
             DevelopTestServer.Program.mySimRoot.MyControlNode = new ControlNode(doc.DocumentElement);
             if (DevelopTestServer.Program.MyForm == null) DevelopTestServer.Program.MyForm = new frmSimServer();
             DevelopTestServer.Program.MyServerStatus = ServerStatus.Running;
+            SimServer.Started = true; // its engine runs: Tick steps it
             // The server offered as its start offers it, on a free port of this machine.
             var free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();

@@ -1713,7 +1713,8 @@ namespace TelmeNix
         // Names no block adds by name and nothing numbers. A Foxboro block that adds every slot 201-499 and 601-699 finds the ones it reads there,
         // each apart from its other names (the CALC and LOGIC step texts are FoxboroCommon's STEP01-STEP50, its alarm arguments its siblings' 500, 501, 531, 536, 148);
         // the others only differ from the names each file reads beside them.
-        // But Mute, AckAlarm, AckAll (SimServer.SetValue) and ManSpc (MainPanel's acknowledge-all) are the alarm requests the controls send.
+        // But Mute, AckAlarm, AckAll (SimServer.SetValue) and ManSpc (MainPanel's acknowledge-all) are the alarm requests the controls send,
+        // and ESPTrend's Pv is PV.
         A = 202, AM_Mode = 201, Alarm = 5, AlarmValue = 5, BLOCKTYPE = 148, Command = 5, ConfigType = 148,
         ControlItemType = 5, ER_ACTIVE_DELTA = 5, ExecutionFlag = 5, FOXBOROFLAGSSTART = 201, I1 = 221, IsAlarming = 5,
         MSG = 5, MaintenanceTuning06 = 229, Param02 = 202, Mode = 201, Mute = MuteSound, SCANPERIOD = 5, SCAN_INTERVAL = 5,
@@ -1800,7 +1801,7 @@ namespace TelmeNix
         PV_TIM3 = 1280, PV_TIM4 = 1281, PV_TIM5 = 1282, PV_TIM6 = 1283, PV_TIM7 = 1284, PV_Time0 = 1288,
         PV_Time1 = 1289, PV_Time2 = 1290, PV_Time3 = 1291, PV_Time4 = 1292, PV_Time5 = 1293, PV_Time6 = 1294,
         PV_Time7 = 1295, PaPoint_NET_COMMAND9 = 1296, PointName = 1297, PrecipitatorPower = 1298,
-        ProcessVariable = 1310, Program = 1311, Pv = 1312, RW = 1313,
+        ProcessVariable = 1310, Program = 1311, Pv = PV, RW = 1313,
         ReferenceDesignation = 531, SCAN_STATE = 1315, SIMULATXDDE = 1317, SP_ST = 1319,
         ScreenName1 = 1325, ShortName = 531, Signal = 1327, SmeltSpoutCooling = 1328, Sootblowers = 1329,
         State = 1330, State0Text = 1331, State1Text = 1332, String1Id = 1333, String21Id = 1334, String22Id = 1335,

@@ -105,6 +105,8 @@ namespace DevelopTestClient
                 Close();
                 return;
             }
+            // The server's engine goes on after each request of the clients once a client has started it.
+            Globals.Server.Object.Start();
             if (Program.CurrentUser != null) Globals.Server.Object.LogIn(Helper.GetLoginString());
             messageRelay = new BroadcastMessageClass();
             messageRelay.BroadcastMessage += OnBroadcastMessage;

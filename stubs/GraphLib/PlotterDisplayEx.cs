@@ -44,7 +44,7 @@ namespace GraphLib
 		/// <summary>Playback speed the screen sets; Plot draws its samples at once.</summary>
 		public float PlaySpeed { get; set; }
 
-		/// <summary>Draws values (none while null) as the one trend, named description, from yMin to yMax.</summary>
+		/// <summary>Draws values (none while null) as the one trend, named description, from yMin (bottom) to yMax (top).</summary>
 		public void Plot(string description, IList<double> values, double yMin, double yMax)
 		{
 			PointPairList points = new PointPairList();
@@ -52,8 +52,10 @@ namespace GraphLib
 			GraphPane.CurveList.Clear();
 			GraphPane.Title.Text = description;
 			GraphPane.AddCurve(description, points, Color.Blue, SymbolType.None);
-			GraphPane.YAxis.Scale.Min = yMin;
-			GraphPane.YAxis.Scale.Max = yMax;
+			// A range given top-down (yMin above yMax) is drawn with its axis reversed, yMin still at the bottom.
+			GraphPane.YAxis.Scale.Min = System.Math.Min(yMin, yMax);
+			GraphPane.YAxis.Scale.Max = System.Math.Max(yMin, yMax);
+			GraphPane.YAxis.Scale.IsReverse = yMin > yMax;
 			graph.AxisChange();
 			graph.Invalidate();
 		}
