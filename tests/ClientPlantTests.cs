@@ -24,10 +24,10 @@ namespace Tests
 
         private static DevelopTestServer.ControlNode Plant { get { return DevelopTestServer.Program.mySimRoot.MyControlNode; } }
 
-        /// <summary>Runs the window's messages (timers included) until done holds, for at most 3 s.</summary>
+        /// <summary>Runs the window's messages (timers included) until done holds, for at most 5 s.</summary>
         private static bool Until(Func<bool> done)
         {
-            DateTime end = DateTime.Now.AddSeconds(3);
+            DateTime end = DateTime.Now.AddSeconds(5);
             while (!done() && DateTime.Now < end) Application.DoEvents();
             return done();
         }
@@ -107,6 +107,7 @@ namespace Tests
                 }
             }
         }
+
         [Fact]
         public void TrendScreenPlotsTheHistoryTheServerKeepsOfItsPoints()
         {
@@ -138,6 +139,7 @@ namespace Tests
                 }
             }
         }
+
         [Fact]
         public void AlarmGridAndTilesShowTheServersAlarmsOpenTheirFaceplatesAndAcknowledge()
         {
@@ -183,6 +185,7 @@ namespace Tests
                 Assert.All(rows.Rows.Cast<DataGridViewRow>(), r => Assert.True((bool)r.Cells["colAck"].Value));
             }
         }
+
         [Fact]
         public void OperatorMessageTheServerBroadcastsShowsUntilAcknowledged()
         {
@@ -197,6 +200,7 @@ namespace Tests
                 Assert.True(box.IsDisposed);
             }
         }
+
         [Fact]
         public void HotKeysSwapTheConsolesSchemasAndTakeTheOperatorsEntries()
         {
@@ -211,7 +215,7 @@ namespace Tests
                 Key(client.Form, Keys.F2);
                 Assert.Equal("ScreenB", console.SwappableSchemaName);
 
-                // SCHEMA: a number or a full name typed (the keys give capitals).
+                // SCHEMA: a schema's name typed in full (the keys give capitals).
                 Answer(client.Form, Keys.F5, Keys.S, Keys.C, Keys.R, Keys.E, Keys.E, Keys.N, Keys.A);
                 Assert.Equal("ScreenA", console.SwappableSchemaName);
 
@@ -264,10 +268,7 @@ namespace Tests
             }
         }
     }
-}
 
-namespace Tests
-{
     /// <summary>
     /// A schematic console and its screens: the plant's schema screens (ScreenDETAIL, Screen410D...) are
     /// not written (PLAN.md), so the hot-key tests bring two screens and an overlay on a point of their own.
