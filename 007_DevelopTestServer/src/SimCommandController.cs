@@ -4,7 +4,9 @@ using TelmeNix;
 namespace DevelopTestServer
 {
 	/// <summary>
-	/// Command point holding PV, EngPV and ten trend times, all starting at zero.
+	/// Command point holding PV, EngPV and ten trend times, all starting at zero, and the command
+	/// TimerClass runs (ER_ALARM_STATUS) with its arguments (ASTRPARAM1, EASTRPARAM1,
+	/// USER_SCRATCH_VALUE) and its error flag (ER_ACTIVE_DELTA).
 	/// </summary>
 	[Serializable]
 	public class SimCommandController: ControlPointCommon
@@ -28,6 +30,11 @@ namespace DevelopTestServer
 			MyDoubleValues.Add(ParamValue.TrendTime08,00.0);
 			MyDoubleValues.Add(ParamValue.TrendTime09,00.0);
 			MyDoubleValues.Add(ParamValue.TrendTime10,00.0);
+			MyDoubleValues.Add(ParamValue.ER_ALARM_STATUS,00.0);
+			MyDoubleValues.Add(ParamValue.ER_ACTIVE_DELTA,00.0);
+			MyDoubleValues.Add(ParamValue.EASTRPARAM1,00.0);
+			MyDoubleValues.Add(ParamValue.USER_SCRATCH_VALUE,00.0);
+			MyStringValues.Add(ParamValue.ASTRPARAM1,"");
 
 		}
 

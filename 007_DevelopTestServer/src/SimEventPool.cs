@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Xml;
+using TelmeNix;
 
 namespace DevelopTestServer
 {
@@ -57,6 +59,40 @@ namespace DevelopTestServer
             }
 
             return outlist;
+        }
+
+        /// <summary>
+        /// Adds the events the scenarios file lists under simevents, those the pool does not hold
+        /// yet, so that the scenarios' event names find them. The type attribute picks the event
+        /// class; a setvalue event with a resetvalue also gets its reset event.
+        /// </summary>
+        /// <param name="scenarios">The scenarios file's root element.</param>
+        public void Load(XmlElement scenarios)
+        {
+            foreach (XmlElement e in scenarios.SelectNodes("./simevents/simevent"))
+            {
+                string name = e.GetAttribute("eventname"), pn = e.GetAttribute("pointname"), v = e.GetAttribute("value"), r = e.GetAttribute("resetvalue");
+                if (this[name] != null) continue;
+                switch (e.GetAttribute("type"))
+                {
+                    case "setvalue":
+                        ParamValue p = (ParamValue)Enum.Parse(typeof(ParamValue), e.GetAttribute("pointparameter"));
+                        if (Helper.isParameterString(p))
+                            Add(e.HasAttribute("resetvalue") ? new SimEventSetValue(name, pn, p, v, r) : new SimEventSetValue(name, pn, p, v));
+                        else if (e.HasAttribute("resetvalue"))
+                            Add(new SimEventSetValue(name, pn, p, double.Parse(v, Program.myCulture), double.Parse(r, Program.myCulture)));
+                        else
+                            Add(new SimEventSetValue(name, pn, p, double.Parse(v, Program.myCulture)));
+                        break;
+                    case "loadstate": Add(new SimEventLoadState(name, e.GetAttribute("statename"))); break;
+                    case "showclientmsg": Add(new SimEventShowClientMsg(name, e.GetAttribute("msg"))); break;
+                    case "askquestion": Add(new SimEventAskQuestion(name)); break;
+                    case "evaluatequestions": Add(new SimEventEvaluateScenarioQuestions(name)); break;
+                    case "evaluatebytime": Add(new SimEventEvaluateScenarioByTime(name)); break;
+                    case "evaluatebystate": Add(new SimEventEvaluateScenarioByState(name)); break;
+                    case "endscenario": Add(new SimEventEndScenario(name, e.GetAttribute("msg"))); break;
+                }
+            }
         }
 
 

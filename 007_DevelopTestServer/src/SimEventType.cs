@@ -13,5 +13,11 @@ namespace DevelopTestServer
 		ResetTrigger	= 3,		// resets trigger, "unsignaled"
 
 		ShowClientMsg	= 4,		// shows a message to the client
+
+		AskQuestion		= 5,		// asks the trainee a question
+
+		EvaluateScenario	= 6,		// evaluates the scenario by questions, time or state
+
+		EndScenario		= 7,		// ends the scenario
 	}
 }

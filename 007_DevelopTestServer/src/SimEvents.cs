@@ -189,12 +189,12 @@ namespace DevelopTestServer
         {
             //can run by itself if myStatename already set.
             SimCommandController tap = (SimCommandController)cn.GetPoint("SimCommandPoint");
-            // Puts the controller into the Run status before naming the file to load. The two
-            // values go to the same point in this order.
-            tap.SetValue(ParamValue.Command, (double)LogicStatus.Run);
+            // Sets the command (Run is 1, SimCommand.LoadSimState, which TimerClass runs on its next
+            // pass) before naming the file to load. The two values go to the same point in this order.
+            tap.SetValue(ParamValue.ER_ALARM_STATUS, (double)LogicStatus.Run);
             // Throws InvalidCastException if the "SimCommandPoint" point is not a
             // SimCommandController, and NullReferenceException if GetPoint returns null.
-            tap.SetValue(ParamValue.LoadInitialStateFile, myStateName);
+            tap.SetValue(ParamValue.ASTRPARAM1, myStateName);
 
             // Always reports success and does not check whether the state loaded.
             return true;
@@ -331,10 +331,8 @@ namespace DevelopTestServer
         public SimEventSetValue(string name, string PointName, ParamValue PointParameter, string PointValue, string PointResetValue) : this(name, PointName, PointParameter, PointValue)
         {
             resetMe = true;
-            // The test is "TRIP" with no space, but the replacement needs " TRIP". For "XTRIP",
-            // nothing is replaced and the reset name stays "XTRIP", the same as the start event.
-            // Names of the form "X TRIP" give "X RESET".
-            if (name.Contains("TRIP")) myResetName = name.Replace(" TRIP", " RESET");
+            // Names of the form "X TRIP" give "X RESET"; any other name gets " RESET" appended.
+            if (name.Contains(" TRIP")) myResetName = name.Replace(" TRIP", " RESET");
             else myResetName = name + " RESET";
             // Returned by GetResetValue only when the parameter code is 500 or more.
             mystrResetValue = PointResetValue;
@@ -487,6 +485,7 @@ namespace DevelopTestServer
         /// <param name="name">The name of this event command in the simeventpool.</param>
         public SimEventAskQuestion(string name) : base(name)
         {
+            myEventType = SimEventType.AskQuestion;
         }
 
         /// <summary>
@@ -495,10 +494,8 @@ namespace DevelopTestServer
         /// <param name="name">The name of this event command in the simeventpool.</param>
         /// <param name="isreadonly">if set to <c>true</c> [isreadonly].</param>
         public SimEventAskQuestion(string name, bool isreadonly)
-            : base(name)
+            : this(name)
         {
-            // Does not set myEventType, so it keeps the enum default. The same holds for the other
-            // evaluate and end events below.
             instanceReadonly = isreadonly;
         }
 
@@ -560,6 +557,7 @@ namespace DevelopTestServer
         /// <param name="name">The name of this event command in the simeventpool.</param>
         public SimEventEvaluateScenarioQuestions(string name) : base(name)
         {
+            myEventType = SimEventType.EvaluateScenario;
         }
 
         /// <summary>
@@ -567,7 +565,7 @@ namespace DevelopTestServer
         /// </summary>
         /// <param name="name">The name of this event command in the simeventpool.</param>
         /// <param name="isreadonly">if set to <c>true</c> [isreadonly].</param>
-        public SimEventEvaluateScenarioQuestions(string name, bool isreadonly) : base(name)
+        public SimEventEvaluateScenarioQuestions(string name, bool isreadonly) : this(name)
         {
             instanceReadonly = isreadonly;
         }
@@ -578,7 +576,7 @@ namespace DevelopTestServer
         /// <param name="name">The name of this event command in the simeventpool.</param>
         /// <param name="isreadonly">if set to <c>true</c> [isreadonly].</param>
         /// <param name="questionpasspercent">The question pass.</param>
-        public SimEventEvaluateScenarioQuestions(string name, bool isreadonly, int questionpasspercent) : base(name)
+        public SimEventEvaluateScenarioQuestions(string name, bool isreadonly, int questionpasspercent) : this(name)
         {
             // The pass percent is stored as given, with no range check.
             instanceReadonly = isreadonly;
@@ -627,6 +625,7 @@ namespace DevelopTestServer
         /// <param name="name">The name of this event command in the simeventpool.</param>
         public SimEventEvaluateScenarioByTime(string name) : base(name)
         {
+            myEventType = SimEventType.EvaluateScenario;
         }
 
         /// <summary>
@@ -635,7 +634,7 @@ namespace DevelopTestServer
         /// <param name="name">The name of this event command in the simeventpool.</param>
         /// <param name="isreadonly">if set to <c>true</c> [isreadonly].</param>
         public SimEventEvaluateScenarioByTime(string name, bool isreadonly)
-            : base(name)
+            : this(name)
         {
             instanceReadonly = isreadonly;
         }
@@ -648,7 +647,7 @@ namespace DevelopTestServer
         /// <param name="isreadonly">if set to <c>true</c> [isreadonly].</param>
         /// <param name="scenariominutes">The scenariominutes.</param>
         public SimEventEvaluateScenarioByTime(string name, bool isreadonly, int scenariominutes)
-            : base(name)
+            : this(name)
         {
             instanceReadonly = isreadonly;
             myscenariominutes = scenariominutes;
@@ -679,6 +678,7 @@ namespace DevelopTestServer
         /// <param name="name"></param>
         public SimEventEvaluateScenarioByState(string name) : base(name)
         {
+            myEventType = SimEventType.EvaluateScenario;
         }
 
         /// <summary>
@@ -686,7 +686,7 @@ namespace DevelopTestServer
         /// </summary>
         /// <param name="name"></param>
         public SimEventEvaluateScenarioByState(string name, bool isreadonly)
-            : base(name)
+            : this(name)
         {
             instanceReadonly = isreadonly;
         }
@@ -759,9 +759,8 @@ namespace DevelopTestServer
         /// <param name="msg">The message to indicate why the scenario ended.</param>
         public SimEventEndScenario(string name, string msg) : base(name)
         {
-            // Unlike the other event types, no event type is set here, so this event keeps the
-            // enum's default value.
             mymsg = msg;
+            myEventType = SimEventType.EndScenario;
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ using Newtonsoft.Json;
 
 namespace DevelopTestServer
 {
-    class Sucker
+    public class Sucker
     {
         public static bool ShowedTypeMismatch = false;
         public static string currentFileName = "";
@@ -76,7 +76,7 @@ namespace DevelopTestServer
                     return "List[Alarm]";
                 // ignored types
                 case "System.Collections.Generic.Dictionary`2[System.String,DevelopTestServer.IControlInterface]":
-                case "DevelopTestSim.AlarmComparer":
+                case "SimDymTemplate.AlarmComparer":
                     return "ignored";
                 case "System.Collections.Generic.Dictionary`2[TelmeNix.ParamValue,TelmeNix.TrendQueue]":
                     return "TrendQueue<>";
@@ -184,7 +184,7 @@ namespace DevelopTestServer
             }
 
             // clear out the unused areas of this state, now that the state file also denotes Areas
-            if (root.HasAttribute("area") == false || root.GetAttribute("") == "" || root.GetAttribute("area") == "All Areas")
+            if (root.HasAttribute("area") == false || root.GetAttribute("area") == "" || root.GetAttribute("area") == "All Areas")
                 return (true);
 
             string[] stringSeparators = new string[] { "|" };
@@ -198,7 +198,7 @@ namespace DevelopTestServer
             {
                 XmlElement obj = (XmlElement)objs[i];
 
-                XmlNode anode = obj.SelectSingleNode("./v/e[@n=\"Area\"]");
+                XmlNode anode = obj.SelectSingleNode("./v/e[@n=\"" + ParamValue.Area + "\"]"); // the name the points' values were written under
                 string an = ((XmlElement)anode).GetAttribute("v");
                 if (!areastocarefor.Contains(an))
                     obj.ParentNode.RemoveChild(obj);

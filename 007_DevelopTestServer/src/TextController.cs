@@ -18,6 +18,7 @@ namespace DevelopTestServer
       MyStringValues.Add(ParamValue.UserMsg, "");
       D[ParamValue.ControlItemType] = (double)ControlItemType.TextController;
       MyDoubleValues.Add(ParamValue.Registered, 0.0);
+      MyStringValues[ParamValue.DeviceID] = MyStringValues[ParamValue.NAME]; // the device is the point itself
     }
 
     public TextController(string MyTitle)

@@ -162,12 +162,12 @@ namespace DevelopTestServer
                             mySimStates.Create();
                         try
                         {
-                            if ((Program.mySimmyBaby as ISimKing).PSASimLoadState(SimStateFolder) != 1)
-                                Logger.Log(1072, LogLevel.Fatal, false, "Problem loading the '" + SimStateFolder + "' simulation state.");
+                            if ((Program.mySimmyBaby as ISimKing).PSASimSaveState(SimStateFolder) != 1)
+                                Logger.Log(1072, LogLevel.Fatal, false, "Problem saving the '" + SimStateFolder + "' simulation state.");
                         }
                         catch (Exception err1)
                         {
-                            Logger.Log(1073, LogLevel.Fatal, false, "Problem loading the '" + SimStateFolder + "' simulation state.", err1);
+                            Logger.Log(1073, LogLevel.Fatal, false, "Problem saving the '" + SimStateFolder + "' simulation state.", err1);
                         }
                         // Clearing InTimer lets the next tick pass the exclusion check, so the
                         // timer can start again even if the hung call never returns.
@@ -395,6 +395,7 @@ namespace DevelopTestServer
                 // the timer is later found stuck.
                 OldDT = DateTime.Now;
                 SimTicker = 0;
+                if (Program.FastForwardCycles > 0) Program.FastForwardCycles--;     // one fast-forward cycle done
 
                 try
                 {
@@ -435,6 +436,8 @@ namespace DevelopTestServer
                 {
                     // Check and report running scenario
                     Program.CodeLocation = "CheckScenario";
+                    // Each pass is one second of the scenario: its timed events fire from the model's event pool.
+                    Program.mySimmyBaby.CurrentScenario.Run(Program.mySimmyBaby.EventPool, Program.mySimRoot.MyControlNode);
                     // Point parameter 201 reports whether a scenario is active, based on the name
                     // being empty. Parameter 202 carries the seconds it has been running.
                     if (Program.mySimmyBaby.CurrentScenario.Name == "")
@@ -562,6 +565,7 @@ namespace DevelopTestServer
                     try
                     {
                         XmlElement s = (XmlElement)Program.MyScenarios.SelectSingleNode(Program.ScenarioFetch(DBP.Str(ParamValue.ASTRPARAM1)));
+                        Program.mySimmyBaby.EventPool.Load(Program.MyScenarios.DocumentElement);
                         Program.mySimmyBaby.CurrentScenario = new SimScenario(s);
                     }
                     catch (Exception err)

@@ -11,7 +11,7 @@ namespace DevelopTestServer
     /// The server's main window (Program.MyForm): it owns the engine loop's timer, which fires
     /// TimerClass.FireTimer with Program.TimerFlag, and the saved dynamic states in its folder.
     /// </summary>
-    public class frmSimServer : Form
+    public partial class frmSimServer : Form
     {
         /// <summary>Trace level of the engine's logging (system.diagnostics switch "DebugSwitch").</summary>
         public TraceSwitch DebugSwitch = new TraceSwitch("DebugSwitch", "Engine trace output");
@@ -85,31 +85,6 @@ namespace DevelopTestServer
         {
             if (IsHandleCreated)
                 BeginInvoke((MethodInvoker)delegate { Text = "SimSharpEngine - " + Program.MyServerStatus; });
-        }
-
-        public void FastForward(int cycles)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool SerializeToDrive(string statename, ref string result, string[] areas)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool SerializeFromDrive(string statename, ref string result)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void LoadState(string statename, bool prompt)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void LoadExtraSimulation(string name)
-        {
-            throw new NotImplementedException();
         }
     }
 }
