@@ -1,11 +1,10 @@
+using System;
 using System.IO;
+using System.Linq;
 using System.Xml;
 using DevelopTestServer;
 using TelmeNix;
 using Xunit;
-
-// The server's state is static (Program), so the tests that build a server run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests
 {
@@ -14,18 +13,30 @@ namespace Tests
     {
         private readonly TimerClass loop = new TimerClass(10, 1);
         private readonly ControlNode node;
+        private readonly clsDymolaAPI engine = new clsDymolaAPI { DLLname = "PlantModel.txt" };
 
-        // The server as its start builds it: a plant of one data point beside the node's own points, the model, the main window.
+        // One control element of the control-definition file: the parameters every point reads, then its own.
+        private static string Point(string type, string name, string parameters)
+        {
+            return "<control t='" + type + "' n='" + name + "'><p n='NAME' t='s' v='" + name + "'/><p n='DESCRIPTION' t='s' v=''/>"
+                + "<p n='UNIT' t='s' v=''/><p n='FaceplateType' t='s' v=''/><p n='AlarmAcknowledgeRequest' t='d' v='0'/>"
+                + "<p n='Area' t='s' v=''/>" + parameters + "</control>";
+        }
+
+        // The server as its start builds it: the plant's points (the model engine's loops), the PLC,
+        // the model engine on the stand-in's model with its failure events, the model, the main window.
         public ServerCommandsTests()
         {
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory); // the engine's files and its states lie there
             var doc = new XmlDocument();
-            doc.LoadXml("<controls><control t='DataPoint' n='LT101'><p n='NAME' t='s' v='LT101'/><p n='DESCRIPTION' t='s' v=''/><p n='UNIT' t='s' v=''/>"
-                + "<p n='FaceplateType' t='s' v=''/><p n='AlarmAcknowledgeRequest' t='d' v='0'/><p n='Area' t='s' v=''/><p n='Setpoint' t='d' v='50'/></control></controls>");
+            doc.LoadXml("<controls>" + string.Concat(new[] { "100LC211", "100PC105", "100FI231" }.Select(n => Point("TDC3000ARRAY", n, "<p n='PV' t='d' v='0'/><p n='OP' t='d' v='0'/><p n='SP' t='d' v='0'/>")))
+                + "</controls>");
             Program.mySimRoot = new SimRoot
             {
-                MyControlNode = node = new ControlNode(doc.DocumentElement), MySimServer = new SimServer(), myHistoricalData = new HistoricalData(),
-                DymolaAPI = new clsDymolaAPI(), myModelEvents = new ModelEvents(), myModelPOS = new POS()
+                MyControlNode = node = new ControlNode(doc.DocumentElement), MyPLCNode = new PLCNode(), MySimServer = new SimServer(),
+                myHistoricalData = new HistoricalData(), DymolaAPI = engine, myModelEvents = new ModelEvents(), myModelPOS = new POS()
             };
+            engine.initialize(Program.mySimRoot);
             Program.mySimmyBaby = new SimDymTemplate.SimDymTemplate();
             Program.MyForm = new frmSimServer();
         }
@@ -44,23 +55,24 @@ namespace Tests
             point.SetValue(ParamValue.EV4, (int)command);
         }
 
-        private double Setpoint { get { return node.Dbl("LT101", ParamValue.Setpoint); } }
-
         [Fact]
         public void SavedStateLoadsBackAChangedPointValueAndAMissingStateReportsWhy()
         {
             string folder = Path.Combine(Program.MyForm.MyDirectoryName, "dynastate", "CommandsTest");
             try
             {
+                node.SetValue("100LC211", ParamValue.SP, 50);
                 Command(SimCommand.SaveSimState, "CommandsTest");
                 Passes(1);
                 Assert.Equal(0, node.Dbl("SimCommandPoint", ParamValue.ER_ACTIVE_DELTA));
                 Assert.True(Program.MyForm.isDynamicState("CommandsTest"));
 
-                node.SetValue("LT101", ParamValue.Setpoint, 80);
+                node.SetValue("100LC211", ParamValue.SP, 80);
+                engine.SetVal("Boiler.fwPipe.T", 500);
                 Command(SimCommand.LoadSimState, "CommandsTest");
                 Passes(1);
-                Assert.Equal(50, Setpoint);
+                Assert.Equal(50, node.Dbl("100LC211", ParamValue.SP));
+                Assert.Equal(390, engine.GetVal("Boiler.fwPipe.T")); // the model's own state, through the engine
                 Assert.Equal(0, node.Dbl("SimCommandPoint", ParamValue.ER_ALARM_STATUS)); // run once
 
                 Command(SimCommand.LoadSimState, "NoSuchState");
@@ -75,56 +87,55 @@ namespace Tests
         }
 
         [Fact]
-        public void ScenarioSetByCommandChangesThePointAtItsEventsTime()
+        public void ShippedScenarioSetByCommandChangesThePointAtItsEventsTime()
         {
-            Program.MyScenarios.LoadXml("<scenarios><simevents>"
-                + "<simevent type='setvalue' eventname='LT101 TRIP' pointname='LT101' pointparameter='Setpoint' value='90' resetvalue='50'/></simevents>"
-                + "<scenario name='Trip' readonly='true'><scenarioevents><scenarioevent eventname='LT101 TRIP' startminutes='0.05'/>"
-                + "<scenarioevent eventname='LT101 RESET' startminutes='0'/></scenarioevents></scenario></scenarios>");
-            Command(SimCommand.SetScenario, "Trip");
-            Passes(2); // each pass is a second of the scenario; the trip comes 3 seconds in
-            Assert.Equal(50, Setpoint);
+            Program.MyScenarios = TorsaTec.Util.OpenCompressedXmlFile("scenarios.xmc");
+            node.SetValue("100LC211", ParamValue.OP, 50);
+            Command(SimCommand.SetScenario, "HI Drum Level");
+            Passes(1); // the scenario starts with its message to the client
+            Assert.StartsWith("The feedwater valve", node.Str("ShowClientMsg", ParamValue.UserMsg));
             Assert.Equal(1, node.Dbl("SimStatePoint", (ParamValue)201)); // a scenario runs
+            Passes(59); // each pass is a second of the scenario; the trip comes a minute after the message
+            Assert.Equal(50, node.Dbl("100LC211", ParamValue.OP));
             Passes(1);
-            Assert.Equal(90, Setpoint);
+            Assert.Equal(100, node.Dbl("100LC211", ParamValue.OP));
+            Passes(119);
+            Assert.Equal(100, node.Dbl("100LC211", ParamValue.OP));
             Passes(1);
-            Assert.Equal(50, Setpoint); // its reset event, made by the pool, follows
+            Assert.Equal(50, node.Dbl("100LC211", ParamValue.OP)); // its reset event, made by the pool, two minutes on
         }
 
         [Fact]
-        public void TrainingSequenceStartedByCommandRunsItsStepsInOrderInLearningModeUntilStopped()
+        public void ShippedTrainingSequenceStartedByCommandRunsItsStepsInOrderInLearningModeUntilStopped()
         {
-            string json = "{'$type':'DevelopTestServer.POS, SimSharpEngine','POSeqs':[{'$type':'DevelopTestServer.POSeq, SimSharpEngine','Name':'HI Drum Level','POSteps':["
-                + "{'$type':'DevelopTestServer.stepSetValue, SimSharpEngine','PN':'LT101','PP':'Setpoint','Value':70},"
-                + "{'$type':'DevelopTestServer.stepSetValue, SimSharpEngine','PN':'LT101','PP':'Setpoint','Value':99,'mdfrLEARN':false},"
-                + "{'$type':'DevelopTestServer.stepEvent, SimSharpEngine','myEventName':'FW Valve','myEventType':1},"
-                + "{'$type':'DevelopTestServer.stepTimer, SimSharpEngine','TimeTarget':3},"
-                + "{'$type':'DevelopTestServer.stepSetValue, SimSharpEngine','PN':'LT101','PP':'Setpoint','Value':20}]}]}";
-            string dir = Path.GetTempPath(), err = "";
-            File.WriteAllText(Path.Combine(dir, "Training.json"), json.Replace('\'', '"'));
-            Program.mySimRoot.myModelPOS = Sucker.DeserializeFromJSON<POS>(dir, "Training.json", ref err);
-            var valve = new ValveEvent("FW Valve", "Boiler.VC_FW_Valve", true, true, true, false, true);
-            Program.mySimRoot.myModelEvents.ValveEvents.Add(valve);
+            string err = "";
+            Program.mySimRoot.myModelPOS = Sucker.DeserializeFromJSON<POS>(AppDomain.CurrentDomain.BaseDirectory, "Training.json", ref err);
+            Assert.True(Program.mySimRoot.myModelPOS.Validate(), err);
+            const string valve = "Boiler.VC_FW_Valve.VLV_FAILOPEN";
+            var sent = new System.Collections.Generic.List<string>();
+            Program.mySimRoot.MySimServer.BroadcastMessage += m => sent.Add(((OperatorMessage)m).Message);
 
-            Command(SimCommand.StartPOSScenario, "HI Drum Level", 1); // 1: Learning
-            Passes(2); // the command starts it; a step runs each pass from the next
-            Assert.Equal(70, Setpoint);
-            Passes(2); // the Testing-only step is skipped, then the failure step fails the valve open
-            Assert.True(valve.CommandFailOpen);
-            Passes(2);
-            Assert.Equal(70, Setpoint); // the timer takes 3 passes
-            Passes(2);
-            Assert.Equal(20, Setpoint);
+            Command(SimCommand.StartPOSScenario, "HI Drum Level", 1); // 1: Learning, where its first step, a message, runs
+            Passes(3); // the command starts it; a step runs each pass from the next: the message, then the valve fails open
+            Assert.StartsWith("The feedwater valve has failed", Assert.Single(sent));
+            Assert.Equal(1, engine.GetVal(valve));
+            Passes(30); // the timer takes 30 passes
+            Assert.Equal(1, engine.GetVal(valve));
+            Assert.Equal(0, node.Dbl("100LC211", ParamValue.SP));
+            Passes(2); // the valve is mended, then the level's setpoint set
+            Assert.Equal(0, engine.GetVal(valve));
+            Assert.Equal(50, node.Dbl("100LC211", ParamValue.SP));
             Passes(1);
             Assert.Equal(SeqStatus.Stopped, Program.mySimRoot.myModelPOS.Status); // completed
 
-            Command(SimCommand.StartPOSScenario, "HI Drum Level", 1);
-            Passes(2);
+            Command(SimCommand.StartPOSScenario, "HI Drum Level", 0); // 0: Testing, which passes over the message
+            Passes(3);
+            Assert.Equal(1, engine.GetVal(valve));
+            Assert.Equal("Scenario Succesfully Completed.", sent.Last()); // the first run's end, no message since
             Command(SimCommand.StopReset, "");
-            Passes(1);
-            node.SetValue("LT101", ParamValue.Setpoint, 0);
-            Passes(6);
-            Assert.Equal(0, Setpoint);
+            Passes(40);
+            Assert.Equal(SeqStatus.Stopped, Program.mySimRoot.myModelPOS.Status);
+            Assert.Equal(1, engine.GetVal(valve)); // stopped before the valve was mended
         }
 
         [Fact]
