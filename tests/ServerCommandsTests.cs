@@ -95,6 +95,7 @@ namespace Tests
             Passes(1); // the scenario starts with its message to the client
             Assert.StartsWith("The feedwater valve", node.Str("ShowClientMsg", ParamValue.UserMsg));
             Assert.Equal(1, node.Dbl("SimStatePoint", (ParamValue)201)); // a scenario runs
+            Assert.Contains("between 40 and 60", Program.mySimRoot.MySimServer.GetScenarioInfo().Message);
             Passes(59); // each pass is a second of the scenario; the trip comes a minute after the message
             Assert.Equal(50, node.Dbl("100LC211", ParamValue.OP));
             Passes(1);
@@ -156,6 +157,30 @@ namespace Tests
             var message = Assert.IsType<OperatorMessage>(sent);
             Assert.Equal("Walkdown complete", message.Message);
             Assert.Equal(OperatorMessagePriority.Medium, message.Priority);
+        }
+
+        [Fact]
+        public void FastForwardRunsItsCyclesBackToBackThenTheLoopKeepsItsPace()
+        {
+            Program.MyForm.Start(); // the engine loop on the main window's timer, a pass every 100 ms
+            try
+            {
+                node.GetPoint("SimCommandPoint").SetValue(ParamValue.USER_SCRATCH_VALUE, 100);
+                Command(SimCommand.FastForward, "");
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                while (Program.FastForwardCycles > 0 || node.Dbl("SimCommandPoint", ParamValue.ER_ALARM_STATUS) != 0)
+                {
+                    Assert.True(watch.ElapsedMilliseconds < 5000, "100 passes took as long as on the timer");
+                    System.Threading.Thread.Sleep(10);
+                }
+                Command(SimCommand.SimAlarm, "On the timer again");
+                System.Threading.Thread.Sleep(1000);
+                Assert.Equal(0, node.Dbl("SimCommandPoint", ParamValue.ER_ALARM_STATUS)); // taken by a pass
+            }
+            finally
+            {
+                Program.MyForm.Pause();
+            }
         }
     }
 }
