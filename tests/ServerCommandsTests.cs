@@ -1,44 +1,42 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Xml;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Channels;
 using DevelopTestServer;
 using TelmeNix;
 using Xunit;
 
 namespace Tests
 {
-    /// <summary>The commands written to SimCommandPoint, the scenarios and the training sequences, run by the engine loop's passes.</summary>
-    public class ServerCommandsTests
+    /// <summary>
+    /// The commands written to SimCommandPoint, the scenarios and the training sequences, on the server as its
+    /// start builds it from its shipped files, run by the engine loop's passes one at a time.
+    /// </summary>
+    public class ServerCommandsTests : IDisposable
     {
         private readonly TimerClass loop = new TimerClass(10, 1);
         private readonly ControlNode node;
-        private readonly clsDymolaAPI engine = new clsDymolaAPI { DLLname = "PlantModel.txt" };
+        private readonly IDymola engine;
 
-        // One control element of the control-definition file: the parameters every point reads, then its own.
-        private static string Point(string type, string name, string parameters)
-        {
-            return "<control t='" + type + "' n='" + name + "'><p n='NAME' t='s' v='" + name + "'/><p n='DESCRIPTION' t='s' v=''/>"
-                + "<p n='UNIT' t='s' v=''/><p n='FaceplateType' t='s' v=''/><p n='AlarmAcknowledgeRequest' t='d' v='0'/>"
-                + "<p n='Area' t='s' v=''/>" + parameters + "</control>";
-        }
-
-        // The server as its start builds it: the plant's points (the model engine's loops), the PLC,
-        // the model engine on the stand-in's model with its failure events, the model, the main window.
         public ServerCommandsTests()
         {
-            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory); // the engine's files and its states lie there
-            var doc = new XmlDocument();
-            doc.LoadXml("<controls>" + string.Concat(new[] { "100LC211", "100PC105", "100FI231" }.Select(n => Point("TDC3000ARRAY", n, "<p n='PV' t='d' v='0'/><p n='OP' t='d' v='0'/><p n='SP' t='d' v='0'/>")))
-                + "</controls>");
-            Program.mySimRoot = new SimRoot
-            {
-                MyControlNode = node = new ControlNode(doc.DocumentElement), MyPLCNode = new PLCNode(), MySimServer = new SimServer(),
-                myHistoricalData = new HistoricalData(), DymolaAPI = engine, myModelEvents = new ModelEvents(), myModelPOS = new POS()
-            };
-            engine.initialize(Program.mySimRoot);
-            Program.mySimmyBaby = new SimDymTemplate.SimDymTemplate();
-            Program.MyForm = new frmSimServer();
+            Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(Program).Assembly.Location));
+            double steps = Program.mySimRoot.DebugData[8];
+            Assert.True(Program.StartEngine());
+            while (Program.mySimRoot.DebugData[8] == steps) System.Threading.Thread.Sleep(10); // its timer's first pass
+            Program.MyForm.Pause(); // the tests run the passes
+            while (Program.InTimer) System.Threading.Thread.Sleep(10);
+            node = Program.mySimRoot.MyControlNode;
+            engine = Program.mySimRoot.DymolaAPI;
+        }
+
+        public void Dispose()
+        {
+            Program.MyForm.Pause();
+            while (Program.InTimer) System.Threading.Thread.Sleep(10);
+            RemotingServices.Disconnect(Program.mySimRoot.MySimServer);
+            ChannelServices.UnregisterChannel(ChannelServices.GetChannel("SimServer"));
         }
 
         private void Passes(int count)
@@ -89,7 +87,6 @@ namespace Tests
         [Fact]
         public void ShippedScenarioSetByCommandChangesThePointAtItsEventsTime()
         {
-            Program.MyScenarios = TorsaTec.Util.OpenCompressedXmlFile("scenarios.xmc");
             node.SetValue("100LC211", ParamValue.OP, 50);
             Command(SimCommand.SetScenario, "HI Drum Level");
             Passes(1); // the scenario starts with its message to the client
@@ -109,9 +106,7 @@ namespace Tests
         [Fact]
         public void ShippedTrainingSequenceStartedByCommandRunsItsStepsInOrderInLearningModeUntilStopped()
         {
-            string err = "";
-            Program.mySimRoot.myModelPOS = Sucker.DeserializeFromJSON<POS>(AppDomain.CurrentDomain.BaseDirectory, "Training.json", ref err);
-            Assert.True(Program.mySimRoot.myModelPOS.Validate(), err);
+            Assert.True(Program.mySimRoot.myModelPOS.Validate()); // Training.json's sequences, on this plant and its model
             const string valve = "Boiler.VC_FW_Valve.VLV_FAILOPEN";
             var sent = new System.Collections.Generic.List<string>();
             Program.mySimRoot.MySimServer.BroadcastMessage += m => sent.Add(((OperatorMessage)m).Message);
@@ -162,25 +157,18 @@ namespace Tests
         [Fact]
         public void FastForwardRunsItsCyclesBackToBackThenTheLoopKeepsItsPace()
         {
-            Program.MyForm.Start(); // the engine loop on the main window's timer, a pass every 100 ms
-            try
+            Program.MyForm.Resume(); // the engine loop on the main window's timer, a pass every 100 ms
+            node.GetPoint("SimCommandPoint").SetValue(ParamValue.USER_SCRATCH_VALUE, 100);
+            Command(SimCommand.FastForward, "");
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while (Program.FastForwardCycles > 0 || node.Dbl("SimCommandPoint", ParamValue.ER_ALARM_STATUS) != 0)
             {
-                node.GetPoint("SimCommandPoint").SetValue(ParamValue.USER_SCRATCH_VALUE, 100);
-                Command(SimCommand.FastForward, "");
-                var watch = System.Diagnostics.Stopwatch.StartNew();
-                while (Program.FastForwardCycles > 0 || node.Dbl("SimCommandPoint", ParamValue.ER_ALARM_STATUS) != 0)
-                {
-                    Assert.True(watch.ElapsedMilliseconds < 5000, "100 passes took as long as on the timer");
-                    System.Threading.Thread.Sleep(10);
-                }
-                Command(SimCommand.SimAlarm, "On the timer again");
-                System.Threading.Thread.Sleep(1000);
-                Assert.Equal(0, node.Dbl("SimCommandPoint", ParamValue.ER_ALARM_STATUS)); // taken by a pass
+                Assert.True(watch.ElapsedMilliseconds < 5000, "100 passes took as long as on the timer");
+                System.Threading.Thread.Sleep(10);
             }
-            finally
-            {
-                Program.MyForm.Pause();
-            }
+            Command(SimCommand.SimAlarm, "On the timer again");
+            System.Threading.Thread.Sleep(1000);
+            Assert.Equal(0, node.Dbl("SimCommandPoint", ParamValue.ER_ALARM_STATUS)); // taken by a pass
         }
     }
 }

@@ -311,7 +311,7 @@ namespace DevelopTestServer
             }
             if (objtypestring == "ignored")
                 return;
-            fields = objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+            fields = Array.FindAll(objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), f => !f.IsLiteral); // constants are no state
             foreach (FieldInfo field in fields)
             {
                 Type fieldtype = field.FieldType;
@@ -494,7 +494,7 @@ namespace DevelopTestServer
             int[,] intarrayarray;
             int rr = 0, cc = 0;
 
-            fields = objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+            fields = Array.FindAll(objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), f => !f.IsLiteral); // constants are no state
             foreach (FieldInfo field in fields)
             {
                 Type fieldtype = field.FieldType;
@@ -820,7 +820,7 @@ namespace DevelopTestServer
                     SerializeMeFromDetail(ref doc, ref heldobj, ref element);
                 }
             }
-            fields = objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+            fields = Array.FindAll(objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), f => !f.IsLiteral); // constants are no state
             foreach (FieldInfo field in fields)
             {
                 string varname = field.Name;
@@ -1032,7 +1032,7 @@ namespace DevelopTestServer
 
             Type objtype = obj.GetType();
 
-            fields = objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+            fields = Array.FindAll(objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), f => !f.IsLiteral); // constants are no state
             foreach (FieldInfo field in fields)
             {
                 string varname = field.Name;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using TelmeNix;
@@ -114,16 +113,15 @@ namespace DevelopTestServer
         }
 
         /// <summary>
-        /// Loads the model name.dll beside the server as an extra simulation (Program.MyExtraSims),
-        /// whose methods the points' custom methods may call and whose values a state holds.
+        /// Loads the model of the simulation name, the folder of that name beside this one's, as an
+        /// extra simulation (Program.MyExtraSims), whose methods the points' custom methods may call
+        /// and whose values a state holds.
         /// </summary>
         public void LoadExtraSimulation(string name)
         {
             try
             {
-                Assembly dll = Assembly.LoadFrom(Path.Combine(MyDirectoryName, name + ".dll"));
-                Type model = Array.Find(dll.GetTypes(), t => typeof(ISimulation).IsAssignableFrom(t) && !t.IsAbstract);
-                Program.MyExtraSims[name] = (ISimulation)Activator.CreateInstance(model);
+                Program.MyExtraSims[name] = Program.LoadSimulation(Path.Combine(Path.GetDirectoryName(MyDirectoryName), name));
             }
             catch (Exception ex)
             {
