@@ -499,7 +499,9 @@ namespace DevelopTestServer
 
             #endregion
 
-            // Release the timer and signal the waiting event, so the next pass can be admitted.
+            // Release the timer and signal the waiting event, so the next pass can be admitted. The
+            // pass's flag goes first: a pass admitted meanwhile would find it set and return holding InTimer.
+            FireTimerRunning = false;
             Program.InTimer = false;
             AutoResetEvent autoEvent1 = (AutoResetEvent)stateInfo;
             autoEvent1.Set();
