@@ -19,7 +19,7 @@ using Newtonsoft.Json;
 
 namespace DevelopTestServer
 {
-    class Sucker
+    public class Sucker
     {
         public static bool ShowedTypeMismatch = false;
         public static string currentFileName = "";
@@ -76,7 +76,7 @@ namespace DevelopTestServer
                     return "List[Alarm]";
                 // ignored types
                 case "System.Collections.Generic.Dictionary`2[System.String,DevelopTestServer.IControlInterface]":
-                case "DevelopTestSim.AlarmComparer":
+                case "SimDymTemplate.AlarmComparer":
                     return "ignored";
                 case "System.Collections.Generic.Dictionary`2[TelmeNix.ParamValue,TelmeNix.TrendQueue]":
                     return "TrendQueue<>";
@@ -184,7 +184,7 @@ namespace DevelopTestServer
             }
 
             // clear out the unused areas of this state, now that the state file also denotes Areas
-            if (root.HasAttribute("area") == false || root.GetAttribute("") == "" || root.GetAttribute("area") == "All Areas")
+            if (root.HasAttribute("area") == false || root.GetAttribute("area") == "" || root.GetAttribute("area") == "All Areas")
                 return (true);
 
             string[] stringSeparators = new string[] { "|" };
@@ -198,7 +198,7 @@ namespace DevelopTestServer
             {
                 XmlElement obj = (XmlElement)objs[i];
 
-                XmlNode anode = obj.SelectSingleNode("./v/e[@n=\"Area\"]");
+                XmlNode anode = obj.SelectSingleNode("./v/e[@n=\"" + ParamValue.Area + "\"]"); // the name the points' values were written under
                 string an = ((XmlElement)anode).GetAttribute("v");
                 if (!areastocarefor.Contains(an))
                     obj.ParentNode.RemoveChild(obj);
@@ -311,7 +311,7 @@ namespace DevelopTestServer
             }
             if (objtypestring == "ignored")
                 return;
-            fields = objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+            fields = Array.FindAll(objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), f => !f.IsLiteral); // constants are no state
             foreach (FieldInfo field in fields)
             {
                 Type fieldtype = field.FieldType;
@@ -494,7 +494,7 @@ namespace DevelopTestServer
             int[,] intarrayarray;
             int rr = 0, cc = 0;
 
-            fields = objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+            fields = Array.FindAll(objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), f => !f.IsLiteral); // constants are no state
             foreach (FieldInfo field in fields)
             {
                 Type fieldtype = field.FieldType;
@@ -820,7 +820,7 @@ namespace DevelopTestServer
                     SerializeMeFromDetail(ref doc, ref heldobj, ref element);
                 }
             }
-            fields = objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+            fields = Array.FindAll(objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), f => !f.IsLiteral); // constants are no state
             foreach (FieldInfo field in fields)
             {
                 string varname = field.Name;
@@ -1032,7 +1032,7 @@ namespace DevelopTestServer
 
             Type objtype = obj.GetType();
 
-            fields = objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
+            fields = Array.FindAll(objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), f => !f.IsLiteral); // constants are no state
             foreach (FieldInfo field in fields)
             {
                 string varname = field.Name;

@@ -14,7 +14,7 @@ namespace DevelopTestServer
     /// opens the debug windows, and knows the saved dynamic states in its folder. With the setting
     /// RunInTray it waits in the notification area instead of the taskbar.
     /// </summary>
-    public class frmSimServer : Form
+    public partial class frmSimServer : Form
     {
         /// <summary>Trace level of the engine's logging (system.diagnostics switch "DebugSwitch").</summary>
         public TraceSwitch DebugSwitch = new TraceSwitch("DebugSwitch", "Engine trace output");
@@ -174,31 +174,6 @@ namespace DevelopTestServer
                     status.Text = Program.MyServerStatus + Environment.NewLine + "Model steps: " + Program.mySimRoot.DebugData[8]
                         + Environment.NewLine + "Clients: " + (Program.mySimRoot.MySimServer == null ? 0 : Program.mySimRoot.MySimServer.GetClientDataCount());
                 });
-        }
-
-        public void FastForward(int cycles)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool SerializeToDrive(string statename, ref string result, string[] areas)
-        {
-            throw new NotImplementedException();
-        }
-
-        public bool SerializeFromDrive(string statename, ref string result)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void LoadState(string statename, bool prompt)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void LoadExtraSimulation(string name)
-        {
-            throw new NotImplementedException();
         }
     }
 }
