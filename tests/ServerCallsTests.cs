@@ -52,8 +52,10 @@ namespace Tests
                 Program.MyForm.Pause();
                 while (Program.InTimer) Thread.Sleep(10);
                 Program.mySimRoot.MyControlNode.AddControlPoints(doc.DocumentElement);
-                // A client stays subscribed: once the last one leaves, the engine offers to shut down.
+                // A client stays subscribed (once the last one leaves, the engine offers to shut down) and starts
+                // the engine as the client does: the requests then resume it.
                 Server.SubscribeToList(99, new ControlDisplayData[0]);
+                Server.Start();
                 Server.Resume();
             }
 

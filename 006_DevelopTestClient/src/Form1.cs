@@ -105,6 +105,8 @@ namespace DevelopTestClient
                 Close();
                 return;
             }
+            // The server's engine goes on after each request of the clients once a client has started it.
+            Globals.Server.Object.Start();
             if (Program.CurrentUser != null) Globals.Server.Object.LogIn(Helper.GetLoginString());
             messageRelay = new BroadcastMessageClass();
             messageRelay.BroadcastMessage += OnBroadcastMessage;
@@ -191,7 +193,9 @@ namespace DevelopTestClient
             panel.NavEvent += navobject =>
             {
                 if (panel is IKnowLastScreenNavigatedFrom) ((IKnowLastScreenNavigatedFrom)panel).LastScreenNavigatedFrom = panel.ScreenName;
-                panel.RaiseSwapScreenEvent(navobject.ToScreen);
+                // A nav button that names no screen (the top panel's Prev) goes back to the screen before.
+                if (navobject.ToScreen == "") panel.RaiseSwapToPreviousScreenEvent();
+                else panel.RaiseSwapScreenEvent(navobject.ToScreen);
             };
             panel.LaunchWindowEvent += LaunchWindow;
         }
@@ -213,8 +217,10 @@ namespace DevelopTestClient
             handler.TopControl = schema;
             handler.Keyboard.HotKeyHandler = handler;
             schema.SimKybd = handler.Keyboard;
+            schema.KickStart();
+            // A key goes to the operator read the schema has open, else to the hot keys.
             KeyPreview = true;
-            KeyDown += (sender, e) => hotKeys.HandleHotKey(schema.SwappableSchemaName, schema, e);
+            KeyDown += (sender, e) => { if (!schema.KeyWasPressed(sender, e)) hotKeys.HandleHotKey(schema.SwappableSchemaName, schema, e); };
         }
 
         /// <summary>Opens a faceplate on the point of the control that asked for it.</summary>
@@ -311,6 +317,9 @@ namespace DevelopTestClient
             try
             {
                 baton.Run(MainPanel, clientName);
+                foreach (SimSchema schema in hooked) schema.PollSimKybd();
+                // The client holding the baton sounds the alarms.
+                if (displayClass != null) displayClass.AlarmBaton = baton.InHand();
                 byte[] packed = Globals.Server.Object.GetCompressedCDDs(clientId);
                 if (packed != null) Paint((ControlDisplayData[])AnkleByter.Decompress(packed));
                 Alarm[] alarms = Globals.Server.Object.GetAlarms();

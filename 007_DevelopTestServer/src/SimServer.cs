@@ -631,7 +631,8 @@ namespace DevelopTestServer
                 return;
             }
 
-            ControlDisplayData[] OrgDisps =(ControlDisplayData[])myScreens[ScreenName] ?? new ControlDisplayData[0];  // an overlay registers an unknown screen
+            // A screen the server holds no data for (clients subscribe through SubscribeToList) starts empty.
+            ControlDisplayData[] OrgDisps = (ControlDisplayData[])myScreens[ScreenName] ?? new ControlDisplayData[0];
             if (!myScreenCounter.ContainsKey(ScreenName)) myScreenCounter[ScreenName] = 1;
 
             ControlDisplayData[] AddedDisps = new ControlDisplayData[OrgDisps.Length + disps.Length];
