@@ -1,10 +1,9 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Tcp;
 using System.Windows.Forms;
 using System.Xml;
 using DevelopTestClient;
@@ -38,21 +37,18 @@ namespace Tests
             var doc = new XmlDocument();
             doc.LoadXml("<controls>" + Point("TDC3000ARRAY", "PLC") + string.Concat(points) + "</controls>");
             DevelopTestServer.Program.mySimRoot.MyControlNode = new ControlNode(doc.DocumentElement);
-            if (DevelopTestServer.Program.MyForm == null) DevelopTestServer.Program.MyForm = new frmSimServer();
+            DevelopTestServer.Program.MyForm = new frmSimServer(); // a window of its own, its engine loop not started
             DevelopTestServer.Program.MyServerStatus = ServerStatus.Running;
             SimServer.Started = true; // its engine runs: Tick steps it
             // The server offered as its start offers it, on a free port of this machine.
-            var free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
             kept = Settings.Select(SimSharpConfig.GetString).ToArray();
             keptPort = SimSharpConfig.GetDouble("ServerPort");
             SimSharpConfig.SetString("ServerName", "localhost");
-            SimSharpConfig.SetString("ServerPort", port.ToString()); // the client's reading
-            SimSharpConfig.SetDouble("ServerPort", port); // the server's
+            SimSharpConfig.SetDouble("ServerPort", 0); // the server's
             Server = new SimServer();
             DevelopTestServer.Program.RegisterSimServer(Server);
+            int port = new Uri(((TcpChannel)ChannelServices.GetChannel("SimServer")).GetUrlsForUri("SimServer")[0]).Port;
+            SimSharpConfig.SetString("ServerPort", port.ToString()); // the client's reading
             SimSharpConfig.SetString("ScreenDLL", typeof(CalriFen.MainPanel).Assembly.Location);
             SimSharpConfig.SetString("CommonScreenDLL", typeof(CalriFen.MainPanel).Assembly.Location);
             Form = new Form1();
@@ -137,6 +133,8 @@ namespace Tests
             ChannelServices.UnregisterChannel(ChannelServices.GetChannel("SimServer"));
             for (int i = 0; i < Settings.Length; i++) SimSharpConfig.SetString(Settings[i], kept[i]);
             SimSharpConfig.SetDouble("ServerPort", keptPort);
+            DevelopTestServer.Program.MyForm = null;
+            SimServer.Started = false;
         }
     }
 }

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Runtime.Remoting;
-using System.Runtime.Remoting.Channels;
-using System.Runtime.Remoting.Channels.Tcp;
 using System.Threading;
 using System.Xml;
 using DevelopTestServer;
@@ -34,13 +30,7 @@ namespace Tests
             public Engine()
             {
                 // The engine starts from its folder, its channel on a free port (the setting ServerPort).
-                Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(Program).Assembly.Location));
-                double port = SimSharpConfig.GetDouble("ServerPort", false, 8085);
-                SimSharpConfig.SetDouble("ServerPort", 0);
-                Assert.True(Program.StartEngine());
-                SimSharpConfig.SetDouble("ServerPort", port);
-                TcpChannel channel = (TcpChannel)ChannelServices.GetChannel("SimServer");
-                Server = (ISimServer)Activator.GetObject(typeof(ISimServer), "tcp://localhost:" + new Uri(channel.GetUrlsForUri("SimServer")[0]).Port + "/SimServer");
+                Server = (ISimServer)Activator.GetObject(typeof(ISimServer), "tcp://localhost:" + ServerEngine.Start() + "/SimServer");
 
                 // An indicator alarming above 50 and a data point whose PVScaled is trended join the plant's points.
                 var doc = new XmlDocument();
@@ -49,8 +39,7 @@ namespace Tests
                         + "<p n='MaxPV' t='d' v='100'/><p n='PIDSP' t='d' v='0'/><p n='AlarmHIEnabled' t='d' v='1'/><p n='AlarmHI' t='d' v='50'/><p n='AlarmHIType' t='d' v='1'/>")
                     + Point("DataPoint", "FI101", ControlItemType.AnalogIndicator, "<p n='PVScaled' t='d' v='0'/><p n='LogPV' t='d' v='1'/>")
                     + "</controls>");
-                Program.MyForm.Pause();
-                while (Program.InTimer) Thread.Sleep(10);
+                ServerEngine.Pause();
                 Program.mySimRoot.MyControlNode.AddControlPoints(doc.DocumentElement);
                 // A client stays subscribed (once the last one leaves, the engine offers to shut down) and starts
                 // the engine as the client does: the requests then resume it.
@@ -62,11 +51,8 @@ namespace Tests
             public void Dispose()
             {
                 Server.End(false);
-                while (Program.InTimer) Thread.Sleep(10);
                 Server.RemoveSubscription(99);
-                Program.ClientsWereConnected = false;
-                RemotingServices.Disconnect(Program.mySimRoot.MySimServer);
-                ChannelServices.UnregisterChannel(ChannelServices.GetChannel("SimServer"));
+                ServerEngine.Stop();
             }
         }
 

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Runtime.Remoting;
-using System.Runtime.Remoting.Channels;
 using DevelopTestServer;
 using TelmeNix;
 using Xunit;
@@ -21,22 +19,17 @@ namespace Tests
 
         public ServerCommandsTests()
         {
-            Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(Program).Assembly.Location));
             double steps = Program.mySimRoot.DebugData[8];
-            Assert.True(Program.StartEngine());
+            ServerEngine.Start();
             while (Program.mySimRoot.DebugData[8] == steps) System.Threading.Thread.Sleep(10); // its timer's first pass
-            Program.MyForm.Pause(); // the tests run the passes
-            while (Program.InTimer) System.Threading.Thread.Sleep(10);
+            ServerEngine.Pause(); // the tests run the passes
             node = Program.mySimRoot.MyControlNode;
             engine = Program.mySimRoot.DymolaAPI;
         }
 
         public void Dispose()
         {
-            Program.MyForm.Pause();
-            while (Program.InTimer) System.Threading.Thread.Sleep(10);
-            RemotingServices.Disconnect(Program.mySimRoot.MySimServer);
-            ChannelServices.UnregisterChannel(ChannelServices.GetChannel("SimServer"));
+            ServerEngine.Stop();
         }
 
         private void Passes(int count)

@@ -148,6 +148,7 @@ namespace Tests
             {
                 editor.Close();
                 if (kept != null) File.WriteAllText(file, kept); else File.Delete(file);
+                Program.MyForm = null;
             }
             Assert.Null(Program.MySimEventsForm);
         }

@@ -1,7 +1,4 @@
 using System;
-using System.IO;
-using System.Runtime.Remoting;
-using System.Runtime.Remoting.Channels;
 using System.Threading;
 using DevelopTestServer;
 using TelmeNix;
@@ -15,8 +12,7 @@ namespace Tests
         public void EngineStartsStepsModelAndBlocksAndAnswersClients()
         {
             // The engine runs from its folder: settings, control points, model and model engine beside it.
-            Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(Program).Assembly.Location));
-            Assert.True(Program.StartEngine());
+            int port = ServerEngine.Start();
             try
             {
                 ControlNode node = Program.mySimRoot.MyControlNode;
@@ -27,15 +23,12 @@ namespace Tests
                 Assert.NotEqual(level, node.Dbl("100LC211", ParamValue.PV)); // the drum level, from the plant model
                 Assert.Equal(1, node.Dbl("P101", ParamValue.STATE)); // the pump, run by its block as commanded
 
-                SimServer client = (SimServer)Activator.GetObject(typeof(SimServer), "tcp://localhost:8085/SimServer");
+                SimServer client = (SimServer)Activator.GetObject(typeof(SimServer), "tcp://localhost:" + port + "/SimServer");
                 Assert.True(client.IsAlive());
             }
             finally
             {
-                Program.MyForm.Pause();
-                while (Program.InTimer) Thread.Sleep(10);
-                RemotingServices.Disconnect(Program.mySimRoot.MySimServer);
-                ChannelServices.UnregisterChannel(ChannelServices.GetChannel("SimServer"));
+                ServerEngine.Stop();
             }
         }
     }
