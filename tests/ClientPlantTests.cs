@@ -74,7 +74,7 @@ namespace Tests
             // What each screen's UpdateSim (its SimRunMethod calls it every 500 ms) makes of the values the client holds.
             var updateSim = new Dictionary<string, Func<Control, bool>>
             {
-                { "ComTripLogic", s => Find<PanelRounded>(s, "panelRounded1").ColorPanel == Color.Red },
+                { "ComTripLogic", s => Find<PanelRounded>(s, "panelRounded1").ColorPanel == Color.Green },
                 { "ME_TripPanel", s => Find<Control>(s, "panelHS301Operate").Visible && !Find<Control>(s, "panelHS301Wash").Visible },
                 { "ME_FieldTasks", s => Find<Control>(s, "panel0").BackColor == Color.Lime && Find<Control>(s, "panelp1").BackColor == Color.Red },
             };
@@ -100,9 +100,11 @@ namespace Tests
                     client.Tick();
                     var subscribed = client.Server.GetCDDs(System.Diagnostics.Process.GetCurrentProcess().Id);
                     Assert.All(controls, c => Assert.Contains(subscribed, cdd => cdd.ControlName == c.PointName && cdd.ParamValue == c.PointParameter));
-                    // A number on a numeric parameter shows the server's value.
-                    SimNumber number = controls.OfType<SimNumber>().FirstOrDefault(n => (int)n.PointParameter < 500);
-                    if (number != null) Assert.Equal(number.PrefixText + 1.0.ToString(number.FormatString) + number.SuffixText, number.Label.Text);
+                    // Every number and state label reads a numeric parameter and shows the server's value.
+                    foreach (SimNumber number in controls.OfType<SimNumber>())
+                        Assert.Equal(number.PrefixText + 1.0.ToString(number.FormatString) + number.SuffixText, number.Label.Text);
+                    foreach (SimLabel label in controls.OfType<SimLabel>())
+                        Assert.Equal(label.StateString1, label.Label.Text);
                     if (updateSim.ContainsKey(name)) Assert.True(Until(() => updateSim[name](screen)), name);
                 }
             }

@@ -40,7 +40,7 @@ namespace CalriFen
             this.simNumber4.NavigateTo = "";
             this.simNumber4.PointMode = TelmeNix.AnalogPointMode.Value;
             this.simNumber4.PointName = "100FI323";
-            this.simNumber4.PointParameter = TelmeNix.ParamValue.Tag;
+            this.simNumber4.PointParameter = TelmeNix.ParamValue.PV;
             this.simNumber4.PrefixText = "";
             this.simNumber4.Size = new System.Drawing.Size(130, 24);
             this.simNumber4.SpecialBehavior = TelmeNix.SpecialBehavior.AccessoryPoint;
@@ -475,7 +475,7 @@ namespace CalriFen
             this.OutASimNumberPV.NavigateTo = "";
             this.OutASimNumberPV.PointMode = TelmeNix.AnalogPointMode.Value;
             this.OutASimNumberPV.PointName = "100FC382";
-            this.OutASimNumberPV.PointParameter = TelmeNix.ParamValue.Tag;
+            this.OutASimNumberPV.PointParameter = TelmeNix.ParamValue.PV;
             this.OutASimNumberPV.PrefixText = "";
             this.OutASimNumberPV.Size = new System.Drawing.Size(80, 24);
             this.OutASimNumberPV.SpecialBehavior = TelmeNix.SpecialBehavior.AccessoryPoint;
