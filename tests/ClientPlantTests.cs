@@ -106,6 +106,10 @@ namespace Tests
                     foreach (SimLabel label in controls.OfType<SimLabel>())
                         Assert.Equal(label.StateString1, label.Label.Text);
                     if (updateSim.ContainsKey(name)) Assert.True(Until(() => updateSim[name](screen)), name);
+                    if (name != "ME_FieldTasks") continue;
+                    // The blowdown valve steps 25 % up from the opening it shows, written through its hidden set button.
+                    Find<Button>(screen, "OPUPUP").PerformClick();
+                    Assert.Equal(26, Plant.Dbl("MANUAL", ParamValue.DrumBlowdownOP));
                 }
             }
         }

@@ -105,7 +105,8 @@ namespace TelmeNix
         Pushbutton_LatchOn = ForceValueToControlPoint, RBSoft = ForceValueToControlPoint,
         Raise = ForceValueToControlPoint, Set0To1 = ForceValueToControlPoint,
         SetPointMomentary = ForceValueToControlPoint, SetToolClicked = ForceValueToControlPoint,
-        toggleOnPress = ForceValueToControlPoint, NavTo = NavigateScreen, CommandScreen = CustomMethod,
+        toggleOnPress = ForceValueToControlPoint, SetValue = ForceValueToControlPoint, ScreenLaunch = ForceValueToControlPoint,
+        NavTo = NavigateScreen, CommandScreen = CustomMethod,
         CutomMethod = CustomMethod, DoCustomMethod = CustomMethod, Inform = CustomMethod,
         PleaseRunCustomMethodInMyDotNETProject_0 = CustomMethod, customMethod = CustomMethod,
         ChangeSubWindow = SwapScreen, DisplayObjectPushButton = SwapScreen, LaunchPageDisplay = SwapScreen,
@@ -117,7 +118,7 @@ namespace TelmeNix
         LaunchPointDetail = LaunchWindow, Local = LaunchWindow, NAVIGATE_THIS_WINDOW = LaunchWindow,
         NavigateCTRLPointClick = LaunchWindow, NumericInput = LaunchWindow, NumericKeypad = LaunchWindow,
         OpenNumericInput = LaunchWindow, PushSimScreen = LaunchWindow, Pushbutton_LatchFlip = LaunchWindow,
-        RUN_METHOD = LaunchWindow, ScreenLaunch = LaunchWindow, SetValue = LaunchWindow,
+        RUN_METHOD = LaunchWindow,
         ShowSetDescriptionWindow = LaunchWindow, SimPlaceHolder = LaunchWindow, Special = LaunchWindow,
         Trend = LaunchWindow, gotoDisplay = LaunchWindow, sendReceive = LaunchWindow
     }

@@ -1756,7 +1756,7 @@ namespace TelmeNix
         // BLGunTest's FIRING labels, PSAMCPERM's rows for PSAMCINT's, LiquorGuns' like rows), else the slot of that reading on the
         // point's block (TDC3000REGCL, IndicatorNode, DeviceController, or what the model writes there: the trips, the first-out
         // marks PV_PARAM_DIG_VALUEn at 200+n, the walkdown), else a numbered slot 410 and up that no code uses on those points.
-        AHI = 16, AHIEnable = 45, AHIEnabled = 45, AHIHI = 17,
+        String8Id = 318, AHI = 16, AHIEnable = 45, AHIEnabled = 45, AHIHI = 17,
         AHIHIEnable = 46, ALARM_ACK = 115, ALEnable = 44, ALL_PARAMETERS = 1013, ALMACK = 1014, ALMDAT1 = 531,
         ALMMSG = 1016, ALMMSG_TAG = 531, ALO = 15, ALOEnable = 43, ALOLO = 14, ARW = 2,
         AirPortRodders = 410, AlarmDisableText = 1025, AlarmDisposition = 270, AlarmIdentifier = 1029,
@@ -1772,7 +1772,7 @@ namespace TelmeNix
         ControlDBPath = 500, CurrentDate = 501, DESCRIPT = 501, DISPLAY = 270, DStatus = 435, D_Hold = 396,
         DefaultValue = 1084, DeviceID = 1090, DigitalState = 1093, DissolvingTankScrubber = 412,
         DrumBlowdownOP = 413, EGU = 1098, ENABLE_ALARMS = 1100, EU100 = 420, EngUnits = 536,
-        Error = 1104, F110 = 303, FULLNAME = 501, F_CV = 1107, FirewaterDissolvingTankValve = 414,
+        Error = 1104, F110 = 3, FULLNAME = 501, F_CV = 1107, FirewaterDissolvingTankValve = 414,
         FoxParam1 = 632, FoxParam10 = 641, FoxParam11 = 642, FoxParam12 = 643, FoxParam13 = 644,
         FoxParam14 = 645, FoxParam15 = 646, FoxParam16 = 647, FoxParam17 = 648, FoxParam18 = 649,
         FoxParam19 = 650, FoxParam2 = 633, FoxParam20 = 651, FoxParam21 = 652, FoxParam22 = 653,
@@ -1811,8 +1811,8 @@ namespace TelmeNix
         ScreenName1 = 1325, ShortName = 531, Signal = 500, SmeltSpoutCooling = 421, Sootblowers = 416,
         State = 49, State0Text = 524, State1Text = 525, String1Id = 311, String21Id = 321, String22Id = 322,
         String23Id = 323, String24Id = 324, String2Id = 312, String3Id = 313, String4Id = 314, String5Id = 315,
-        String6Id = 316, String7Id = 317, String8Id = 318, StringValue = 524, StringValue2 = 525,
-        SuperheaterThermocouple = 417, SysStart = 332, TAGdesc = 501, TAGname = 500, TITLE = 1352, TMPMS = 441,
+        String6Id = 316, String7Id = 317, StringValue = 524, StringValue2 = 525,
+        SuperheaterThermocouple = 417, SysStart = 332, TAGdesc = 501, TAGname = 500, TITLE = 1352, TMPMS = 440,
         TagDescription = 1354, TaskName = 500, TaskPath = 501, Trend = 1360, UNITDESC = 531, UnitLabel = 1366,
         VALID = 13, VARIABLE00 = 632, VARIABLE01 = 633, VARIABLE02 = 634, VARIABLE03 = 635, VARIABLE04 = 636,
         VARIABLE05 = 637, VARIABLE06 = 638, VARIABLE07 = 639, VARIABLE08 = 640, VARIABLE09 = 641,
@@ -1826,7 +1826,7 @@ namespace TelmeNix
         VARIABLE45 = 677, VARIABLE46 = 678, VARIABLE47 = 679, VARIABLE48 = 680, VARIABLE49 = 681, VAR_AC = 49,
         VAR_FC = 430, VAR_FD = 432, Value = 2, WORD07 = 203, WORD08 = 204, WORD09 = 205, WORD10 = 206,
         WORD17 = 213, WORD20 = 216, WORD30 = 300, WORD33 = 303, WORD38 = 426, WORD39 = 427, ZeroOne = 270,
-        bm3 = 440, bm8 = 303, e_AHI = 16, e_AHIENB = 45, e_AHIHI = 17,
+        bm3 = 129, bm8 = 303, e_AHI = 16, e_AHIENB = 45, e_AHIHI = 17,
         e_AHIHIENB = 46, e_ALO = 15, e_ALOENB = 44, e_ALOLO = 14, e_ALOLOENB = 43, fpval = 1448,
         notused = 1449, rval = 350, setFlag = 2, setMinimum = 334, setTarget = 333, val = 206,
         eParamBLG__NOZZLE_POSITION = 1456
