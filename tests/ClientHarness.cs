@@ -23,6 +23,7 @@ namespace Tests
         private static readonly string[] Settings = { "ServerName", "ServerPort", "ScreenDLL", "CommonScreenDLL" };
         private readonly string[] kept;
         private readonly double keptPort;
+        private readonly bool engine;
 
         /// <summary>One control element of the control-definition file: the parameters every point reads, then its own.</summary>
         public static string Point(string type, string name, string parameters = "")
@@ -48,12 +49,29 @@ namespace Tests
             Server = new SimServer();
             DevelopTestServer.Program.RegisterSimServer(Server);
             int port = new Uri(((TcpChannel)ChannelServices.GetChannel("SimServer")).GetUrlsForUri("SimServer")[0]).Port;
+            Form = Open(port);
+        }
+
+        /// <summary>The main window against the server that ServerEngine started, on its port (the test stops it).</summary>
+        public ClientHarness(int enginePort)
+        {
+            engine = true;
+            Server = DevelopTestServer.Program.mySimRoot.MySimServer;
+            kept = Settings.Select(SimSharpConfig.GetString).ToArray();
+            keptPort = SimSharpConfig.GetDouble("ServerPort");
+            SimSharpConfig.SetString("ServerName", "localhost");
+            Form = Open(enginePort);
+        }
+
+        private static Form1 Open(int port)
+        {
             SimSharpConfig.SetString("ServerPort", port.ToString()); // the client's reading
             SimSharpConfig.SetString("ScreenDLL", typeof(CalriFen.MainPanel).Assembly.Location);
             SimSharpConfig.SetString("CommonScreenDLL", typeof(CalriFen.MainPanel).Assembly.Location);
-            Form = new Form1();
-            Form.Show();
+            var form = new Form1();
+            form.Show();
             Application.DoEvents();
+            return form;
         }
 
         /// <summary>The screen the main panel shows.</summary>
@@ -129,10 +147,11 @@ namespace Tests
         public void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
-            RemotingServices.Disconnect(Server);
-            ChannelServices.UnregisterChannel(ChannelServices.GetChannel("SimServer"));
             for (int i = 0; i < Settings.Length; i++) SimSharpConfig.SetString(Settings[i], kept[i]);
             SimSharpConfig.SetDouble("ServerPort", keptPort);
+            if (engine) return;
+            RemotingServices.Disconnect(Server);
+            ChannelServices.UnregisterChannel(ChannelServices.GetChannel("SimServer"));
             DevelopTestServer.Program.MyForm = null;
             SimServer.Started = false;
         }

@@ -1,8 +1,12 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
 using DevelopTestServer;
 using TelmeNix;
+using TorsaTec;
 using Xunit;
 
 namespace Tests
@@ -16,11 +20,12 @@ namespace Tests
         private readonly TimerClass loop = new TimerClass(10, 1);
         private readonly ControlNode node;
         private readonly IDymola engine;
+        private readonly int port;
 
         public ServerCommandsTests()
         {
             double steps = Program.mySimRoot.DebugData[8];
-            ServerEngine.Start();
+            port = ServerEngine.Start();
             while (Program.mySimRoot.DebugData[8] == steps) System.Threading.Thread.Sleep(10); // its timer's first pass
             ServerEngine.Pause(); // the tests run the passes
             node = Program.mySimRoot.MyControlNode;
@@ -94,6 +99,71 @@ namespace Tests
             Assert.Equal(100, node.Dbl("100LC211", ParamValue.OP));
             Passes(1);
             Assert.Equal(50, node.Dbl("100LC211", ParamValue.OP)); // its reset event, made by the pool, two minutes on
+        }
+
+        [Fact]
+        public void ScenarioALauncherNamesRunsForItsUserOnTheServerAndTorsaTecReadsItsResult()
+        {
+            // The client's arguments from TorsaTec's Util.RunScenario, as its settings read them off the command line.
+            string[] names = { "scenario", "username", "instance", "secrole" }, values = { "HI Drum Level", "trainee", "7", "Supervisor" };
+            for (int i = 0; i < names.Length; i++) { SimSharpConfig.GetString(names[i]); SimSharpConfig.SetString(names[i], values[i]); }
+            SimSharpConfig.GetDouble("scenariomode");
+            SimSharpConfig.SetDouble("scenariomode", 1);
+            string log = Path.Combine(Program.MyForm.MyDirectoryName, "LogFile.xmc");
+            try
+            {
+                using (var client = new ClientHarness(port))
+                {
+                    Assert.Equal(PSASecurityRole.Supervisor, client.Form.MyRole);
+                    ServerEngine.Pause();
+                    Passes(1);
+                    Assert.Equal("HI Drum Level", Program.mySimmyBaby.CurrentScenario.Name);
+                    for (int i = 0; i < 400 && Program.mySimmyBaby.CurrentScenario.Name != ""; i++) Passes(1); // the level held two minutes
+                    Assert.Equal("", Program.mySimmyBaby.CurrentScenario.Name);
+                }
+                // The launcher's simulation is the folder it starts the client in.
+                XmlElement result = new Util().QueryScenarioResult(log, new DirectoryInfo(Program.MyForm.MyDirectoryName).Name, "HI Drum Level", "7", "trainee");
+                Assert.Equal("True", result.SelectSingleNode("eval[@evaltype='state']/@passed").Value);
+            }
+            finally
+            {
+                foreach (string name in names) SimSharpConfig.SetString(name, "");
+                SimSharpConfig.SetDouble("scenariomode", 0);
+                File.Delete(log);
+            }
+        }
+
+        [Fact]
+        public void EvaluationStatesEditedWhileTheScenarioRunsSaveItAsTheFileDefinesIt()
+        {
+            string file = ConfigurationManager.AppSettings.Get("ScenarioFile");
+            byte[] kept = File.ReadAllBytes(file);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                SetUpEvaluateStates dialog = Application.OpenForms.OfType<SetUpEvaluateStates>().FirstOrDefault();
+                if (dialog == null) return;
+                timer.Stop();
+                dialog.Controls.Find("txtStateMinutes", true)[0].Text = "3";
+                Program.mySimmyBaby.CurrentScenario.RecordResults(); // the scenario ends while the window is open
+                dialog.Close();
+            };
+            try
+            {
+                Command(SimCommand.SetScenario, "HI Drum Level");
+                Passes(30); // the trip's minute half counted down
+                timer.Start();
+                SetUpEvaluateStates.EditCurrentScenario();
+                XmlNodeList saved = Util.OpenCompressedXmlFile(file).SelectNodes("/scenarios/scenario");
+                Assert.Equal("HI Drum Level", ((XmlElement)Assert.Single(saved)).GetAttribute("name"));
+                Assert.Equal("1", saved[0].SelectSingleNode("*/scenarioevent[@eventname='FEEDWATER TRIP']/@startminutes").Value);
+                Assert.Equal("180", saved[0].SelectSingleNode("*/scenarioevent[@eventname='Drum Level Held']/@requiredsecondsinrange").Value);
+            }
+            finally
+            {
+                timer.Dispose();
+                File.WriteAllBytes(file, kept);
+            }
         }
 
         [Fact]

@@ -50,6 +50,9 @@ namespace DevelopTestClient
             Shown += delegate { if (IsAdministrator) ShowAdminMenu(); else ClassicFormShown(); };
             FormClosing += Form1_FormClosing;
             pollTimer.Tick += delegate { Poll(); };
+            // The role a launcher gives (secrole=... on the command line).
+            string role = SimSharpConfig.GetString("secrole");
+            if (role != "") MyRole = (PSASecurityRole)Enum.Parse(typeof(PSASecurityRole), role);
         }
 
         private bool IsAdministrator { get { return MyRole == PSASecurityRole.SystemAdmin; } }
@@ -108,6 +111,17 @@ namespace DevelopTestClient
             // The server's engine goes on after each request of the clients once a client has started it.
             Globals.Server.Object.Start();
             if (Program.CurrentUser != null) Globals.Server.Object.LogIn(Helper.GetLoginString());
+            // A scenario a launcher names on the command line runs for its user, instance and run mode:
+            // SimCommandPoint's SetScenario takes "scenario|username|instance", then the mode.
+            if (SimSharpConfig.GetString("scenario") != "")
+            {
+                ControlDisplayData name = new ControlDisplayData("SimCommandPoint", ParamValue.ASTRPARAM1), mode = new ControlDisplayData("SimCommandPoint", ParamValue.EASTRPARAM1),
+                    command = new ControlDisplayData("SimCommandPoint", ParamValue.ER_ALARM_STATUS);
+                name.SetValue(SimSharpConfig.GetString("scenario") + "|" + SimSharpConfig.GetString("username") + "|" + SimSharpConfig.GetString("instance"));
+                mode.SetValue(SimSharpConfig.GetDouble("scenariomode"));
+                command.SetValue((double)SimCommand.SetScenario);
+                foreach (ControlDisplayData cdd in new[] { name, mode, command }) Globals.Server.Object.SetValue(cdd);
+            }
             messageRelay = new BroadcastMessageClass();
             messageRelay.BroadcastMessage += OnBroadcastMessage;
             Globals.Server.Object.BroadcastMessage += messageRelay.MyHandler;

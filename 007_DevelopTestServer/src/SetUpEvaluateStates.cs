@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Xml;
 
 namespace DevelopTestServer
 {
@@ -69,11 +70,14 @@ namespace DevelopTestServer
 
         /// <summary>
         /// Edits the state ranges of the loaded scenario's evaluations by state, one dialog each,
-        /// and saves the scenario to the scenarios file.
+        /// and saves the scenario to the scenarios file. The scenario is taken as the file defines
+        /// it, its start minutes as entered (the running one counts them down, and ends nameless).
         /// </summary>
         public static void EditCurrentScenario()
         {
-            SimScenario scenario = Program.mySimmyBaby == null ? null : Program.mySimmyBaby.CurrentScenario;
+            SimScenario running = Program.mySimmyBaby == null ? null : Program.mySimmyBaby.CurrentScenario;
+            XmlElement defined = running == null ? null : (XmlElement)Program.MyScenarios.SelectSingleNode(Program.ScenarioFetch(running.Name));
+            SimScenario scenario = defined == null ? null : new SimScenario(defined);
             List<SimScenarioEventEvaluateByState> evaluations = new List<SimScenarioEventEvaluateByState>();
             if (scenario != null)
                 foreach (SimScenarioEvent se in scenario.SimScenarioEvents)

@@ -566,9 +566,15 @@ namespace DevelopTestServer
                 case SimCommand.SetScenario:
                     try
                     {
-                        XmlElement s = (XmlElement)Program.MyScenarios.SelectSingleNode(Program.ScenarioFetch(DBP.Str(ParamValue.ASTRPARAM1)));
+                        // The scenario's name, then the user and instance it runs for (a launched client's):
+                        // "scenario|username|instance"; its run mode in EASTRPARAM1.
+                        string[] scenario = (DBP.Str(ParamValue.ASTRPARAM1) + "||").Split('|');
+                        XmlElement s = (XmlElement)Program.MyScenarios.SelectSingleNode(Program.ScenarioFetch(scenario[0]));
                         Program.mySimmyBaby.EventPool.Load(Program.MyScenarios.DocumentElement);
                         Program.mySimmyBaby.CurrentScenario = new SimScenario(s);
+                        Program.MyScenarioUserName = scenario[1];
+                        Program.MyScenarioInstance = scenario[2];
+                        Program.MyScenarioRunMode = (int)DBP.Dbl(ParamValue.EASTRPARAM1);
                     }
                     catch (Exception err)
                     {

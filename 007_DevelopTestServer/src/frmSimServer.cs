@@ -119,6 +119,8 @@ namespace DevelopTestServer
                 root.myModelPOS.Initialize();
                 string scenarios = SimSharpConfig.GetString("ScenarioFile");
                 if (File.Exists(scenarios)) Program.MyScenarios = Util.OpenCompressedXmlFile(scenarios);
+                // The scenarios' results name the simulation as TorsaTec's Util does: by its folder.
+                Program.MySimulationName = new DirectoryInfo(MyDirectoryName).Name;
 
                 Program.mySimmyBaby = Program.LoadSimulation(MyDirectoryName);
                 root.DymolaAPI = SimSharpConfig.GetBoolean("UseFMI") ? new clsDymolaFMI() : new clsDymolaAPI();
