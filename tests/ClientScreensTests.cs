@@ -112,6 +112,7 @@ namespace Tests
 
                 Click(Find<SimButton>(pid, "simButton2")); // AUTO
                 Assert.Equal(1, client.Value("100TC114", ParamValue.MODERequested));
+                Assert.Equal(1, client.Value("100TC114", ParamValue.MODE)); // the loop's mode follows the request
                 Click(Find<SimButton>(pid, "simButton3")); // MAN
                 Assert.Equal(0, client.Value("100TC114", ParamValue.MODERequested));
 

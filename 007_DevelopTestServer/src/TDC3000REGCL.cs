@@ -62,6 +62,7 @@ namespace DevelopTestServer
         private ParamValue OPP = (ParamValue)112;
         private ParamValue SPP = (ParamValue)114;
         private ParamValue MODE = (ParamValue)49;
+        private ParamValue MODEREQ = (ParamValue)50;
         private ParamValue NORMMODE = (ParamValue)51;
         private ParamValue MODEATTR = (ParamValue)153;
         private ParamValue MODEPERM = (ParamValue)154;
@@ -896,6 +897,16 @@ namespace DevelopTestServer
                 #endregion
             }
             #endregion
+        }
+
+        /// <summary>
+        /// A mode request (the faceplate's MAN, AUTO and CAS buttons, the model) sets the MODE it
+        /// names: 0 manual, 1 auto, 2 cascade.
+        /// </summary>
+        public override bool SetValue(ParamValue Parameter, double Value)
+        {
+            if (Parameter == MODEREQ) base.SetValue(MODE, Value);
+            return base.SetValue(Parameter, Value);
         }
 
         public TDC3000REGCL(string MyTitle)
