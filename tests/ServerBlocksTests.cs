@@ -99,6 +99,24 @@ namespace Tests
         }
 
         [Fact]
+        public void RegulatoryLoopBelowItsLoTripIsListedLoAndBackFromLoloTheAlarmDropsToLo()
+        {
+            // PV from P1, the LO trip (AlarmLO) 25 and the LOLO trip 10.
+            ControlNode node = Start(Point("TDC3000REGCL", "PC105", D("Frequency", 1) + D("11", 1) + D("P1", 20)
+                + D("AlarmLOEnabled", 1) + D("AlarmLO", 25) + D("AlarmLOLOEnabled", 1) + D("AlarmLOLO", 10)));
+            Tick(node, 1);
+            Assert.Equal(AlarmValue.LO, Program.AlarmQueue.GetAlarm("PC105").AlarmingValue);
+
+            node.SetValue("PC105", ParamValue.P1, 5);
+            Tick(node, 1);
+            Alarm lolo = Program.AlarmQueue.GetAlarm("PC105");
+            Assert.Equal(AlarmValue.LOLO, lolo.AlarmingValue);
+            node.SetValue("PC105", ParamValue.P1, 20);
+            Tick(node, 1);
+            Assert.Equal(AlarmValue.LO, lolo.AlarmingValue);
+        }
+
+        [Fact]
         public void IndicatorScalesItsInputAndTrendsTheScaledValueItsLogFlagNames()
         {
             ControlNode node = Start(Point("IndicatorNode", "TI102", D("ValueInput", 4) + D("OutTstValue", 2.5) + D("TestOffset", 1)
