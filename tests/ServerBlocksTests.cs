@@ -60,14 +60,14 @@ namespace Tests
             // Each type with the parameters its algorithm reads and does not default.
             string[][] types = {
                 new[] { "LoopNode", D("AlgCount", 0) + D("HandlerRate", 0) }, new[] { "TextController", "" }, new[] { "OutputController", "" },
-                new[] { "DeviceController", "" }, new[] { "DataPoint", "" }, new[] { "IndicatorNode", D("PIDSP", 0) }, new[] { "ScenarioController", "" },
+                new[] { "DeviceController", "" }, new[] { "DataPoint", "" }, new[] { "IndicatorNode", D("PIDSP", 0) }, new[] { "ScenarioController", "" }, new[] { "INFI90FunctionCode", "" },
                 new[] { "TDC3000REGPV", D("Frequency", 1) }, new[] { "TDC3000ANIM", D("PERIOD", 1) }, new[] { "TDC3000ANOUT", "" }, new[] { "TDC3000DIIN", "" },
                 new[] { "TDC3000DIOUT", "" }, new[] { "TDC3000DICMP", "" }, new[] { "TDC3000LOGIC", "" }, new[] { "TDC3000FLAG", "" },
                 new[] { "TDC3000TIMER", D("PERIOD", 1) }, new[] { "TDC3000NUMER", "" }, new[] { "TDC3000PRMOD", "" }, new[] { "TDC3000REGCL", D("Frequency", 1) + D("11", 1) },
                 new[] { "TDC3000CUSTOM", "" }, new[] { "TDC3000ARRAY", "" }, new[] { "TDC3000REGAM", D("Frequency", 1) + D("11", 1) }, new[] { "TDC3000COUNTHG", D("PERIOD", 1) },
                 new[] { "TDC3000DIGINHG", D("NMBRINPT", 0) }, new[] { "TDC3000DIGOUTHG", "" }, new[] { "TDC3000DIGCMPHG", D("OPValue", 0) },
                 new[] { "FOXBOROIAAIN", "" }, new[] { "FOXBOROIAAOUT", "" }, new[] { "FOXBOROIASWCH", "" }, new[] { "FOXBOROIACOUT", "" }, new[] { "FOXBOROIASIGSEL", "" },
-                new[] { "FOXBOROIARAMP", "" }, new[] { "FOXBOROIAREALM", "" }, new[] { "FOXBOROIABLNALM", "" }, new[] { "FOXBOROIACALC", "" }, new[] { "FOXBOROIAPIDA", D("PV", 0) },
+                new[] { "FOXBOROIARAMP", "" }, new[] { "FOXBOROIAREALM", "" }, new[] { "FOXBOROIABLNALM", "" }, new[] { "FOXBOROIACALC", "" }, new[] { "FOXBOROIACALCA", "" }, new[] { "FOXBOROIAPIDA", D("PV", 0) },
                 new[] { "FOXBOROIACIN", "" }, new[] { "FOXBOROIACHARC", "" }, new[] { "FOXBOROIAPID", D("PV", 0) }, new[] { "FOXBOROIALLAG", "" }, new[] { "FOXBOROIALOGIC", "" },
                 new[] { "FOXBOROIABIAS", "" }, new[] { "FOXBOROIAIND", "" }, new[] { "FOXBOROIALIM", "" }, new[] { "FOXBOROIATIM", "" }, new[] { "FOXBOROIAMCIN", "" },
                 new[] { "FOXBOROIAMCOUT", "" }, new[] { "FOXBOROIARATIO", D("PV", 0) } };
@@ -159,13 +159,14 @@ namespace Tests
             // Gate 1 (269) is an AND (1) of L1 and L2 (selectors 300, 301); L1 follows SW1.PV, L2 the inverse of SW2.PV.
             ControlNode node = Start(Point("DataPoint", "SW1", D("PV", 1)) + Point("DataPoint", "SW2", D("PV", 0))
                 + Point("TDC3000LOGIC", "US101", D("269", 1) + D("300", 1) + D("301", 2))
-                // RO01 (455) = RI01 (412) + RI02 (413), written while in AUTO.
-                + Point("FOXBOROIACALC", "CALC1", D("AUTO", 1) + D("412", 2) + D("413", 3)
-                    + S("VARIABLE00", "IN RI01") + S("VARIABLE01", "ADD RI02") + S("VARIABLE02", "OUT RO01") + S("VARIABLE03", "END"))
+                // RO01 (455) = RI01 (412) + RI02 (413), written while in AUTO; CALCA as CALC.
+                + string.Concat(new[] { "FOXBOROIACALC", "FOXBOROIACALCA" }.Select(t => Point(t, t, D("AUTO", 1) + D("412", 2) + D("413", 3)
+                    + S("VARIABLE00", "IN RI01") + S("VARIABLE01", "ADD RI02") + S("VARIABLE02", "OUT RO01") + S("VARIABLE03", "END"))))
                 + "<connection trgn='US101' trgv='201' srcn='SW1' srcv='PV'/><connection trgn='US101' trgv='202' srcn='SW2' srcv='PV' not='1'/>");
             Tick(node, 1);
             Assert.Equal(1, node.Dbl("US101", (ParamValue)245));
-            Assert.Equal(5, node.Dbl("CALC1", (ParamValue)455));
+            Assert.Equal(5, node.Dbl("FOXBOROIACALC", (ParamValue)455));
+            Assert.Equal(5, node.Dbl("FOXBOROIACALCA", (ParamValue)455));
 
             node.SetValue("SW2", ParamValue.PV, 1);
             Tick(node, 1);

@@ -123,6 +123,9 @@ namespace DevelopTestServer
                     case "ScenarioController":
                         c = new ScenarioController(elm);
                         break;
+                    case "INFI90FunctionCode":
+                        c = new INFI90FunctionCode(elm);
+                        break;
 
                     case "TDC3000REGPV":
                         c = new TDC3000REGPV(elm);
@@ -208,6 +211,9 @@ namespace DevelopTestServer
                         break;
                     case "FOXBOROIACALC":
                         c = new FOXBOROIACALC(elm);
+                        break;
+                    case "FOXBOROIACALCA":
+                        c = new FOXBOROIACALCA(elm);
                         break;
                     case "FOXBOROIAPIDA":
                         c = new FOXBOROIAPIDA(elm);
