@@ -134,6 +134,8 @@ namespace DevelopTestServer
                 return false;
             }
             engineTimer = new System.Threading.Timer(engine.FireTimer, Program.TimerFlag, 0, periodms);
+            // At DebugSwitch 4 the engine's start goes to the trace listeners of the settings (the trace file).
+            Trace.WriteIf(DebugSwitch.TraceVerbose, "SimSharpEngine started");
             return true;
         }
 
