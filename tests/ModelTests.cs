@@ -145,13 +145,15 @@ namespace Tests
             // Its aliases come from the description.
             Assert.Equal(-fmi.GetVal("Boiler.furnace.p"), clsDymola.Get(clsDymola.GetVarName("Boiler.furnaceDraft")));
 
-            // The drum overfills: its error watcher latches, and every later step fails with the points left as they were.
+            // The drum overfills: its error watcher latches (into the system debug file too), and every later step fails with the points left as they were.
+            File.Delete(Constants.SystemDebugFileName);
             fmi.SetVal("Boiler.drum.level", 99);
             Assert.False(fmi.Run(root));
             fmi.SetVal("Boiler.drum.level", 50);
             Assert.False(fmi.Run(root));
             Assert.Equal(level, node.Dbl("100LC211", ParamValue.PV));
             Assert.Contains("Boiler.drum.ERROR_LevelHigh", Program.SystemDebugLog);
+            Assert.Contains("Boiler.drum.ERROR_LevelHigh", File.ReadAllText(Constants.SystemDebugFileName));
         }
 
         [Fact]

@@ -10,6 +10,8 @@ namespace DevelopTestServer
 		/// </summary>
 		public const string TraceFileName = "traceSimSharpEngine.txt";
 		public const string TraceArchiveFileName = "traceSimSharpEngineArchive.txt";
+		/// <summary>The model's error watchers' entries (Program.SystemDebugLog), in the server's working folder.</summary>
+		public const string SystemDebugFileName = "PSA_System_Debug.txt";
 		public const string WELRATIXCompanyName = "Northwind Sim Labs, Ltd.";
 		public const string SupportPhoneNumber = "+1 (555) 010 0100";
 		public const string SupportEmailAddress = "simsupport@simvendor.example";

@@ -384,7 +384,9 @@ namespace DevelopTestServer
                 if (errored) return true;
                 // Zero means no error. Any other value, negative included, counts as an error.
                 if (v.Value==0) return false;
-                Program.SystemDebugLog += "PSA Dymosim Library Item Error: " + v.getName() + ". Value: " + v.Value + "\n";
+                string entry = "PSA Dymosim Library Item Error: " + v.getName() + ". Value: " + v.Value + "\n";
+                Program.SystemDebugLog += entry;
+                File.AppendAllText(Constants.SystemDebugFileName, entry);
                 errored = true;
                 return true;
             }
