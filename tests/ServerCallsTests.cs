@@ -121,6 +121,27 @@ namespace Tests
         }
 
         [Fact]
+        public void TheWindowsPauseHoldsThroughRequestsUntilItsResume()
+        {
+            var engineMenu = ((System.Windows.Forms.ToolStripMenuItem)Program.MyForm.MainMenuStrip.Items[0]).DropDownItems;
+            engineMenu[0].PerformClick(); // Engine > Pause
+            try
+            {
+                do Thread.Sleep(250); while (Program.InTimer);
+                double steps = Program.mySimRoot.DebugData[8];
+                server.SetValue(Cdd("FI101", ParamValue.PVScaled, 4)); // a request pauses and releases the engine
+                Thread.Sleep(500);
+                Assert.Equal(steps, Program.mySimRoot.DebugData[8]);
+            }
+            finally
+            {
+                engineMenu[1].PerformClick(); // Engine > Resume
+            }
+            double resumed = Program.mySimRoot.DebugData[8];
+            WaitFor(() => Program.mySimRoot.DebugData[8] > resumed);
+        }
+
+        [Fact]
         public void APointPastItsLimitAlarmsUntilTheOperatorAcknowledgesIt()
         {
             server.SubscribeToList(2, new[] { new ControlDisplayData("TI101", ParamValue.PIDPV), new ControlDisplayData("AlarmPoint", ParamValue.Mute),

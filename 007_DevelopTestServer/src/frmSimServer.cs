@@ -24,6 +24,8 @@ namespace DevelopTestServer
         private int periodms = 100;
         private Label status = new Label();
         private NotifyIcon tray = new NotifyIcon();
+        /// <summary>Paused from the Engine menu: the engine stays paused until the menu's Resume, whatever request resumes it.</summary>
+        private bool held;
 
         public frmSimServer()
         {
@@ -35,8 +37,8 @@ namespace DevelopTestServer
             Controls.Add(status);
             MenuStrip menu = new MenuStrip();
             ToolStripMenuItem engineMenu = new ToolStripMenuItem("Engine");
-            engineMenu.DropDownItems.Add("Pause", null, (s, e) => Pause());
-            engineMenu.DropDownItems.Add("Resume", null, (s, e) => Resume());
+            engineMenu.DropDownItems.Add("Pause", null, (s, e) => { held = true; Pause(); });
+            engineMenu.DropDownItems.Add("Resume", null, (s, e) => { held = false; Resume(); });
             engineMenu.DropDownItems.Add("Exit", null, (s, e) => KillMe());
             ToolStripMenuItem debugMenu = new ToolStripMenuItem("Debug");
             debugMenu.DropDownItems.Add("Terminal", null, (s, e) => frmDebugTerminal.Open());
@@ -147,7 +149,7 @@ namespace DevelopTestServer
 
         public void Resume()
         {
-            if (engineTimer != null) engineTimer.Change(0, periodms);
+            if (engineTimer != null && !held) engineTimer.Change(0, periodms);
         }
 
         /// <summary>Runs the engine loop every ms milliseconds.</summary>
