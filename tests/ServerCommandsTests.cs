@@ -148,6 +148,22 @@ namespace Tests
         }
 
         [Fact]
+        public void TheLadderFilesRungRunsOnThePlcTheModelAndTheDebugWindowRead()
+        {
+            PLCUnit plc = Program.mySimRoot.MyPLCNode.Unit;
+            plc[30] = true; // the ID fan's start push button
+            Passes(1);
+            Assert.True(plc[21]);
+            plc[30] = false; // the coil holds itself in, and the model runs the fan on it
+            Passes(15);
+            Assert.True(plc[21]);
+            Assert.True(plc[20]);
+            plc[31] = true; // stop
+            Passes(1);
+            Assert.False(plc[21]);
+        }
+
+        [Fact]
         public void FastForwardRunsItsCyclesBackToBackThenTheLoopKeepsItsPace()
         {
             Program.MyForm.Resume(); // the engine loop on the main window's timer, a pass every 100 ms

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
+using TelmeNix;
 
 namespace DevelopTestServer
 {
@@ -39,6 +40,20 @@ namespace DevelopTestServer
                     line.DropParams.Add(new PLCParam(drop));
                 Line.Add(Line.Count, line);
             }
+        }
+
+        /// <summary>
+        /// Runs the Modicon programs of the ladder file on this memory: each takes the bits as they
+        /// stand, and the bits it changes (its coils) come back, for the blocks, the model and the
+        /// ladder lines of the PLC debug window.
+        /// </summary>
+        public void Execute(PLC plc)
+        {
+            foreach (PLCSystem p in plc.PLCs)
+                for (int a = 0; a < p.Values.BCount; a++) p.Values[a] = Unit[a];
+            plc.Execute();
+            foreach (PLCSystem p in plc.PLCs)
+                for (int a = 0; a < p.Values.BCount; a++) if (p.Values[a] != Unit[a]) Unit[a] = p.Values[a];
         }
 
         /// <summary>Keeps this cycle's memory as last cycle's, for edge detection.</summary>

@@ -349,7 +349,7 @@ namespace DevelopTestServer
                 try
                 {
                     DT = DateTime.Now;      // set 0 to time the execution below, debug use
-                    Program.mySimRoot.myPLC.Execute();
+                    Program.mySimRoot.MyPLCNode.Execute(Program.mySimRoot.myPLC);
                     TS = DateTime.Now.Subtract(DT);
                     Program.mySimRoot.DebugData[14] = TS.TotalMilliseconds;
 
