@@ -20,7 +20,7 @@ namespace Tests
     {
         public readonly SimServer Server;
         public readonly Form1 Form;
-        private static readonly string[] Settings = { "ServerName", "ServerPort", "ScreenDLL", "CommonScreenDLL" };
+        private static readonly string[] Settings = { "ServerName", "ServerPort" };
         private readonly string[] kept;
         private readonly double keptPort;
 
@@ -49,8 +49,6 @@ namespace Tests
             DevelopTestServer.Program.RegisterSimServer(Server);
             int port = new Uri(((TcpChannel)ChannelServices.GetChannel("SimServer")).GetUrlsForUri("SimServer")[0]).Port;
             SimSharpConfig.SetString("ServerPort", port.ToString()); // the client's reading
-            SimSharpConfig.SetString("ScreenDLL", typeof(CalriFen.MainPanel).Assembly.Location);
-            SimSharpConfig.SetString("CommonScreenDLL", typeof(CalriFen.MainPanel).Assembly.Location);
             Form = new Form1();
             Form.Show();
             Application.DoEvents();

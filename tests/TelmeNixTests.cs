@@ -43,7 +43,8 @@ namespace Tests
             // directory.
             string local = Path.GetFullPath("LocalConfig.xml");
             string app = Path.GetFullPath("SimSharp.exe.config");
-            Assert.False(File.Exists(local) || File.Exists(app), "a config file of that name is already in the working directory");
+            Assert.False(File.Exists(local), "a config file of that name is already in the working directory");
+            File.Move(app, app + ".kept"); // the client's shipped settings, back after the test
             File.WriteAllText(local, "<root><config>" +
                 "<parameter name=\"TestLayerShared\" value=\"from local\"/>" +
                 "</config></root>");
@@ -61,6 +62,7 @@ namespace Tests
             {
                 File.Delete(local);
                 File.Delete(app);
+                File.Move(app + ".kept", app);
             }
         }
 

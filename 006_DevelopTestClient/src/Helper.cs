@@ -68,7 +68,7 @@ namespace DevelopTestClient
                 if (File.Exists(s)) return s;
                 else
                 {
-                    s = SimSharpConfig.ApplicationFolder + "\\" + s + ".DLL";
+                    s = SimSharpConfig.ApplicationFolder + "\\" + s + ".dll";
                     if (File.Exists(s)) return s;
                     else
                     {
@@ -112,7 +112,7 @@ namespace DevelopTestClient
         public static string GetCommonScreenDLLpath()
         {
             if (System.IO.File.Exists(SimSharpConfig.GetString("CommonScreenDLL"))) return SimSharpConfig.GetString("CommonScreenDLL");
-            else return SimSharpConfig.ApplicationFolder + "\\" + SimSharpConfig.GetString("CommonScreenDLL") + ".DLL";
+            else return SimSharpConfig.ApplicationFolder + "\\" + SimSharpConfig.GetString("CommonScreenDLL") + ".dll";
         }
 
         public static string FilePathCleanUp(string pathname, string filename)
