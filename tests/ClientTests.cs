@@ -53,6 +53,34 @@ namespace Tests
             baton.Run(null, "me");
             Assert.True(baton.InHand());
             Assert.Equal("me", map.ReadMemoryMap().UniqueClientName);
+
+            // Another client took it meanwhile (both took it at once): this one lets it go.
+            held.DatetimeStamp = DateTime.Now;
+            map.WriteMemoryMap(held);
+            baton.Run(null, "me");
+            Assert.False(baton.InHand());
+            Assert.Equal("other", map.ReadMemoryMap().UniqueClientName);
+        }
+
+        [Fact]
+        public void OfTwoClientsThatBothTookTheFileBatonOnlyTheLastWriterKeepsIt()
+        {
+            Type type = typeof(Program).Assembly.GetType("DevelopTestClient.FileBaton");
+            var first = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
+            var second = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
+            // Both start while no baton file is there, so each takes the baton; the second writes last.
+            first.CleanOldBaton();
+            first.Run(null, "first");
+            second.CleanOldBaton();
+            second.Run(null, "second");
+
+            first.Run(null, "first");
+            second.Run(null, "second");
+            first.Run(null, "first");
+            Assert.False(first.InHand());
+            Assert.True(second.InHand());
+            Assert.Equal("second", first.OwnerName());
+            second.CleanOldBaton();
         }
     
         [Fact]

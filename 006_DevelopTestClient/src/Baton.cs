@@ -146,7 +146,7 @@ namespace DevelopTestClient
 
                     //Call homecheckclient even if previously I had it.
                     //If I have it keep it alive
-                    if (imOwner)
+                    if (_batonInHand)
                     {
                         UpdateBatonFile(clientUniqueName);
                         return;
@@ -313,7 +313,7 @@ namespace DevelopTestClient
                 if (!imOwner && clientUniqueName == _batonOwner) _batonInHand = true;
 
                 //If I have it keep it alive
-                if (!imOwner)
+                if (!_batonInHand)
                 {
                     //If I don't have it and it is fresh, return
                     if (DateTime.Now.Subtract(lastUpdated) < TimeSpan.FromSeconds(2))
