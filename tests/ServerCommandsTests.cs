@@ -16,11 +16,12 @@ namespace Tests
         private readonly TimerClass loop = new TimerClass(10, 1);
         private readonly ControlNode node;
         private readonly IDymola engine;
+        private readonly int port;
 
         public ServerCommandsTests()
         {
             double steps = Program.mySimRoot.DebugData[8];
-            ServerEngine.Start();
+            port = ServerEngine.Start();
             while (Program.mySimRoot.DebugData[8] == steps) System.Threading.Thread.Sleep(10); // its timer's first pass
             ServerEngine.Pause(); // the tests run the passes
             node = Program.mySimRoot.MyControlNode;
@@ -145,6 +146,32 @@ namespace Tests
             var message = Assert.IsType<OperatorMessage>(sent);
             Assert.Equal("Walkdown complete", message.Message);
             Assert.Equal(OperatorMessagePriority.Medium, message.Priority);
+        }
+
+        [Fact]
+        public void AMessageToTheClientFloatsUpFromTheClientsMainWindow()
+        {
+            // The client's main window on this server, as the client's start creates it behind the licence.
+            string kept = SimSharpConfig.GetString("ServerPort");
+            SimSharpConfig.SetString("ServerPort", port.ToString());
+            var client = new DevelopTestClient.Form1();
+            try
+            {
+                client.Show();
+                System.Windows.Forms.Application.DoEvents();
+                ServerEngine.Pause(); // the client's requests resumed the loop
+
+                Command(SimCommand.SendMessageToClient, "Drum level high");
+                Passes(1);
+                Program.mySimRoot.MySimServer.UpdateValues(); // the loop's broadcast
+                client.Poll();
+                Assert.Equal("Drum level high", ClientHarness.LastFloatBoxText());
+            }
+            finally
+            {
+                client.Close();
+                SimSharpConfig.SetString("ServerPort", kept);
+            }
         }
 
         [Fact]

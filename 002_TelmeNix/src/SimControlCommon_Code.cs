@@ -1708,17 +1708,18 @@ namespace TelmeNix
         PVStateDescription = 1242, PV_CLOSETX = 1243, PV_LBL = 1262, PV_LBLTXT = 1263, PV_Text = 1285,
         PV_Text0 = 1286, PV_Text1 = 1287, Prms = 1309, SLOWPVTAG = 1318, SRC1 = 1320, SRC2 = 1321, SRC3 = 1322,
         ScenarioExecutionFile = 1323, ScenarioName = 1324, TAGNAME = 1349, TextState0 = 1357, TextState1 = 1358,
-        TextVal = 1359, USER1VAR = 1362, USER2VAR = 1363, USTATE0 = 1364, USTATE1 = 1365, UserMsg = 1367,
+        TextVal = 1359, USER1VAR = 1362, USER2VAR = 1363, USTATE0 = 1364, USTATE1 = 1365, UserMsg = TEXT,
         VLINATYPE = 1422, VTOG = 1423,
         // Names no block adds by name and nothing numbers. A Foxboro block that adds every slot 201-499 and 601-699 finds the ones it reads there,
         // each apart from its other names (the CALC and LOGIC step texts are FoxboroCommon's STEP01-STEP50, its alarm arguments its siblings' 500, 501, 531, 536, 148);
         // the others only differ from the names each file reads beside them.
         // But Mute, AckAlarm, AckAll (SimServer.SetValue) and ManSpc (MainPanel's acknowledge-all) are the alarm requests the controls send,
+        // the message the server writes for the clients (MSG, UserMsg) is the TEXT that SimFloatBoxer shows,
         // ESPTrend's Pv is PV, and the model's alarm settings (ALM_*) are the LO and HI alarms' slots of TDC3000REGCL and IndicatorNode:
         // it writes the LO limits through ALM_ENABLE and ALM_HIGH_*, the HI ones through ALM_LOW_*.
         A = 202, AM_Mode = 201, Alarm = 5, AlarmValue = 5, BLOCKTYPE = 148, Command = 5, ConfigType = 148,
         ControlItemType = 5, ER_ACTIVE_DELTA = 5, ExecutionFlag = 5, FOXBOROFLAGSSTART = 201, I1 = 221, IsAlarming = 5,
-        MSG = 5, MaintenanceTuning06 = 229, Param02 = 202, Mode = 201, Mute = MuteSound, SCANPERIOD = 5, SCAN_INTERVAL = 5,
+        MSG = TEXT, MaintenanceTuning06 = 229, Param02 = 202, Mode = 201, Mute = MuteSound, SCANPERIOD = 5, SCAN_INTERVAL = 5,
         SelectParentList = 201, Time = 5, Timefactor = 5, TypeNumber = 5, pvUNSET = 5, ALM_ENABLE = 44, AckAlarm = AlarmAcknowledgeRequest,
         AlarmState = 6, AlarmUpdateTime = 202, AlgCount = 6, BLKTYPE = 6, DO = 202, Dev = 6, FOXBOROFLAGSMEMORY = 202,
         ItemType = 148, Kc = 202, LinkInput = 6, LoadInitialStateFile = 6, OPValue = 6, Output01 = 6, PLCDO1 = 6,

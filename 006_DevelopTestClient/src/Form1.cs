@@ -122,6 +122,7 @@ namespace DevelopTestClient
             MainPanel.Dock = DockStyle.Fill;
             AddScreen(MainPanel);
             Controls.Add(MainPanel);
+            MainPanel.Controls.Add(new SimFloatBoxer()); // the server's messages to the trainee (point ShowClientMsg)
             // The memory-map baton carries the user; without one the baton is a file.
             baton = Program.CurrentUser != null ? (IBaton)new MemoryMapBaton(MyRole) : new FileBaton(MyRole);
         }
@@ -289,7 +290,7 @@ namespace DevelopTestClient
                 {
                     IDisplayObjectInterface obj = (IDisplayObjectInterface)c;
                     IFourPointNameParameters four = c as IFourPointNameParameters;
-                    if (IsPoint(obj.PointName)) cdds.Add(new ControlDisplayData(obj, 0, prefix));
+                    if (IsPoint(obj.PointName)) cdds.Add(c is ISecondString ? new ControlDisplayData2(obj, prefix) : new ControlDisplayData(obj, 0, prefix));
                     if (four != null && four.PointParameter2 != ParamValue.Undefined && IsPoint(four.PointName2)) cdds.Add(new ControlDisplayData(obj, 1, prefix));
                     if (four != null && four.PointParameter3 != ParamValue.Undefined && IsPoint(four.PointName3)) cdds.Add(new ControlDisplayData(obj, 2, prefix));
                     if (four != null && four.PointParameter4 != ParamValue.Undefined && IsPoint(four.PointName4)) cdds.Add(new ControlDisplayData(obj, 3, prefix));

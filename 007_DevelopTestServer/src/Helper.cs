@@ -39,7 +39,7 @@ namespace DevelopTestServer
 			if (Program.mySimRoot.MyControlNode == null) return;
 			TextController cp = (TextController)Program.mySimRoot.MyControlNode.GetPoint("ShowClientMsg");
 			if (cp == null) return;
-			cp.SetValue(ParamValue.UserMsg, msg);
+			cp.SetValue(ParamValue.MSG, msg);
 			cp.SetValue(ParamValue.AlarmAcknowledgeRequest, floatseconds);
 		}
 
