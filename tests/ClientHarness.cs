@@ -84,20 +84,23 @@ namespace Tests
             Application.DoEvents();
         }
 
-        /// <summary>Runs action, answering the message box it shows with answer.</summary>
-        public static void Answer(DialogResult answer, Action action)
+        /// <summary>Runs action, answering the message box it shows with answer; false when it showed none.</summary>
+        public static bool Answer(DialogResult answer, Action action)
         {
             var timer = new Timer { Interval = 100 };
+            bool answered = false;
             timer.Tick += delegate
             {
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                 if (box == null) return;
                 timer.Stop();
                 box.DialogResult = answer;
+                answered = true;
             };
             timer.Start();
             action();
             timer.Dispose();
+            return answered;
         }
 
         /// <summary>Lets the window's timers run (the screens' UpdateSim runs every half second).</summary>

@@ -18,9 +18,12 @@ namespace Tests
             if (kept) File.Move(file, file + ".kept");
             try
             {
-                // No licence: this machine's key is shown, and a code not made for it installs nothing.
+                // No licence: this machine's key is shown, and a code not made for it installs nothing; the refusal is
+                // shown until read, and the start exits reporting failure.
                 string shownKey = null;
-                Assert.False(Program.IsLicensed(key => { shownKey = key; return "1234567890123"; }));
+                Assert.True(ClientHarness.Answer(DialogResult.OK, () => Assert.False(Program.IsLicensed(key => { shownKey = key; return "1234567890123"; }))));
+                Assert.Equal(1, Environment.ExitCode);
+                Environment.ExitCode = 0;
                 Assert.Equal(LicenseUniqueKey.Value(), shownKey);
                 Assert.False(File.Exists(file));
                 Assert.False(Program.IsLicensed(key => null));

@@ -47,7 +47,10 @@ namespace DevelopTestClient
             if (!long.TryParse(code.Trim(), out authorizationCode) || !long.TryParse(key, out uniqueKey) ||
                 !AuthorizationCode.IsAuthorizationCodeValid(authorizationCode, uniqueKey))
             {
-                Logger.Log(3064, LogLevel.Warning, true, "The authorization code is not valid for this computer.");
+                Logger.Log(3064, LogLevel.Warning, false, "The authorization code is not valid for this computer.");
+                // Read before the start stops, which exits reporting the failure.
+                MessageBox.Show("The authorization code is not valid for this computer.", "SimSharp License", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Environment.ExitCode = 1;
                 return false;
             }
             return new License(key, authorizationCode.ToString()).SaveToFile() && AuthorizationCode.IsLicenseInstalledAndValid();
