@@ -1,8 +1,8 @@
 // Stand-in for WMI (System.Management), Windows' management service, which Mono leaves
 // unimplemented. It answers the hardware identity classes the client's licence key reads
 // (LicenseUniqueKey) from the machine's DMI tables in /sys/class/dmi/id; where the machine has
-// none, the board's serial number is its /etc/machine-id. A property it cannot read is null, as
-// WMI gives for a property the hardware does not report.
+// none, the board's and the BIOS's serial numbers are its /etc/machine-id. A property it cannot
+// read is null, as WMI gives for a property the hardware does not report.
 using System.Collections.Generic;
 using System.IO;
 
@@ -34,9 +34,11 @@ namespace System.Management
         private static readonly Dictionary<string, string[]> sources = new Dictionary<string, string[]>
         {
             { "Win32_BaseBoard.SerialNumber", new[] { "/sys/class/dmi/id/board_serial", "/etc/machine-id" } },
+            { "Win32_BaseBoard.Model", new[] { "/sys/class/dmi/id/board_version" } },
             { "Win32_BaseBoard.Name", new[] { "/sys/class/dmi/id/board_name" } },
             { "Win32_BaseBoard.Manufacturer", new[] { "/sys/class/dmi/id/board_vendor" } },
-            { "Win32_BIOS.SerialNumber", new[] { "/sys/class/dmi/id/product_serial" } },
+            { "Win32_BIOS.SerialNumber", new[] { "/sys/class/dmi/id/product_serial", "/etc/machine-id" } },
+            { "Win32_BIOS.IdentificationCode", new[] { "/sys/class/dmi/id/bios_version" } },
             { "Win32_BIOS.Manufacturer", new[] { "/sys/class/dmi/id/bios_vendor" } },
         };
 
