@@ -20,7 +20,7 @@ namespace Tests
     {
         public readonly SimServer Server;
         public readonly Form1 Form;
-        private static readonly string[] Settings = { "ServerName", "ServerPort", "ScreenDLL", "CommonScreenDLL" };
+        private static readonly string[] Settings = { "ServerName", "ServerPort" };
         private readonly string[] kept;
         private readonly double keptPort;
         private readonly bool engine;
@@ -66,8 +66,6 @@ namespace Tests
         private static Form1 Open(int port)
         {
             SimSharpConfig.SetString("ServerPort", port.ToString()); // the client's reading
-            SimSharpConfig.SetString("ScreenDLL", typeof(CalriFen.MainPanel).Assembly.Location);
-            SimSharpConfig.SetString("CommonScreenDLL", typeof(CalriFen.MainPanel).Assembly.Location);
             var form = new Form1();
             form.Show();
             Application.DoEvents();
@@ -104,20 +102,23 @@ namespace Tests
             Application.DoEvents();
         }
 
-        /// <summary>Runs action, answering the message box it shows with answer.</summary>
-        public static void Answer(DialogResult answer, Action action)
+        /// <summary>Runs action, answering the message box it shows with answer; false when it showed none.</summary>
+        public static bool Answer(DialogResult answer, Action action)
         {
             var timer = new Timer { Interval = 100 };
+            bool answered = false;
             timer.Tick += delegate
             {
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                 if (box == null) return;
                 timer.Stop();
                 box.DialogResult = answer;
+                answered = true;
             };
             timer.Start();
             action();
             timer.Dispose();
+            return answered;
         }
 
         /// <summary>Lets the window's timers run (the screens' UpdateSim runs every half second).</summary>

@@ -18,9 +18,12 @@ namespace Tests
             if (kept) File.Move(file, file + ".kept");
             try
             {
-                // No licence: this machine's key is shown, and a code not made for it installs nothing.
+                // No licence: this machine's key is shown, and a code not made for it installs nothing; the refusal is
+                // shown until read, and the start exits reporting failure.
                 string shownKey = null;
-                Assert.False(Program.IsLicensed(key => { shownKey = key; return "1234567890123"; }));
+                Assert.True(ClientHarness.Answer(DialogResult.OK, () => Assert.False(Program.IsLicensed(key => { shownKey = key; return "1234567890123"; }))));
+                Assert.Equal(1, Environment.ExitCode);
+                Environment.ExitCode = 0;
                 Assert.Equal(LicenseUniqueKey.Value(), shownKey);
                 Assert.False(File.Exists(file));
                 Assert.False(Program.IsLicensed(key => null));
@@ -53,6 +56,34 @@ namespace Tests
             baton.Run(null, "me");
             Assert.True(baton.InHand());
             Assert.Equal("me", map.ReadMemoryMap().UniqueClientName);
+
+            // Another client took it meanwhile (both took it at once): this one lets it go.
+            held.DatetimeStamp = DateTime.Now;
+            map.WriteMemoryMap(held);
+            baton.Run(null, "me");
+            Assert.False(baton.InHand());
+            Assert.Equal("other", map.ReadMemoryMap().UniqueClientName);
+        }
+
+        [Fact]
+        public void OfTwoClientsThatBothTookTheFileBatonOnlyTheLastWriterKeepsIt()
+        {
+            Type type = typeof(Program).Assembly.GetType("DevelopTestClient.FileBaton");
+            var first = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
+            var second = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
+            // Both start while no baton file is there, so each takes the baton; the second writes last.
+            first.CleanOldBaton();
+            first.Run(null, "first");
+            second.CleanOldBaton();
+            second.Run(null, "second");
+
+            first.Run(null, "first");
+            second.Run(null, "second");
+            first.Run(null, "first");
+            Assert.False(first.InHand());
+            Assert.True(second.InHand());
+            Assert.Equal("second", first.OwnerName());
+            second.CleanOldBaton();
         }
     
         [Fact]

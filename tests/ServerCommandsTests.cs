@@ -234,6 +234,21 @@ namespace Tests
         }
 
         [Fact]
+        public void AMessageToTheClientFloatsUpFromTheClientsMainWindow()
+        {
+            // The client's main window on this server, as the client's start creates it behind the licence.
+            using (var client = new ClientHarness(port))
+            {
+                ServerEngine.Pause(); // the client's requests resumed the loop
+                Command(SimCommand.SendMessageToClient, "Drum level high");
+                Passes(1);
+                Program.mySimRoot.MySimServer.UpdateValues(); // the loop's broadcast
+                client.Form.Poll();
+                Assert.Equal("Drum level high", ClientHarness.LastFloatBoxText());
+            }
+        }
+
+        [Fact]
         public void FastForwardRunsItsCyclesBackToBackThenTheLoopKeepsItsPace()
         {
             Program.MyForm.Resume(); // the engine loop on the main window's timer, a pass every 100 ms
