@@ -42,5 +42,20 @@ namespace Tests
             Tick(node, 1);
             Assert.False(high.Active);
         }
+
+        [Fact]
+        public void AValueGoesByTheNameItsEnumDeclaresFirst()
+        {
+            // Mono's ToString gives any of a value's names (PV as AO5sec, PVScaled as Param113, slot 264 as a Log... alias); lists, texts and the Log flags take the first.
+            ControlNode node = Start(Point("IndicatorNode", "TI301", D("Dv264", 1) + D("LogPV", 1)));
+            Assert.Contains("PVScaled", node.Items["TI301"].GetDoubleParamNames());
+            Assert.NotNull(node.Items["TI301"].DumpTrend(new TrendDumpRequest("TI301", ParamValue.PVScaled, TrendSpan.Minute, "trend1")));
+            Assert.Equal("TI301.OP", new HistoricalValues(new PointNameParameterPair("TI301", ParamValue.OP)).ToString());
+            Assert.Equal("HIHI", EnumNames.Of(AlarmValue.HIHI));
+            Assert.Equal("Error", EnumNames.Of(LogLevel.BasicErrors));
+            Assert.Equal(new[] { "Anybody", "Operator", "Instructor", "Demonstrator", "Supervisor", "SystemAdmin", "Unknown" }, EnumNames.Of(typeof(PSASecurityRole)));
+            // A role stored under an alias still finds its entry.
+            Assert.Equal("Operator", EnumNames.Of(typeof(PSASecurityRole), "Administrator"));
+        }
     }
 }

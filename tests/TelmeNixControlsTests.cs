@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using TelmeNix;
@@ -74,6 +75,31 @@ namespace Tests
             client.Close();
 
             Assert.True(screen.Updates >= 2);
+        }
+
+        [Fact]
+        public void AlarmGridRowsKeepTheirOwnPriorityColourAndAPVRowPicksPV()
+        {
+            var client = new Client();
+            var grid = new SimAlarmGrid();
+            client.Controls.Add(grid);
+            client.Show();
+            grid.BindAlarms(new[] { new Alarm(new AlarmArgs("FIC101", "", AlarmReading.PV, AlarmValue.HI, AlarmType.Critical, "", "", "", ControlItemType.AnalogIndicator)),
+                new Alarm(new AlarmArgs("FIC102", "", AlarmReading.PV, AlarmValue.LO, AlarmType.Warning, "", "", "", ControlItemType.AnalogIndicator)) });
+            var rows = ((DataGridView)grid.Controls[0]).Rows;
+
+            Assert.Equal(Color.Red, rows[0].DefaultCellStyle.BackColor);
+            Assert.Equal(Color.Yellow, rows[1].DefaultCellStyle.BackColor);
+            Assert.Equal("Critical", rows[0].Cells["colPriority"].FormattedValue);
+
+            // A click on a row whose reading is PV opens the point's PV.
+            grid.PointParameter = ParamValue.SP;
+            ((DataGridView)grid.Controls[0]).CurrentCell = rows[1].Cells["colModuleParam"];
+            typeof(SimAlarmGrid).GetMethod("dataGridView1_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { null, null });
+            client.Close();
+
+            Assert.Equal("FIC102", grid.PointName);
+            Assert.Equal(ParamValue.PV, grid.PointParameter);
         }
     }
 }

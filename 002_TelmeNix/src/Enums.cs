@@ -268,4 +268,52 @@ namespace TelmeNix
         FatalError = Fatal, BasicErrors = Error, ERROR = Error, Exception = Error, Important = Warning,
         Minor = Warning, WARNING = Warning, One = Info, STACK = Debug
     }
+
+    /// <summary>
+    /// One name for each enum value: the member its enum declares first for that value. Where members share a value,
+    /// ToString and Enum.GetName give any of them; what the code shows, writes or compares takes this name, and
+    /// Enum.Parse still reads every member's name.
+    /// </summary>
+    public static class EnumNames
+    {
+        private static readonly System.Collections.Generic.Dictionary<System.Type, System.Collections.Generic.Dictionary<long, string>> declared =
+            new System.Collections.Generic.Dictionary<System.Type, System.Collections.Generic.Dictionary<long, string>>();
+
+        /// <summary>The name of a value; a value that no member holds (a sum of flags) gives what ToString gives.</summary>
+        public static string Of(System.Enum value)
+        {
+            System.Collections.Generic.Dictionary<long, string> names;
+            lock (declared)
+            {
+                if (!declared.TryGetValue(value.GetType(), out names))
+                {
+                    names = new System.Collections.Generic.Dictionary<long, string>();
+                    // The fields come in the order the enum declares them.
+                    foreach (System.Reflection.FieldInfo field in value.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+                    {
+                        long number = System.Convert.ToInt64(field.GetRawConstantValue());
+                        if (!names.ContainsKey(number)) names.Add(number, field.Name);
+                    }
+                    declared.Add(value.GetType(), names);
+                }
+            }
+            string name;
+            return names.TryGetValue(System.Convert.ToInt64(value), out name) ? name : value.ToString();
+        }
+
+        /// <summary>The names of an enum's values, one a value, in the order of the values (as Enum.GetNames lists its names).</summary>
+        public static string[] Of(System.Type enumType)
+        {
+            System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+            foreach (System.Enum value in System.Enum.GetValues(enumType))
+                if (!names.Contains(Of(value))) names.Add(Of(value));
+            return names.ToArray();
+        }
+
+        /// <summary>The name of the value that a member's name stands for; text that names no member comes back as it is.</summary>
+        public static string Of(System.Type enumType, string name)
+        {
+            return name != null && System.Enum.IsDefined(enumType, name) ? Of((System.Enum)System.Enum.Parse(enumType, name)) : name;
+        }
+    }
 }

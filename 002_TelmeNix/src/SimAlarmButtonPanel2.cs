@@ -115,14 +115,14 @@ namespace TelmeNix
 					if ( buttinski.Alarm == null ) return;
 					army = buttinski.Alarm;
 					WindowToLaunch = army.FacePlate;
-					string faceplatename = army.AlarmingReading.ToString();
+					string faceplatename = EnumNames.Of( army.AlarmingReading );
 					// Only "PV" and "OP" set PointParameter here. The string must match a
 					// ParamValue member name, or Enum.Parse throws.
 					switch ( faceplatename )
 					{
 						case "PV":
 						case "OP":
-							PointParameter = (ParamValue)Enum.Parse( typeof( ParamValue ), army.AlarmingReading.ToString() );
+							PointParameter = (ParamValue)Enum.Parse( typeof( ParamValue ), faceplatename );
 							break;
 						default:
 							break;

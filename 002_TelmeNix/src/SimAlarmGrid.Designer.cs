@@ -89,6 +89,7 @@ namespace TelmeNix
             this.dataGridView1.Size = new System.Drawing.Size(1266, 298);
             this.dataGridView1.TabIndex = 3;
             this.dataGridView1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.dataGridView1_MouseClick);
+            this.dataGridView1.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGridView1_CellFormatting);
             // 
             // colAck
             // 

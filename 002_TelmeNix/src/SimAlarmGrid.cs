@@ -41,8 +41,7 @@ namespace TelmeNix
             dataGridView1.Columns["colDescription"].ValueType = typeof(string);
             dataGridView1.Columns["colAlarm"].ValueType = typeof(string);
             dataGridView1.Columns["colMessage"].ValueType = typeof(string);
-            // This replaces the AlarmType set above for colPriority. BindAlarms compares priority
-            // by its text.
+            // This replaces the AlarmType set above for colPriority.
             dataGridView1.Columns["colPriority"].ValueType = typeof(string);
             dataGridView1.Columns["colParam"].ValueType = typeof(AlarmReading);
         }
@@ -73,11 +72,11 @@ namespace TelmeNix
             // colUnit is bound to the Faceplate property, so this is the faceplate window name.
             WindowToLaunch = dataGridView1.CurrentRow.Cells["colUnit"].Value.ToString();
             PointName= dataGridView1.CurrentRow.Cells["colModuleParam"].Value.ToString();
-            string myparam = dataGridView1.CurrentRow.Cells["colParam"].Value.ToString();
+            string myparam = EnumNames.Of((Enum)dataGridView1.CurrentRow.Cells["colParam"].Value);
 
             // Only PV and OP readings change PointParameter. Any other reading keeps the previous
             // parameter.
-            if ((myparam == ParamValue.PV.ToString()) || (myparam == ParamValue.OP.ToString()))
+            if ((myparam == EnumNames.Of(ParamValue.PV)) || (myparam == EnumNames.Of(ParamValue.OP)))
                 PointParameter = (ParamValue)Enum.Parse(typeof(ParamValue), myparam);
 
             // A selected Ack cell means an acknowledge. A click anywhere else in the row opens the
@@ -150,11 +149,13 @@ namespace TelmeNix
                 foreach (DataGridViewRow mydgr in dataGridView1.Rows)
                 {
                     // Critical rows are red and Advisory rows pink. Other priorities keep the
-                    // yellow row template colour.
-                    if (mydgr.Cells["colPriority"].Value.ToString() == AlarmType.Critical.ToString())
+                    // yellow row template colour. Mono hands every row the template's one style, so
+                    // each row takes a copy of its own.
+                    mydgr.DefaultCellStyle = new DataGridViewCellStyle(dataGridView1.RowTemplate.DefaultCellStyle);
+                    if ((AlarmType)mydgr.Cells["colPriority"].Value == AlarmType.Critical)
                         mydgr.DefaultCellStyle.BackColor = Color.Red;
                     else
-                        if (mydgr.Cells["colPriority"].Value.ToString() == AlarmType.Advisory.ToString())
+                        if ((AlarmType)mydgr.Cells["colPriority"].Value == AlarmType.Advisory)
                             mydgr.DefaultCellStyle.BackColor = Color.Pink;
 
                     // c follows row order and so assumes one row per alarm in array order. Values
@@ -207,6 +208,17 @@ namespace TelmeNix
             }
             catch (Exception)
             { }
+        }
+
+        /// <summary>
+        /// A cell that holds an enum value (the priority) shows the value's one name.
+        /// </summary>
+        private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (!(e.Value is Enum))
+                return;
+            e.Value = EnumNames.Of((Enum)e.Value);
+            e.FormattingApplied = true;
         }
 
         private void mrBindy_CurrentChanged(object sender, EventArgs e)

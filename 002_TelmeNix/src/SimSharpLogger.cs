@@ -70,7 +70,7 @@ namespace TelmeNix
                               "Machine Name: " + Environment.MachineName + Environment.NewLine +
                               "Domain: " + Environment.UserDomainName + Environment.NewLine +
                               "Log Code: " + logCode + Environment.NewLine +
-                              "Log Level: " + logLevel.ToString() + Environment.NewLine +
+                              "Log Level: " + EnumNames.Of(logLevel) + Environment.NewLine +
                               "Message: " + message + Environment.NewLine +
                               "Exception Message: " + Environment.NewLine + GetExceptionString(exception);
 
@@ -91,7 +91,7 @@ namespace TelmeNix
 
             // The e-mail decision comes before the event-log checks, so mail is still sent when
             // event logging is off or the level is filtered out.
-            if (sendEmail) SimSharpEmailer.QueueEmail("SimSharp Log: " + logLevel.ToString() + " - " + logCode, logEvent);
+            if (sendEmail) SimSharpEmailer.QueueEmail("SimSharp Log: " + EnumNames.Of(logLevel) + " - " + logCode, logEvent);
             if (eventLoggingDisabled) return;
             // Entries whose numeric level exceeds the "LogLevel" setting (default 30) are not
             // written to the event log.

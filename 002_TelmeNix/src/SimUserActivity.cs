@@ -184,7 +184,7 @@ namespace TelmeNix
             cdd.GetValue(ref c);
 
 			SetValue(cit, cdd.ControlName, 
-				"Set " + cdd.ParamValue.ToString(),
+				"Set " + EnumNames.Of(cdd.ParamValue),
 				(ControlItemType) cit.Dbl(ParamValue.PointType),
                 c);
 		}
@@ -193,7 +193,7 @@ namespace TelmeNix
 			: this()
 		{
 			SetValue(cit, obie.Name,
-				"Set " + obie.ParamVal.ToString(),
+				"Set " + EnumNames.Of(obie.ParamVal),
 				(ControlItemType)cit.Dbl(ParamValue.PointType),
 				obie.Value);
 		}

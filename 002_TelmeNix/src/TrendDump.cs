@@ -74,7 +74,7 @@ namespace TelmeNix
         public override string ToString()
         {
             // Gives text such as "FIC101.PV" when the point name is FIC101.
-            return pointName + "." + parameterValue.ToString();
+            return pointName + "." + EnumNames.Of(parameterValue);
         }
     }
 

@@ -336,7 +336,7 @@ namespace DevelopTestClient
                 }
                 sopMemoryMapStructure.DatetimeStamp = now;
                 sopMemoryMapStructure.UniqueClientName = clientUniqueName;
-                sopMemoryMapStructure.SecurityRole = _securityRole.ToString();
+                sopMemoryMapStructure.SecurityRole = EnumNames.Of(_securityRole);
 
                 try
                 {

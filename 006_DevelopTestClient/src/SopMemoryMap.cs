@@ -21,7 +21,7 @@ namespace DevelopTestClient
             public int UserID;
             public DateTime DatetimeStamp;
             public string UniqueClientName = "";
-            public string SecurityRole = PSASecurityRole.Operator.ToString();
+            public string SecurityRole = EnumNames.Of(PSASecurityRole.Operator);
         }
 
         private readonly MemoryMappedFile map;

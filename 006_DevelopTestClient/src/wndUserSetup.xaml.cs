@@ -46,7 +46,7 @@ namespace DevelopTestClient
             this.txtFirstName.Text = selecteduser.FirstName;
             this.txtLastName.Text = selecteduser.LastName;
             this.txtEmail.Text = selecteduser.EmailAddress;
-            this.cboRole.SetSelected(selecteduser.Role);
+            this.cboRole.SetSelected(EnumNames.Of(typeof(PSASecurityRole), selecteduser.Role));
 
             this.pwdPassword.Password = selecteduser.Password;
             this.txtPassword.Text = selecteduser.Password;
@@ -54,7 +54,7 @@ namespace DevelopTestClient
 
         private void LoadRoles()
         {
-            string[] roles = Enum.GetNames(typeof(PSASecurityRole));
+            string[] roles = EnumNames.Of(typeof(PSASecurityRole));
 
             foreach (string role in roles)
             {

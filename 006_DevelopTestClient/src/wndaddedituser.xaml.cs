@@ -72,7 +72,7 @@ namespace DevelopTestClient
             txtLastName.Text = selecteduser.LastName;
             txtEmail.Text = selecteduser.EmailAddress;
             LoadRoles();
-            this.cboRole.SetSelected(selecteduser.Role);
+            this.cboRole.SetSelected(TelmeNix.EnumNames.Of(typeof(TelmeNix.PSASecurityRole), selecteduser.Role));
             pwdPassword.Password = selecteduser.Password;
         }
 

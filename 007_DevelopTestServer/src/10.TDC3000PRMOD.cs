@@ -392,13 +392,13 @@ namespace DevelopTestServer
 					// Parsed with the program culture, so the decimal separator must match the one
 					// used when the file was written.
 					MyDoubleValues[enV] = double.Parse(child.GetAttribute("v"), Program.myCulture);
-					if (MyDoubleValues[enV] == 1 && enV.ToString().StartsWith("Log"))
+					if (MyDoubleValues[enV] == 1 && EnumNames.Of(enV).StartsWith("Log"))
 					{
 						// Characters 3 and 4 of the name give the scaled partner. For example, a
 						// flag named "LogXY" set to 1 adds a trend queue for "XYScaled". The name
 						// must be at least 5 characters and the partner must exist, or this
 						// throws. A second flag mapping to the same key makes Add throw.
-						ParamValue enVS = (ParamValue)Enum.Parse(typeof(ParamValue), enV.ToString().Substring(3, 2) + "Scaled");
+						ParamValue enVS = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(enV).Substring(3, 2) + "Scaled");
 						MyLoggedValues.Add(enVS, new TrendQueue());
 					}
 				}

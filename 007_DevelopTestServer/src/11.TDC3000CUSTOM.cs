@@ -77,9 +77,9 @@ namespace DevelopTestServer
 				if (child.GetAttribute("t") == "d")
 				{
 					MyDoubleValues[enV] = double.Parse(child.GetAttribute("v"), Program.myCulture);
-					if (MyDoubleValues[enV] == 1 && enV.ToString().StartsWith("Log"))
+					if (MyDoubleValues[enV] == 1 && EnumNames.Of(enV).StartsWith("Log"))
 					{
-						ParamValue enVS = (ParamValue)Enum.Parse(typeof(ParamValue), enV.ToString().Substring(3, 2) + "Scaled");
+						ParamValue enVS = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(enV).Substring(3, 2) + "Scaled");
 						MyLoggedValues.Add(enVS, new TrendQueue());
 					}
 				}

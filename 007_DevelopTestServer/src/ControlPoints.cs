@@ -144,7 +144,7 @@ namespace DevelopTestServer
 		{
 			try
 			{
-				if (double.IsNaN(Value)) Logger.Log(2014, LogLevel.ERROR, false, "SetValue is a NaN for: " + MyStringValues[ParamValue.NAME] + "." + Parameter.ToString());
+				if (double.IsNaN(Value)) Logger.Log(2014, LogLevel.ERROR, false, "SetValue is a NaN for: " + MyStringValues[ParamValue.NAME] + "." + EnumNames.Of(Parameter));
 				MyDoubleValues[Parameter] = Value;
 				// Writing 1 acknowledges the current alarm, and the 1 stays stored.
 				if (Parameter == ParamValue.AlarmAcknowledgeRequest && Value == 1)
@@ -222,14 +222,14 @@ namespace DevelopTestServer
 				if (cdd.WindowToLaunch == "x") cdd.WindowToLaunch = MyStringValues[ParamValue.WINDOW_TO_LAUNCH];
 
 			}
-			catch (Exception e) { cdd.ErrorValue = ErrorValue.BAD_ERROR; Logger.Log(2015, LogLevel.ERROR, false,"For ControlPointCommon.GetValue of parameter " + cdd.ParamValue.ToString(),e); }
+			catch (Exception e) { cdd.ErrorValue = ErrorValue.BAD_ERROR; Logger.Log(2015, LogLevel.ERROR, false,"For ControlPointCommon.GetValue of parameter " + EnumNames.Of(cdd.ParamValue),e); }
         }
 		/// <summary>
 		/// NaN is logged but still returned. A missing parameter throws.
 		/// </summary>
 		public virtual double Dbl(ParamValue Parameter)
 		{
-			 if (double.IsNaN(MyDoubleValues[Parameter])) Logger.Log(2016, LogLevel.ERROR, false, "GetValue is a NaN for: " + MyStringValues[ParamValue.NAME] + "." + Parameter.ToString());
+			 if (double.IsNaN(MyDoubleValues[Parameter])) Logger.Log(2016, LogLevel.ERROR, false, "GetValue is a NaN for: " + MyStringValues[ParamValue.NAME] + "." + EnumNames.Of(Parameter));
 			 return MyDoubleValues[Parameter];
 		}
 		public virtual string Str(ParamValue Parameter)
@@ -266,7 +266,7 @@ namespace DevelopTestServer
 			string[] names = new string[MyDoubleValues.Keys.Count];
 			foreach (ParamValue p in MyDoubleValues.Keys)
 			{
-				names[i] = p.ToString(); i++;
+				names[i] = EnumNames.Of(p); i++;
 			}
 			return names;
         }

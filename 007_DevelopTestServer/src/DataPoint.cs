@@ -166,13 +166,13 @@ namespace DevelopTestServer
                     MyDoubleValues[pv] = double.Parse(param.GetAttribute("v"), Program.myCulture);
                     // A flag named Log... turns on trending only when its value is exactly 1. Zero
                     // or any other value leaves that value untrended.
-                    if (MyDoubleValues[pv] == 1 && pv.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[pv] == 1 && EnumNames.Of(pv).StartsWith("Log"))
                     {
                         // The two characters after "Log" name the trended value. For example, a
                         // flag "LogAB" maps to "ABScaled". A flag name shorter than five
                         // characters makes Substring throw, and a result that is not a ParamValue
                         // name makes Enum.Parse throw.
-                        ParamValue pvTrend = (ParamValue)(Enum.Parse(typeof(ParamValue), pv.ToString().Substring(3, 2) + "Scaled"));
+                        ParamValue pvTrend = (ParamValue)(Enum.Parse(typeof(ParamValue), EnumNames.Of(pv).Substring(3, 2) + "Scaled"));
                         MyLoggedValues.Add(pvTrend, new TrendQueue());
                     }
                 }

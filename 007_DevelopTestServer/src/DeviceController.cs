@@ -81,8 +81,8 @@ namespace DevelopTestServer
         if (child.GetAttribute("t") == "d")
         {
           MyDoubleValues[pn] = Double.Parse(child.GetAttribute("v"), Program.myCulture);
-          if ((MyDoubleValues[pn] == 1) && (pn.ToString().StartsWith("Log")))
-            MyLoggedValues.Add((ParamValue)Enum.Parse(typeof(ParamValue), pn.ToString().Substring(3, 2) + "Scaled"), new TrendQueue());
+          if ((MyDoubleValues[pn] == 1) && (EnumNames.Of(pn).StartsWith("Log")))
+            MyLoggedValues.Add((ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(pn).Substring(3, 2) + "Scaled"), new TrendQueue());
         }
         else if (child.GetAttribute("t") == "s")
           MyStringValues[pn] = child.GetAttribute("v");

@@ -109,9 +109,9 @@ namespace DevelopTestServer
                     // A Log flag of exactly 1 starts trending. Characters 3 and 4 of the flag name
                     // pick the scaled value, e.g. "LogPV" gives "PVScaled". Adding the same key
                     // twice throws.
-                    if (MyDoubleValues[key] == 1 && key.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[key] == 1 && EnumNames.Of(key).StartsWith("Log"))
                     {
-                        loggedKey = (ParamValue)Enum.Parse(typeof(ParamValue), key.ToString().Substring(3, 2) + "Scaled");
+                        loggedKey = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(key).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(loggedKey, new TrendQueue());
                     }
                 }

@@ -623,12 +623,12 @@ namespace DevelopTestServer
                     // A parameter whose name starts with Log and whose value is exactly 1 turns on
                     // trend logging for a matching Scaled parameter. Any other value leaves
                     // logging off.
-                    if (MyDoubleValues[paramValue] == 1 && paramValue.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[paramValue] == 1 && EnumNames.Of(paramValue).StartsWith("Log"))
                     {
                         // Takes the two characters after Log and adds Scaled. Example: a name that
                         // starts with LogAB gives ABScaled. The result must be a ParamValue
                         // member, or Enum.Parse throws.
-                        ParamValue scaledValue = (ParamValue)Enum.Parse(typeof(ParamValue), paramValue.ToString().Substring(3, 2) + "Scaled");
+                        ParamValue scaledValue = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(paramValue).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(scaledValue, new TrendQueue());
                     }
                 }

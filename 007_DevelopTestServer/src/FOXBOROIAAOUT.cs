@@ -39,9 +39,9 @@ namespace DevelopTestServer
                     // A "Log" parameter set to 1 turns on trend logging for the matching "Scaled"
                     // parameter. That parameter's name is built from the two characters after
                     // "Log". A duplicate entry makes Add throw because the key already exists.
-                    if (MyDoubleValues[pv] == 1 && pv.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[pv] == 1 && EnumNames.Of(pv).StartsWith("Log"))
                     {
-                        ParamValue pvScaled = (ParamValue)Enum.Parse(typeof(ParamValue), pv.ToString().Substring(3, 2) + "Scaled");
+                        ParamValue pvScaled = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(pv).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(pvScaled, new TrendQueue());
                     }
                 }

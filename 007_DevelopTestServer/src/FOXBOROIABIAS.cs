@@ -67,12 +67,12 @@ namespace DevelopTestServer
                     //Initialize the trend buffers from the XML
                     if (this.MyDoubleValues[nameNum] == 1)//Trend is on
                     {
-                        if (nameNum.ToString().StartsWith("Log"))//Was ot originally in the collection
+                        if (EnumNames.Of(nameNum).StartsWith("Log"))//Was ot originally in the collection
                         {
                             // The two characters after "Log" are combined with "Scaled" to name
                             // the parameter whose trend buffer is created. The name must therefore
                             // be at least 5 characters long.
-                            ScaledName = (ParamValue)Enum.Parse(typeof(ParamValue), nameNum.ToString().Substring(3, 2) + "Scaled");
+                            ScaledName = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(nameNum).Substring(3, 2) + "Scaled");
                             // Dictionary Add throws if that scaled key already has a buffer, so a
                             // duplicate Log entry fails the load.
                             this.MyLoggedValues.Add(ScaledName, new TrendQueue());

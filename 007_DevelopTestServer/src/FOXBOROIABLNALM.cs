@@ -582,14 +582,14 @@ namespace DevelopTestServer
                     // not parse throws and ends construction.
                     MyDoubleValues[id] = Double.Parse(paraam.GetAttribute("v"), Program.myCulture);
                     // logging
-                    if (MyDoubleValues[id] == 1 && id.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[id] == 1 && EnumNames.Of(id).StartsWith("Log"))
                     {
                         ParamValue id2;
                         // The two characters after "Log" name the trended value. For example, a
                         // flag named "LogAB…" registers the parameter "ABScaled". The flag name
                         // must be at least five characters long, and "ABScaled" must exist in
                         // ParamValue, or this line throws.
-                        id2 = (ParamValue)Enum.Parse(typeof(ParamValue), id.ToString().Substring(3, 2) + "Scaled");
+                        id2 = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(id).Substring(3, 2) + "Scaled");
                         // One TrendQueue is created for each flag set to 1. If two flags map to
                         // the same scaled parameter, both try to add the same key.
                         MyLoggedValues.Add(id2, new TrendQueue());

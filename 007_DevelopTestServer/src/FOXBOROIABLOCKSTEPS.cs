@@ -653,9 +653,9 @@ namespace DevelopTestServer
                     // A parameter whose name starts with "Log" and is set to exactly 1 turns on
                     // trend logging for the parameter named by characters 3 and 4 of that name
                     // plus "Scaled". A duplicate adds to MyLoggedValues and throws.
-                    if ((base.MyDoubleValues[local2] == 1) && local2.ToString().StartsWith("Log"))
+                    if ((base.MyDoubleValues[local2] == 1) && EnumNames.Of(local2).StartsWith("Log"))
                     {
-                        ParamValue key = (ParamValue) Enum.Parse(typeof(ParamValue), local2.ToString().Substring(3, 2) + "Scaled");
+                        ParamValue key = (ParamValue) Enum.Parse(typeof(ParamValue), EnumNames.Of(local2).Substring(3, 2) + "Scaled");
                         base.MyLoggedValues.Add(key, new TrendQueue());
                     }
                     continue;

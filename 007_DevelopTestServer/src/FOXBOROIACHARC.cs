@@ -747,9 +747,9 @@ namespace DevelopTestServer
                     // A parameter whose name starts with "Log" and whose value is exactly 1 turns
                     // on trending. Characters 3 and 4 of its name plus "Scaled" must name another
                     // ParamValue member, or Enum.Parse throws.
-                    if (MyDoubleValues[e] == 1 && e.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[e] == 1 && EnumNames.Of(e).StartsWith("Log"))
                     {
-                        ParamValue t = (ParamValue)Enum.Parse(typeof(ParamValue), e.ToString().Substring(3, 2) + "Scaled");
+                        ParamValue t = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(e).Substring(3, 2) + "Scaled");
                         // Adding the same trend key twice throws, so each logged parameter may
                         // appear only once in the XML.
                         MyLoggedValues.Add(t, new TrendQueue());

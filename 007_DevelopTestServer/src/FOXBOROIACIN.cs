@@ -592,13 +592,13 @@ namespace DevelopTestServer
                     MyDoubleValues[param] = double.Parse(paramElt.GetAttribute("v"), Program.myCulture);
 
                     // Start Trend
-                    if (MyDoubleValues[param] == 1 && param.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[param] == 1 && EnumNames.Of(param).StartsWith("Log"))
                     {
                         // Characters 3-4 of the name, the two after "Log", form the key name
                         // followed by "Scaled". If that name does not exist Enum.Parse throws, and
                         // a second enabled "Log" entry that maps to the same key makes Add throw
                         // on the duplicate.
-                        var scaled = (ParamValue)Enum.Parse(typeof(ParamValue), param.ToString().Substring(3, 2) + "Scaled");
+                        var scaled = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(param).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(scaled, new TrendQueue());
                     }
                 }

@@ -64,9 +64,9 @@ namespace DevelopTestServer
                     // A Log parameter saved as 1 gets a trend queue for the matching Scaled
                     // parameter, named from the two characters after "Log".
                     if (MyDoubleValues[theParameter] == 1)
-                        if (theParameter.ToString().StartsWith("Log"))
+                        if (EnumNames.Of(theParameter).StartsWith("Log"))
                         {
-                            ParamValue theScaled = (ParamValue)Enum.Parse(typeof(ParamValue), theParameter.ToString().Substring(3, 2) + "Scaled");
+                            ParamValue theScaled = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(theParameter).Substring(3, 2) + "Scaled");
                             MyLoggedValues.Add(theScaled, new TrendQueue());
                         }
                 }

@@ -101,9 +101,9 @@ namespace DevelopTestServer
                     // A Log parameter set to 1 turns on trending for its scaled partner. The two
                     // characters after "Log" plus "Scaled" must name an existing ParamValue, or
                     // Enum.Parse throws.
-                    if (MyDoubleValues[param] == 1 && param.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[param] == 1 && EnumNames.Of(param).StartsWith("Log"))
                     {
-                        ParamValue ScaledParam = (ParamValue)Enum.Parse(typeof(ParamValue), param.ToString().Substring(3, 2) + "Scaled");
+                        ParamValue ScaledParam = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(param).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(ScaledParam, new TelmeNix.TrendQueue());
                     }
                 }

@@ -207,11 +207,11 @@ namespace DevelopTestServer
 					// Values are parsed with the program culture, so the decimal separator must
 					// match it.
 					MyDoubleValues[cp] = Double.Parse(el.GetAttribute("v"), Program.myCulture);
-					if (MyDoubleValues[cp] == 1.0 && cp.ToString().StartsWith("Log"))
+					if (MyDoubleValues[cp] == 1.0 && EnumNames.Of(cp).StartsWith("Log"))
 					{
 						// A double parameter named Log.. and set to 1 starts a trend for the
 						// matching ..Scaled parameter, taken from the two characters after "Log".
-						this.MyLoggedValues.Add((ParamValue)Enum.Parse(typeof(ParamValue), cp.ToString().Substring(3, 2) + "Scaled"), new TrendQueue());
+						this.MyLoggedValues.Add((ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(cp).Substring(3, 2) + "Scaled"), new TrendQueue());
 					}
 				}
 				else if (el.GetAttribute("t") == "s")

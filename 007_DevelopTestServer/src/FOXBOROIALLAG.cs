@@ -736,9 +736,9 @@ namespace DevelopTestServer
                     // on trending. Characters 3 and 4 of its name plus "Scaled" name the parameter
                     // to trend. For example, "LogAB" would enable "ABScaled", and that name must
                     // exist in ParamValue.
-                    if (MyDoubleValues[i] == 1 && i.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[i] == 1 && EnumNames.Of(i).StartsWith("Log"))
                     {
-                        j = (ParamValue)Enum.Parse(typeof(ParamValue), i.ToString().Substring(3, 2) + "Scaled");
+                        j = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(i).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(j, new TrendQueue());
                     }
                 }

@@ -590,12 +590,12 @@ namespace DevelopTestServer
                     MyDoubleValues[param] = Double.Parse(node.GetAttribute("v"), Program.myCulture);
                     // A "Log" parameter loaded as exactly 1.0 switches on trend logging. Any other
                     // value, including 0.0, leaves logging off.
-                    if (MyDoubleValues[param] == 1.0 && param.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[param] == 1.0 && EnumNames.Of(param).StartsWith("Log"))
                     {
                         // The name of the parameter to trend is built from the two characters
                         // after "Log" followed by "Scaled". Enum.Parse throws if the result is not
                         // a ParamValue name.
-                        ParamValue logvalue = (ParamValue)Enum.Parse(typeof(ParamValue), param.ToString().Substring(3, 2) + "Scaled");
+                        ParamValue logvalue = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(param).Substring(3, 2) + "Scaled");
                         // Each enabled log gets a fresh, empty TrendQueue, so trend history starts
                         // from the time of loading.
                         MyLoggedValues.Add(logvalue, new TrendQueue());

@@ -586,14 +586,14 @@ namespace DevelopTestServer
                     // another value for trend logging. Any other value, such as 0 or 2, leaves it
                     // unlogged.
                     if (MyDoubleValues[temp] == 1 &&
-                        temp.ToString().StartsWith("Log"))
+                        EnumNames.Of(temp).StartsWith("Log"))
                     {
                         // The logged parameter's name is taken from characters 3 and 4 of the
                         // flag's name followed by "Scaled". For example, a flag named "LogAB…"
                         // selects "ABScaled". A flag name shorter than five characters makes
                         // Substring throw, and a result that is not a ParamValue member makes
                         // Enum.Parse throw.
-                        ParamValue log = (ParamValue)Enum.Parse(typeof(ParamValue), temp.ToString().Substring(3,2) + "Scaled");
+                        ParamValue log = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(temp).Substring(3,2) + "Scaled");
                         // Each flagged value gets its own TrendQueue, keyed by the derived
                         // parameter.
                         MyLoggedValues.Add(log, new TrendQueue());

@@ -58,13 +58,13 @@ namespace DevelopTestServer
                     MyDoubleValues[p] = Double.Parse(node.GetAttribute("v"), Program.myCulture);
                     // A Log parameter turns trending on only when its value is exactly 1. Any
                     // other value, including 2, leaves trending off.
-                    if (MyDoubleValues[p] == 1 && p.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[p] == 1 && EnumNames.Of(p).StartsWith("Log"))
                     {
                         // The two characters after "Log" name the trended value. For example, a
                         // name of the form Log followed by two characters XY maps to XYScaled. A
                         // Log name shorter than five characters makes Substring throw, and a pair
                         // with no matching Scaled entry makes Enum.Parse throw.
-                        ParamValue scaled = (ParamValue)Enum.Parse(typeof(ParamValue), p.ToString().Substring(3, 2) + "Scaled");
+                        ParamValue scaled = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(p).Substring(3, 2) + "Scaled");
                         // Add throws if the same scaled key is already logged, so two Log entries
                         // that map to the same pair fail the load.
                         MyLoggedValues.Add(scaled, new TrendQueue());

@@ -380,11 +380,11 @@ namespace DevelopTestServer
                     MyDoubleValues[l_id] = double.Parse(el.GetAttribute("v"), Program.myCulture);
 
                     //initialize TrendQueues for Logged values
-                    if ((MyDoubleValues[l_id] == 1) && (l_id.ToString().StartsWith("Log")))
+                    if ((MyDoubleValues[l_id] == 1) && (EnumNames.Of(l_id).StartsWith("Log")))
                     {
                         // A "Log" flag set to 1 takes the two characters after "Log" and appends
                         // "Scaled" to find the parameter that gets a trend queue.
-                        tempParamValue = (TelmeNix.ParamValue)Enum.Parse(typeof(TelmeNix.ParamValue), l_id.ToString().Substring(3, 2) + "Scaled");
+                        tempParamValue = (TelmeNix.ParamValue)Enum.Parse(typeof(TelmeNix.ParamValue), EnumNames.Of(l_id).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(tempParamValue, new TelmeNix.TrendQueue());
                     }
                 }

@@ -175,9 +175,9 @@ namespace DevelopTestServer
                     // A parameter whose name starts with "Log" and is set to 1 turns on trending.
                     // The two characters after "Log", followed by "Scaled", name the value to
                     // trend.
-                    if (MyDoubleValues[pv] == 1.0d && pv.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[pv] == 1.0d && EnumNames.Of(pv).StartsWith("Log"))
                     {
-                        ParamValue pvsc = (ParamValue)(Enum.Parse(typeof(ParamValue), pv.ToString().Substring(3, 2) + "Scaled"));
+                        ParamValue pvsc = (ParamValue)(Enum.Parse(typeof(ParamValue), EnumNames.Of(pv).Substring(3, 2) + "Scaled"));
                         // Add throws if the same scaled value is enabled twice in one element.
                         MyLoggedValues.Add(pvsc, new TrendQueue());
                     }

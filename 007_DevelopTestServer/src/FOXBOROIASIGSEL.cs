@@ -638,8 +638,8 @@ D[ParamValue.P34Value]=Math.Max(D[ParamValue.P15Value],Math.Min(D[ParamValue.P14
                     // A numeric parameter whose name starts with "Log" and is set to 1 turns on
                     // trend logging. The two characters after "Log" plus "Scaled" must name an
                     // existing ParamValue, or Enum.Parse throws.
-                    if (MyDoubleValues[key] == 1 & key.ToString().StartsWith("Log")) {
-                        s = (ParamValue)Enum.Parse(typeof(ParamValue), key.ToString().Substring(3, 2) + "Scaled");
+                    if (MyDoubleValues[key] == 1 & EnumNames.Of(key).StartsWith("Log")) {
+                        s = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(key).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(s, new TrendQueue());
                     }
                 }

@@ -554,13 +554,13 @@ namespace DevelopTestServer
 					// culture's decimal separator. double.Parse throws on text it cannot read.
 					MyDoubleValues[n] = double.Parse(val.GetAttribute("v"), Program.myCulture);
 					//******* Start
-					if (MyDoubleValues[n] == 1 && n.ToString().StartsWith("Log"))
+					if (MyDoubleValues[n] == 1 && EnumNames.Of(n).StartsWith("Log"))
 					{
 						// For a parameter named like "LogAB" set to 1, the two characters after
 						// "Log" give the key "ABScaled", and a trend queue is registered under
 						// that key. That name must exist in ParamValue, and the same key must not
 						// be added twice.
-						ParamValue logScaled = (ParamValue)Enum.Parse(typeof(ParamValue), n.ToString().Substring(3, 2) + "Scaled");
+						ParamValue logScaled = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(n).Substring(3, 2) + "Scaled");
 						MyLoggedValues.Add(logScaled, new TrendQueue());
 					}
 					//******* End

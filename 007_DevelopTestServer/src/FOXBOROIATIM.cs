@@ -166,9 +166,9 @@ namespace DevelopTestServer
                     // A logged parameter named "Log" plus two characters gets a trend queue for
                     // the ParamValue named with those two characters plus "Scaled". Enum.Parse
                     // throws if no such name exists.
-                    if (MyDoubleValues[pv] == 1 && pv.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[pv] == 1 && EnumNames.Of(pv).StartsWith("Log"))
                     {
-                        ParamValue pvs = (ParamValue)Enum.Parse(typeof(ParamValue), pv.ToString().Substring(3, 2) + "Scaled");
+                        ParamValue pvs = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(pv).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(pvs, new TrendQueue());
                     }
                 }

@@ -29,7 +29,7 @@ namespace DevelopTestServer
 			}
 			catch(Exception e)
 			{
-				Logger.Log(2033, LogLevel.WARNING, false, "Cannot add point to historical data: " + hv.PointName + "." + hv.ParameterValue.ToString(),e);
+				Logger.Log(2033, LogLevel.WARNING, false, "Cannot add point to historical data: " + hv.PointName + "." + EnumNames.Of(hv.ParameterValue),e);
 				return false;
 			}
 		}
@@ -46,7 +46,7 @@ namespace DevelopTestServer
 				}
 				catch(Exception e) 
 				{
-					Logger.Log(2034, LogLevel.WARNING, false, "Data point: " + hv.PointName + "." + hv.ParameterValue.ToString() + " not found for historical data. Probably it is configured in the xml file but does not exist in the control system",e);
+					Logger.Log(2034, LogLevel.WARNING, false, "Data point: " + hv.PointName + "." + EnumNames.Of(hv.ParameterValue) + " not found for historical data. Probably it is configured in the xml file but does not exist in the control system",e);
 				}
 			}
 		}
@@ -66,7 +66,7 @@ namespace DevelopTestServer
 			 }
 			 catch(Exception e)
 			 {
-				 Logger.Log(1089, LogLevel.ERROR, false, "Control point: " + pair.PointName + "." + pair.ParameterValue.ToString() + " is not historically logged yet its value is requested.", e);
+				 Logger.Log(1089, LogLevel.ERROR, false, "Control point: " + pair.PointName + "." + EnumNames.Of(pair.ParameterValue) + " is not historically logged yet its value is requested.", e);
 				 return null;
 			 }
 			 if (hv == null) return null;

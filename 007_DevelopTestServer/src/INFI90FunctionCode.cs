@@ -166,12 +166,12 @@ namespace DevelopTestServer
                     // between the machine that saved the file and the one reading it.
                     MyDoubleValues[pv] = double.Parse(param.GetAttribute("v"), Program.myCulture);
                     // Trending is enabled only by a Log... flag whose value is exactly 1.
-                    if (MyDoubleValues[pv] == 1 && pv.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[pv] == 1 && EnumNames.Of(pv).StartsWith("Log"))
                     {
                         // The trend key is the two characters after "Log" plus "Scaled". For
                         // example, "LogAB" becomes "ABScaled". A shorter flag name or a result
                         // that is not a ParamValue name throws.
-                        ParamValue pvTrend = (ParamValue)(Enum.Parse(typeof(ParamValue), pv.ToString().Substring(3, 2) + "Scaled"));
+                        ParamValue pvTrend = (ParamValue)(Enum.Parse(typeof(ParamValue), EnumNames.Of(pv).Substring(3, 2) + "Scaled"));
                         MyLoggedValues.Add(pvTrend, new TrendQueue());
                     }
                 }

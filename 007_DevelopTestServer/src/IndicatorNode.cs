@@ -217,9 +217,9 @@ namespace DevelopTestServer
           MyDoubleValues[pn] = Double.Parse(child.GetAttribute("v"), Program.myCulture);
           // A Log parameter set to 1 turns on trending for its Scaled partner; e.g. LogPV gives
           // PVScaled. Loading the same Log flag twice makes Add throw on the duplicate key.
-          if ((MyDoubleValues[pn] == 1) && (pn.ToString().StartsWith("Log")))
+          if ((MyDoubleValues[pn] == 1) && (EnumNames.Of(pn).StartsWith("Log")))
           {
-            ParamValue pn2 = (ParamValue)Enum.Parse(typeof(ParamValue), pn.ToString().Substring(3, 2) + "Scaled");
+            ParamValue pn2 = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(pn).Substring(3, 2) + "Scaled");
             MyLoggedValues.Add(pn2, new TrendQueue());
           }
         }

@@ -805,8 +805,8 @@ namespace DevelopTestServer {
                     // the matching two-character name plus Scaled. For example, LogPV maps to
                     // PV_Scaled's parameter name PVScaled. That derived name must also exist in
                     // ParamValue, or Enum.Parse throws.
-                    if (MyDoubleValues[enumValue] == 1 && enumValue.ToString().StartsWith("Log")) {
-                        ParamValue myNewParamValue = (ParamValue)Enum.Parse(typeof(ParamValue), enumValue.ToString().Substring(3, 2) + "Scaled");
+                    if (MyDoubleValues[enumValue] == 1 && EnumNames.Of(enumValue).StartsWith("Log")) {
+                        ParamValue myNewParamValue = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(enumValue).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(myNewParamValue, new TrendQueue());
                     }
                 }

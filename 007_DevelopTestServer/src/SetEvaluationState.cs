@@ -39,7 +39,7 @@ namespace DevelopTestServer
                 cboPointNames.Items.Add(item.ToString());
             }
             SetComboText(cboPointNames, classass.PointName);
-            SetComboText(cboParameters, classass.PointParameter.ToString());
+            SetComboText(cboParameters, EnumNames.Of(classass.PointParameter));
             txtMinValue.Text = classass.MinRangeValue.ToString();
             txtMaxValue.Text = classass.MaxRangeValue.ToString();
         }

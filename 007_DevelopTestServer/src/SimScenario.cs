@@ -227,7 +227,7 @@ namespace DevelopTestServer
 					foreach(SimEventStateClass ssc in seq.MyStates) {
 						XmlElement stateelm = doc.CreateElement("state");
 						stateelm.SetAttribute("pointname", ssc.PointName);
-						stateelm.SetAttribute("pointparameter", ssc.PointParameter.ToString());
+						stateelm.SetAttribute("pointparameter", TelmeNix.EnumNames.Of(ssc.PointParameter));
 						stateelm.SetAttribute("minrangevalue", ssc.MinRangeValue.ToString());
 						stateelm.SetAttribute("maxrangevalue", ssc.MaxRangeValue.ToString());
 						evelm.AppendChild(stateelm);
@@ -302,7 +302,7 @@ namespace DevelopTestServer
 					{
 						XmlElement stateelm = resultsdoc.CreateElement("state");
 						stateelm.SetAttribute("pointname", ssc.PointName);
-						stateelm.SetAttribute("pointparam", ssc.PointParameter.ToString());
+						stateelm.SetAttribute("pointparam", TelmeNix.EnumNames.Of(ssc.PointParameter));
 						stateelm.SetAttribute("minrangevalue", ssc.MinRangeValue.ToString());
 						stateelm.SetAttribute("maxrangevalue", ssc.MaxRangeValue.ToString());
 						resultselm.AppendChild(stateelm);
@@ -428,7 +428,7 @@ namespace DevelopTestServer
 					msg = msg + "This scenario requires you maintain state for the following values for " + (seq.RequiredSecondsInRange/60).ToString() + " minutes.";
 					foreach(SimEventStateClass ssc in seq.MyStates) 
 					{
-						msg = msg + Environment.NewLine + ssc.PointName + "." + ssc.PointParameter.ToString() + " between " + ssc.MinRangeValue.ToString() + " and " + ssc.MaxRangeValue.ToString();
+						msg = msg + Environment.NewLine + ssc.PointName + "." + TelmeNix.EnumNames.Of(ssc.PointParameter) + " between " + ssc.MinRangeValue.ToString() + " and " + ssc.MaxRangeValue.ToString();
 					}
 					msg = msg + Environment.NewLine + "You have maintained state for " + ((int)(seq.SecondsInRange /60)).ToString() + " minutes.";
 				} 

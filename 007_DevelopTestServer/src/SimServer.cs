@@ -348,7 +348,7 @@ namespace DevelopTestServer
             catch(Exception ex)
             {
                 EXP = ex;
-                Logger.Log(1020, LogLevel.Warning, false, "SetDblValue for " + cdd.ControlName +" " + cdd.ParamValue.ToString() + " cdd.GetValue", EXP);
+                Logger.Log(1020, LogLevel.Warning, false, "SetDblValue for " + cdd.ControlName +" " + EnumNames.Of(cdd.ParamValue) + " cdd.GetValue", EXP);
             }
             try
             {
@@ -358,7 +358,7 @@ namespace DevelopTestServer
             catch(Exception ex)
             {
                 EXP = ex;
-                Logger.Log(1021, LogLevel.Warning, false, "Exception in Set Double Value: " + cdd.ControlName + "." + cdd.ParamValue.ToString(), EXP);
+                Logger.Log(1021, LogLevel.Warning, false, "Exception in Set Double Value: " + cdd.ControlName + "." + EnumNames.Of(cdd.ParamValue), EXP);
             }
         }
 
@@ -373,7 +373,7 @@ namespace DevelopTestServer
             catch(Exception ex)
             {
                 EXP = ex;
-                Logger.Log(1022, LogLevel.Warning, false, "SetStrValue for " + cdd.ControlName + " " + cdd.ParamValue.ToString() +" cdd.GetValue", EXP);
+                Logger.Log(1022, LogLevel.Warning, false, "SetStrValue for " + cdd.ControlName + " " + EnumNames.Of(cdd.ParamValue) +" cdd.GetValue", EXP);
             }
             try
             {
@@ -383,7 +383,7 @@ namespace DevelopTestServer
             catch(Exception ex)
             {
                 EXP = ex;
-              Logger.Log(1023, LogLevel.Warning, false, cdd.ControlName + " " + cdd.ParamValue.ToString() + " Program.MyControlNode.SetValue", EXP);
+              Logger.Log(1023, LogLevel.Warning, false, cdd.ControlName + " " + EnumNames.Of(cdd.ParamValue) + " Program.MyControlNode.SetValue", EXP);
             }
 
         }
@@ -584,7 +584,7 @@ namespace DevelopTestServer
                   msg.Append("CNSETObj-> Name: ");
                   msg.Append(s.Name);
                   msg.Append("; ParamVal: ");
-                  msg.Append(s.ParamVal.ToString());
+                  msg.Append(EnumNames.Of(s.ParamVal));
                   msg.Append("; Value: ");
                   msg.Append(s.Value.ToString());
                   Logger.Log(1025, LogLevel.FatalError, false, msg.ToString(), ex);

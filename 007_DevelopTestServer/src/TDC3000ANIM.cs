@@ -116,10 +116,10 @@ namespace DevelopTestServer
                     MyDoubleValues[pv] = double.Parse(Param.GetAttribute("v"), Program.myCulture);
                     // A parameter named like "LogXX..." set to 1 opens a trend queue keyed on
                     // "XXScaled"; characters 3 and 4 of the name pick the key.
-                    if (MyDoubleValues[pv] == 1 && pv.ToString().StartsWith("Log")) // special case, trend or reg or opt queues
+                    if (MyDoubleValues[pv] == 1 && EnumNames.Of(pv).StartsWith("Log")) // special case, trend or reg or opt queues
                     {
                         ParamValue pvq = (ParamValue)Enum.Parse(typeof(ParamValue),
-                              pv.ToString().Substring(3, 2) + "Scaled");
+                              EnumNames.Of(pv).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(pvq, new TelmeNix.TrendQueue());
                     }
                 }

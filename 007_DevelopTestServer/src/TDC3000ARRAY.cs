@@ -315,14 +315,14 @@ namespace DevelopTestServer
                     // A trend queue is created only when a Log parameter loads as exactly 1.0; any
                     // other value, including 0.0 from BuildValues, leaves that parameter
                     // untrended.
-                    if (MyDoubleValues[pv] == 1.0 && pv.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[pv] == 1.0 && EnumNames.Of(pv).StartsWith("Log"))
                     {
                         // Builds the trend key from the two characters right after the "Log"
                         // prefix plus "Scaled", so "LogAB_PV..." maps to "ABScaled" and
                         // "LogFR_..." to "FRScaled". Every Log flag with the same two-letter
                         // prefix maps to the same key, so a second flag set to 1.0 with that
                         // prefix makes Add throw on a duplicate key.
-                        ParamValue svar = (ParamValue)Enum.Parse(typeof(ParamValue), pv.ToString().Substring(3, 2) + "Scaled");
+                        ParamValue svar = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(pv).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(svar, new TelmeNix.TrendQueue());
                     }
                 }

@@ -49,9 +49,9 @@ namespace DevelopTestServer
                     // parameter. For example, "LogPVxx" set to 1 adds a trend for "PVScaled" from
                     // characters 3 and 4. A name shorter than five characters makes Substring
                     // throw.
-                    if (MyDoubleValues[name] == 1 && name.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[name] == 1 && EnumNames.Of(name).StartsWith("Log"))
                     {
-                        ParamValue scaled = (ParamValue)Enum.Parse(typeof(ParamValue), name.ToString().Substring(3, 2) + "Scaled");
+                        ParamValue scaled = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(name).Substring(3, 2) + "Scaled");
                         // Add throws if the same Log flag appears twice in one definition.
                         MyLoggedValues.Add(scaled, new TrendQueue());
                     }

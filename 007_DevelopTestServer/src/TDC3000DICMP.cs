@@ -458,9 +458,9 @@ namespace DevelopTestServer
                     // takes the two characters after "Log" plus "Scaled", and that name must exist
                     // in ParamValue or Enum.Parse throws. A repeated flag adds the same key twice
                     // and throws.
-                    if (MyDoubleValues[param] == 1 && param.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[param] == 1 && EnumNames.Of(param).StartsWith("Log"))
                     {
-                        var tag = (ParamValue)Enum.Parse(typeof(ParamValue), param.ToString().Substring(3, 2) + "Scaled");
+                        var tag = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(param).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(tag, new TrendQueue());
                     }
 

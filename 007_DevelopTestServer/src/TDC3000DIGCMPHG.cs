@@ -72,10 +72,10 @@ namespace DevelopTestServer
                 {
                     MyDoubleValues[MyParam] = double.Parse(p.GetAttribute("v"), Program.myCulture);
 
-                    if (MyDoubleValues[MyParam] == 1 && MyParam.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[MyParam] == 1 && EnumNames.Of(MyParam).StartsWith("Log"))
                     {
                         //Fix the string name to represent the scaled value
-                        ParamValue MapParam = (ParamValue)Enum.Parse(typeof(ParamValue), MyParam.ToString().Substring(3, 2) + "Scaled");
+                        ParamValue MapParam = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(MyParam).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(MapParam, new TelmeNix.TrendQueue());
                     }
                 }

@@ -41,9 +41,9 @@ namespace DevelopTestServer
                 if (kind == "d")
                 {
                     MyDoubleValues[name] = double.Parse(param.GetAttribute("v"), Program.myCulture);
-                    if (MyDoubleValues[name] == 1 && name.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[name] == 1 && EnumNames.Of(name).StartsWith("Log"))
                     {
-                        ParamValue scaled = (ParamValue)Enum.Parse(typeof(ParamValue), name.ToString().Substring(3, 2) + "Scaled");
+                        ParamValue scaled = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(name).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(scaled, new TrendQueue());
                     }
                 }

@@ -67,10 +67,10 @@ namespace DevelopTestServer
                 if (Param.GetAttribute("t") == "d")
                 {
                     MyDoubleValues[pv] = double.Parse(Param.GetAttribute("v"), Program.myCulture);
-                    if (MyDoubleValues[pv] == 1 && pv.ToString().StartsWith("Log")) // special case, trend or reg or opt queues
+                    if (MyDoubleValues[pv] == 1 && EnumNames.Of(pv).StartsWith("Log")) // special case, trend or reg or opt queues
                     {
                         ParamValue pvq = (ParamValue)Enum.Parse(typeof(ParamValue),
-                              pv.ToString().Substring(3, 2) + "Scaled");
+                              EnumNames.Of(pv).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(pvq, new TelmeNix.TrendQueue());
                     }
                 }

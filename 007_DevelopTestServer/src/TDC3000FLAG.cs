@@ -167,9 +167,9 @@ namespace DevelopTestServer
                     // A Log... flag equal to 1 adds a trend queue under a name built from the two
                     // characters after "Log" plus "Scaled". That name must be a ParamValue member,
                     // and a repeated flag throws on the duplicate key.
-                    if (MyDoubleValues[param] == 1 && param.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[param] == 1 && EnumNames.Of(param).StartsWith("Log"))
                     {
-                        var tag = (ParamValue)Enum.Parse(typeof(ParamValue), param.ToString().Substring(3, 2) + "Scaled");
+                        var tag = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(param).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(tag, new TrendQueue());
                     }
 

@@ -290,10 +290,10 @@ namespace DevelopTestServer
                     // A parameter whose name starts with Log and whose value is 1 enables trending
                     // of the Scaled parameter named from characters 3 and 4 of that name. Add
                     // throws if the same trend is enabled twice.
-                    if (MyDoubleValues[myParam] == 1 && myParam.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[myParam] == 1 && EnumNames.Of(myParam).StartsWith("Log"))
                     {
                         ParamValue myScaled;
-                        myScaled = (ParamValue)Enum.Parse(typeof(ParamValue), myParam.ToString().Substring(3, 2) + "Scaled");
+                        myScaled = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(myParam).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(myScaled, new TrendQueue());
                     }
                 }

@@ -925,9 +925,9 @@ namespace DevelopTestServer
                     MyDoubleValues[name] = Double.Parse(node.GetAttribute("v"), Program.myCulture);
                     // A "Log" parameter set to 1 starts a trend queue for the matching scaled
                     // value. For example, "LogPV" gives "PVScaled".
-                    if (MyDoubleValues[name] == 1.0 && name.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[name] == 1.0 && EnumNames.Of(name).StartsWith("Log"))
                     {
-                        ParamValue Scaled = (ParamValue)Enum.Parse(typeof(ParamValue), name.ToString().Substring(3, 2) + @"Scaled");
+                        ParamValue Scaled = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(name).Substring(3, 2) + @"Scaled");
                         MyLoggedValues.Add(Scaled, new TrendQueue());
                     }
                 }

@@ -46,9 +46,9 @@ namespace DevelopTestServer
                     MyDoubleValues[MyParam] = double.Parse(p.GetAttribute("v"), Program.myCulture);
                     // A Log parameter saved as 1 turns on trending. Characters 3 and 4 of its name
                     // plus "Scaled" give the trended parameter, so "LogPV..." trends "PVScaled".
-                    if (MyDoubleValues[MyParam] == 1 && MyParam.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[MyParam] == 1 && EnumNames.Of(MyParam).StartsWith("Log"))
                     {
-                        TrendValue = (ParamValue)Enum.Parse(typeof(ParamValue), MyParam.ToString().Substring(3, 2) + "Scaled");
+                        TrendValue = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(MyParam).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(TrendValue, new TrendQueue());
                     }
                     

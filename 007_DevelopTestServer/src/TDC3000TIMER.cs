@@ -149,11 +149,11 @@ namespace DevelopTestServer
                 {
                     MyDoubleValues[MyValue] = Double.Parse(p.GetAttribute("v"), Program.myCulture);
                     //need to make sure any logged values are in the logqueue
-                    if (MyDoubleValues[MyValue] == 1 && MyValue.ToString().StartsWith("Log"))
+                    if (MyDoubleValues[MyValue] == 1 && EnumNames.Of(MyValue).StartsWith("Log"))
                     {
                         // Takes the two characters after "Log". For example, "LogPV" maps to
                         // "PVScaled". Add throws if that key is already in MyLoggedValues.
-                        MyScaledValue = (ParamValue)Enum.Parse(typeof(ParamValue), MyValue.ToString().Substring(3, 2) + "Scaled");
+                        MyScaledValue = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(MyValue).Substring(3, 2) + "Scaled");
                         MyLoggedValues.Add(MyScaledValue, new TrendQueue());
                     }
                 }

@@ -45,9 +45,9 @@ namespace DevelopTestServer
         if (child.GetAttribute("t") == "d")
         {
           MyDoubleValues[pn] = Double.Parse(child.GetAttribute("v"), Program.myCulture);
-          if ((MyDoubleValues[pn] == 1) && (pn.ToString().StartsWith("Log")))
+          if ((MyDoubleValues[pn] == 1) && (EnumNames.Of(pn).StartsWith("Log")))
           {
-            ParamValue pn2 = (ParamValue)Enum.Parse(typeof(ParamValue), pn.ToString().Substring(3, 2) + "Scaled");
+            ParamValue pn2 = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(pn).Substring(3, 2) + "Scaled");
             MyLoggedValues.Add(pn2, new TrendQueue());
           }
         }

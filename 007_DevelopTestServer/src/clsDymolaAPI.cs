@@ -233,7 +233,7 @@ namespace DevelopTestServer
                         }
                         catch (Exception e)
                         {
-                            Logger.Log(2203, LogLevel.BasicErrors, false, "PSA Dymosim IO connection DCS point could not be found. \nDCS point: " + _PN + "." + _PV.ToString() + "\nThis means that Dymosim has a connection established to a point that does not exist in the control system.", e);
+                            Logger.Log(2203, LogLevel.BasicErrors, false, "PSA Dymosim IO connection DCS point could not be found. \nDCS point: " + _PN + "." + EnumNames.Of(_PV) + "\nThis means that Dymosim has a connection established to a point that does not exist in the control system.", e);
                             _error = true;
                             return false;
                         }
@@ -245,7 +245,7 @@ namespace DevelopTestServer
                         }
                         catch (Exception e)
                         {
-                            Logger.Log(3004, LogLevel.BasicErrors, false, "PSA Dymosim IO connection DCS point's parameter could not be found. \nDCS parameter: " + _PN + "." + _PV.ToString() + "\nThis means that Dymosim has a connection to a point that exist, but a parameter that does not for that control system point.", e);
+                            Logger.Log(3004, LogLevel.BasicErrors, false, "PSA Dymosim IO connection DCS point's parameter could not be found. \nDCS parameter: " + _PN + "." + EnumNames.Of(_PV) + "\nThis means that Dymosim has a connection to a point that exist, but a parameter that does not for that control system point.", e);
                             _error = true;
                             return false;
                         }
