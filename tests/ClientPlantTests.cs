@@ -115,6 +115,62 @@ namespace Tests
         }
 
         [Fact]
+        public void EveryScreenFaceplateAndBlockFindsWhatItReadsInTheShippedPlant()
+        {
+            DevelopTestServer.Program.AlarmQueue = new SimDymTemplate.Alarms();
+            using (var client = new ClientHarness())
+            {
+                // The plant the server loads from beside it, its links made and each block run once as a pass runs them.
+                var plant = DevelopTestServer.Program.mySimRoot.MyControlNode = new DevelopTestServer.ControlNode(TorsaTec.Util.OpenCompressedXmlFile(
+                    System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(DevelopTestServer.Program).Assembly.Location), "ControlNode.xmc")).DocumentElement);
+                plant.RefreshConnections();
+                foreach (DevelopTestServer.IControlInterface point in plant.Items.Values) point.RunAlgorithm();
+
+                // Each alarmed indicator raises each alarm its block checks, one limit at a time past its reading.
+                var limits = new[] { Tuple.Create(ParamValue.AlarmLOLOEnabled, ParamValue.AlarmLOLO, double.MaxValue, AlarmValue.LOLO),
+                    Tuple.Create(ParamValue.AlarmLOEnabled, ParamValue.AlarmLO, double.MaxValue, AlarmValue.LO),
+                    Tuple.Create(ParamValue.AlarmHIHIEnabled, ParamValue.AlarmHIHI, double.MinValue, AlarmValue.HIHI),
+                    Tuple.Create(ParamValue.AlarmHIEnabled, ParamValue.AlarmHI, double.MinValue, AlarmValue.HI),
+                    Tuple.Create(ParamValue.AlarmDEVHIEnabled, ParamValue.DevAlarmHI, -1.0, AlarmValue.DEVHI),
+                    Tuple.Create(ParamValue.AlarmDEVLOEnabled, ParamValue.DevAlarmLO, -1.0, AlarmValue.DEVLO) };
+                foreach (var indicator in plant.Items.Values.OfType<DevelopTestServer.IndicatorNode>().Where(i => i.hasParam(ParamValue.DeviceID)))
+                {
+                    foreach (var limit in limits) indicator.SetValue(limit.Item1, 0);
+                    foreach (var limit in limits)
+                    {
+                        indicator.SetValue(limit.Item1, 1);
+                        indicator.SetValue(limit.Item2, limit.Item3);
+                        indicator.RunAlgorithm();
+                        Assert.Equal(limit.Item4, indicator.Alarm.AlarmingValue);
+                        indicator.SetValue(limit.Item1, 0);
+                    }
+                }
+
+                // Every screen, and each faceplate its controls open, reads only points and parameters the plant holds.
+                int id = System.Diagnostics.Process.GetCurrentProcess().Id;
+                var missing = new List<string>();
+                Action<string> check = where => missing.AddRange(client.Server.GetCDDs(id).Where(c => c.ErrorValue == ErrorValue.BAD_ERROR || c.ErrorValue == ErrorValue.Other)
+                    .Select(c => where + ": " + c.ControlName + "." + (int)c.ParamValue));
+                var panelsAndFaceplates = new[] { "MainPanel", "TopPanel", "BottomPanel", "PSAIND", "PSAMC", "PSAMCIND", "PSAMCINT", "PSAMCPERM", "PSAOP", "PSAPID", "BLGunFP" };
+                foreach (Type screen in typeof(CalriFen.MainPanel).Assembly.GetTypes().Where(t => typeof(SimPanel).IsAssignableFrom(t) && !panelsAndFaceplates.Contains(t.Name)))
+                {
+                    client.Form.MainPanel.RaiseSwapScreenEvent(screen.Name);
+                    client.Tick();
+                    check(screen.Name);
+                    foreach (SimControlCommon c in PointControls(client.Screen).Where(c => c.LeftClickBehavior == DisplayObjectBehavior.LaunchWindow
+                        || c.LeftClickBehavior == DisplayObjectBehavior.LaunchFaceplate).ToList())
+                    {
+                        client.Form.MainPanel.RaiseLaunchWindowEvent(c.WindowToLaunch, c.PointName, c.PointParameter);
+                        client.Tick();
+                        check(c.WindowToLaunch + " " + c.PointName);
+                        foreach (Form f in Application.OpenForms.OfType<DevelopTestClient.FaceplateWindow>().ToList()) f.Close(); // none for a window no class holds
+                    }
+                }
+                Assert.Empty(missing);
+            }
+        }
+
+        [Fact]
         public void TrendScreenPlotsTheHistoryTheServerKeepsOfItsPoints()
         {
             string[] points = { "100FC222", "100LC211", "100PC105" };

@@ -313,6 +313,10 @@ namespace DevelopTestServer
 			MyDoubleValues.Add(ParamValue.INHIBITHH, 0);
 			MyDoubleValues.Add(ParamValue.INHIBITLL, -1);
 			MyDoubleValues.Add(ParamValue.on, 0);
+			// The main panel's ACK-all button and the top panel's alarm sound read these before the
+			// alarm queue first writes the point; -1 is its sound for no alarm.
+			MyDoubleValues.Add(ParamValue.AcknowledgeAllAlarms, 0);
+			MyDoubleValues.Add(ParamValue.AlarmSound, -1);
 		}
 		public AlarmPoint(string MyName)
             : base(MyName)
