@@ -203,6 +203,10 @@ namespace Tests
             Assert.Equal("trend", dump.DisplayControlName);
             Assert.Equal(7, server.GetHistoricalData(pair, 2, 1, 0).Last());
             Assert.Contains(5.0, server.GetHistoricalData(pair, 1000, 1, 0));
+
+            // A shipped point trended by its Log flag: the drum level's PV in percent of its range.
+            TrendDump level = server.DumpTrends(new[] { new TrendDumpRequest("100LC211", ParamValue.PVScaled, TrendSpan.Minute, "level") }).Single();
+            Assert.InRange(level.Values.Last(), 0, 100);
         }
 
         [Fact]
