@@ -217,7 +217,7 @@ namespace Tests
             foreach (double v in new double[] { 5, 7 })
             {
                 server.SetValue(Cdd("FI101", ParamValue.PVScaled, v));
-                WaitFor(() => server.DumpTrends(request)[0].Values.Last() == v);
+                WaitFor(() => server.DumpTrends(request)[0].Values.LastOrDefault() == v);
             }
             TrendDump dump = server.DumpTrends(request).Single();
             Assert.Equal(new double[] { 5, 7 }, dump.Values.SkipWhile(v => v != 5).Distinct());

@@ -237,13 +237,12 @@ namespace Tests
         public void AMessageToTheClientFloatsUpFromTheClientsMainWindow()
         {
             // The client's main window on this server, as the client's start creates it behind the licence.
+            // The engine's own loop runs the command, clears the message and updates the clients, at its pace.
             using (var client = new ClientHarness(port))
             {
-                ServerEngine.Pause(); // the client's requests resumed the loop
+                Program.MyForm.Resume(); // the engine runs, as its start leaves it
                 Command(SimCommand.SendMessageToClient, "Drum level high");
-                Passes(1);
-                Program.mySimRoot.MySimServer.UpdateValues(); // the loop's broadcast
-                client.Form.Poll();
+                for (int i = 0; i < 100 && ClientHarness.LastFloatBoxText() == null; i++) ClientHarness.Run(100);
                 Assert.Equal("Drum level high", ClientHarness.LastFloatBoxText());
             }
         }

@@ -20,7 +20,8 @@ namespace DevelopTestServer
         public TraceSwitch DebugSwitch = new TraceSwitch("DebugSwitch", "Engine trace output");
 
         private System.Threading.Timer engineTimer;
-        private TimerClass engine = new TimerClass(10, 1);
+        // A tick every 100 ms; the clients' update and the simulation's pass (a second of the model and the scenario) every tenth.
+        private TimerClass engine = new TimerClass(10, 10);
         private int periodms = 100;
         private Label status = new Label();
         private NotifyIcon tray = new NotifyIcon();
