@@ -147,6 +147,8 @@ namespace Tests
 
         public void Dispose()
         {
+            // The engine's loop paused before the client leaves: a pass that finds its last client gone asks to end the server.
+            if (engine) ServerEngine.Pause();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
             for (int i = 0; i < Settings.Length; i++) SimSharpConfig.SetString(Settings[i], kept[i]);
             SimSharpConfig.SetDouble("ServerPort", keptPort);

@@ -50,7 +50,9 @@ namespace Tests
 
             public void Dispose()
             {
-                Server.End(false);
+                // The loop paused before the client leaves; End is not called: its Application.Exit would close this
+                // process's windows and leave a quit on the test thread's queue, ending the next dialog at once.
+                ServerEngine.Pause();
                 Server.RemoveSubscription(99);
                 ServerEngine.Stop();
             }
