@@ -57,6 +57,8 @@ namespace Tests
         {
             engine = true;
             Server = DevelopTestServer.Program.mySimRoot.MySimServer;
+            // Another client stays till the test stops the engine: a pass that finds the last one gone offers to end the server.
+            Server.SubscribeToList(0, new ControlDisplayData[0]);
             kept = Settings.Select(SimSharpConfig.GetString).ToArray();
             keptPort = SimSharpConfig.GetDouble("ServerPort");
             SimSharpConfig.SetString("ServerName", "localhost");
@@ -147,8 +149,6 @@ namespace Tests
 
         public void Dispose()
         {
-            // The engine's loop paused before the client leaves: a pass that finds its last client gone asks to end the server.
-            if (engine) ServerEngine.Pause();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
             for (int i = 0; i < Settings.Length; i++) SimSharpConfig.SetString(Settings[i], kept[i]);
             SimSharpConfig.SetDouble("ServerPort", keptPort);

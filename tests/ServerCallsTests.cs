@@ -50,10 +50,8 @@ namespace Tests
 
             public void Dispose()
             {
-                // The loop paused before the client leaves; End is not called: its Application.Exit would close this
-                // process's windows and leave a quit on the test thread's queue, ending the next dialog at once.
-                ServerEngine.Pause();
-                Server.RemoveSubscription(99);
+                // The client stays till the engine stops. No End: its Application.Exit would close this process's
+                // windows and leave a quit on the test thread's queue, which ends the next dialog there at once.
                 ServerEngine.Stop();
             }
         }
