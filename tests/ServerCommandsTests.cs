@@ -263,5 +263,17 @@ namespace Tests
             System.Threading.Thread.Sleep(1000);
             Assert.Equal(0, node.Dbl("SimCommandPoint", ParamValue.ER_ALARM_STATUS)); // taken by a pass
         }
+
+        [Fact]
+        public void SimSpeedIsTheMainWindowsPassesPerSecond()
+        {
+            Command(SimCommand.SetSimSpeed, "", 2);
+            Passes(1);
+            // The window's loop runs a pass every CallSimWhenTimerFiresCount ticks, a tick every periodms.
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            object engineLoop = typeof(frmSimServer).GetField("engine", flags).GetValue(Program.MyForm);
+            int ticksPerPass = (int)typeof(TimerClass).GetField("CallSimWhenTimerFiresCount", flags).GetValue(engineLoop);
+            Assert.Equal(500, ticksPerPass * (int)typeof(frmSimServer).GetField("periodms", flags).GetValue(Program.MyForm));
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -100,6 +101,28 @@ namespace Tests
 
             Assert.Equal("FIC102", grid.PointName);
             Assert.Equal(ParamValue.PV, grid.PointParameter);
+        }
+
+        [Fact]
+        public void FloatBoxIsSizedToItsMessageAndWithoutWaitSecondsStaysOpen()
+        {
+            string msg = "The previous screen cannot be navigated to.";
+            FloatBox.Show(msg, 0);
+            FloatBox box = Application.OpenForms.OfType<FloatBox>().Last();
+            try
+            {
+                int text;
+                using (Graphics g = box.CreateGraphics()) text = (int)g.MeasureString(msg, box.Font).Width;
+                Assert.InRange(box.Width, text, text + 20); // the text and its 10 px margin
+                DateTime end = DateTime.Now.AddSeconds(2);
+                while (DateTime.Now < end) Application.DoEvents();
+                Assert.False(box.IsDisposed);
+                Assert.Equal(0.95, box.Opacity, 2);
+            }
+            finally
+            {
+                box.Close();
+            }
         }
     }
 }

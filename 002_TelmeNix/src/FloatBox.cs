@@ -276,8 +276,7 @@ namespace TelmeNix
             this.Visible = false;
 
             InitializeComponent();
-
-            this.Visible = true; // 还原为可见
+            // Show makes it visible once msg and waitseconds are set: Mono raises Shown as soon as Visible turns true.
         }
         /// <summary>
         /// Clean up any resources being used.

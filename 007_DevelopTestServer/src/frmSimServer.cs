@@ -155,10 +155,10 @@ namespace DevelopTestServer
             if (engineTimer != null && !held) engineTimer.Change(0, periodms);
         }
 
-        /// <summary>Runs the engine loop every ms milliseconds.</summary>
+        /// <summary>Runs the engine loop's pass, ten ticks, every ms milliseconds.</summary>
         public void ShiftSpeed(int ms)
         {
-            periodms = ms;
+            periodms = ms / 10;
             Resume();
         }
 
