@@ -85,6 +85,24 @@ namespace Tests
             Assert.Equal("second", first.OwnerName());
             second.CleanOldBaton();
         }
+
+        [Fact]
+        public void AFileBatonMetEmptyWhileAnotherClientRewritesItIsBusy()
+        {
+            Type type = typeof(Program).Assembly.GetType("DevelopTestClient.FileBaton");
+            var holder = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
+            var other = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
+            holder.CleanOldBaton();
+            holder.Run(null, "holder");
+            // A rewrite empties the file first (FileMode.Create); under Mono a reader can meet it so.
+            File.Create(SimSharpConfig.CurrentSimDataFolder + "\\" + Constants.FileBatonFileName).Close();
+
+            holder.Run(null, "holder");
+            other.Run(null, "other");
+            Assert.True(holder.InHand());
+            Assert.False(other.InHand());
+            holder.CleanOldBaton();
+        }
     
         [Fact]
         public void MainWindowShowsAServerValueInTheScreenItSwapsIn()

@@ -84,6 +84,8 @@ namespace DevelopTestClient
                     try
                     {
                         reader = new BinaryReader(File.Open(_batonFileName, FileMode.Open));
+                        // Empty while another client rewrites it (FileMode.Create empties it first): busy as when held open.
+                        if (reader.BaseStream.Length == 0) { reader.Close(); throw new EndOfStreamException(); }
                         fileOpened = true;
                     }
                     catch
