@@ -146,25 +146,40 @@ namespace Tests
                     }
                 }
 
-                // Every screen, and each faceplate its controls open, reads only points and parameters the plant holds.
+                // AirTest's O2 number shows the PV written to its analyser, through the plant's links.
+                plant.SetValue("100AI155", ParamValue.PV, 1.1);
+                plant.RefreshConnections();
+                client.Form.MainPanel.RaiseSwapScreenEvent("AirTest");
+                client.Tick();
+                Assert.Equal("1.1 % O2", Find<SimNumber>(client.Screen, "FurnaceO2SimNumber").Label.Text);
+
+                // Every screen, each faceplate its controls open and each faceplate those open in turn reads only points and parameters the plant holds.
                 int id = System.Diagnostics.Process.GetCurrentProcess().Id;
                 var missing = new List<string>();
                 Action<string> check = where => missing.AddRange(client.Server.GetCDDs(id).Where(c => c.ErrorValue == ErrorValue.BAD_ERROR || c.ErrorValue == ErrorValue.Other)
                     .Select(c => where + ": " + c.ControlName + "." + (int)c.ParamValue));
+                Action<Control, string> open = null;
+                open = (window, path) =>
+                {
+                    foreach (SimControlCommon c in PointControls(window).Where(c => (c.LeftClickBehavior == DisplayObjectBehavior.LaunchWindow
+                        || c.LeftClickBehavior == DisplayObjectBehavior.LaunchFaceplate) && !path.Contains(c.WindowToLaunch + " ") && client.Form.CreateScreen(c.WindowToLaunch) != null).ToList())
+                    {
+                        // A faceplate's control asks its faceplate, which asks the main window, as a screen's asks the main panel.
+                        (window.Parent is DevelopTestClient.FaceplateWindow ? (SimPanel)window : client.Form.MainPanel).RaiseLaunchWindowEvent(c.WindowToLaunch, c.PointName, c.PointParameter);
+                        client.Tick();
+                        check(path + c.WindowToLaunch + " " + c.PointName);
+                        var opened = Application.OpenForms.OfType<DevelopTestClient.FaceplateWindow>().Last();
+                        open(opened.Controls[0], path + c.WindowToLaunch + " " + c.PointName + " > ");
+                        opened.Close();
+                    }
+                };
                 var panelsAndFaceplates = new[] { "MainPanel", "TopPanel", "BottomPanel", "PSAIND", "PSAMC", "PSAMCIND", "PSAMCINT", "PSAMCPERM", "PSAOP", "PSAPID", "BLGunFP" };
                 foreach (Type screen in typeof(CalriFen.MainPanel).Assembly.GetTypes().Where(t => typeof(SimPanel).IsAssignableFrom(t) && !panelsAndFaceplates.Contains(t.Name)))
                 {
                     client.Form.MainPanel.RaiseSwapScreenEvent(screen.Name);
                     client.Tick();
                     check(screen.Name);
-                    foreach (SimControlCommon c in PointControls(client.Screen).Where(c => c.LeftClickBehavior == DisplayObjectBehavior.LaunchWindow
-                        || c.LeftClickBehavior == DisplayObjectBehavior.LaunchFaceplate).ToList())
-                    {
-                        client.Form.MainPanel.RaiseLaunchWindowEvent(c.WindowToLaunch, c.PointName, c.PointParameter);
-                        client.Tick();
-                        check(c.WindowToLaunch + " " + c.PointName);
-                        foreach (Form f in Application.OpenForms.OfType<DevelopTestClient.FaceplateWindow>().ToList()) f.Close(); // none for a window no class holds
-                    }
+                    open(client.Screen, screen.Name + ": ");
                 }
                 Assert.Empty(missing);
             }

@@ -29,6 +29,9 @@ namespace DevelopTestServer
         MyDoubleValues.Add(ParamValue.PermissiveState1 + i, i < 8 ? 1.0 : 0.0);
       for (int i = 0; i < 4; i++)
         MyStringValues.Add(ParamValue.SPText1 + i, "");
+      // PermissiveText1..8 and InterlockText1..8, the rows' names on the faceplates, follow each other too.
+      for (int i = 0; i < 16; i++)
+        MyStringValues.Add(ParamValue.PermissiveText1 + i, "");
       MyStringValues.Add(ParamValue.PVText, "");
       D[ParamValue.PointType] = (double)ControlItemType.DeviceController;
     }
