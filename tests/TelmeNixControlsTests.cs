@@ -113,7 +113,7 @@ namespace Tests
             {
                 int text;
                 using (Graphics g = box.CreateGraphics()) text = (int)g.MeasureString(msg, box.Font).Width;
-                Assert.InRange(box.Width, text, text + 20); // the text and its 10 px margin
+                Assert.InRange(box.ClientSize.Width, text + 10, text + 20); // the text and its 10 px margin
                 DateTime end = DateTime.Now.AddSeconds(2);
                 while (DateTime.Now < end) Application.DoEvents();
                 Assert.False(box.IsDisposed);

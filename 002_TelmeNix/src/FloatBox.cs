@@ -52,9 +52,9 @@ namespace TelmeNix
             // Text is wrapped at half the screen width; the height bound leaves room for the close
             // button row and margin.
             SizeF tmp1 = g.MeasureString(msg, this.Font, new SizeF(myscreen.Bounds.Width/2, myscreen.Bounds.Height+btnClose.Height+53), sifu);
-            // The window grows to fit the text, plus 10 px of side margin and the button row plus
-            // 23 px.
-            this.Size = new Size((int)tmp1.Width+10, (int)tmp1.Height+btnClose.Height+23);
+            // The client area grows to fit the text, plus 10 px of side margin and the button row plus
+            // 23 px (under Mono a borderless window still keeps a frame out of its size).
+            this.ClientSize = new Size((int)tmp1.Width+10, (int)tmp1.Height+btnClose.Height+23);
             btnClose.Left = this.ClientRectangle.Width - btnClose.Width;
             // Centre again because the size has just changed. For example, a 400x100 window on a
             // 1920x1080 screen at the origin gets Left 760 and Top 490.
