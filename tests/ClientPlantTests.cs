@@ -146,12 +146,15 @@ namespace Tests
                     }
                 }
 
-                // AirTest's O2 number shows the PV written to its analyser, through the plant's links.
-                plant.SetValue("100AI155", ParamValue.PV, 1.1);
+                // AirTest's O2 number shows the PV written to its analyser, through the plant's links, and the
+                // analyser's 0-21 range still scales it.
+                plant.SetValue("100AI155", ParamValue.PV, 10.5);
                 plant.RefreshConnections();
+                plant.Items["100AI155"].RunAlgorithm();
                 client.Form.MainPanel.RaiseSwapScreenEvent("AirTest");
                 client.Tick();
-                Assert.Equal("1.1 % O2", Find<SimNumber>(client.Screen, "FurnaceO2SimNumber").Label.Text);
+                Assert.Equal("10.5 % O2", Find<SimNumber>(client.Screen, "FurnaceO2SimNumber").Label.Text);
+                Assert.Equal(50, plant.Dbl("100AI155", ParamValue.PIDPVScaled));
 
                 // Every screen, each faceplate its controls open and each faceplate those open in turn reads only points and parameters the plant holds.
                 int id = System.Diagnostics.Process.GetCurrentProcess().Id;
