@@ -150,6 +150,7 @@ namespace Tests
         public void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
+            System.IO.File.Delete(SimSharpConfig.CurrentSimDataFolder + "\\" + DevelopTestClient.Constants.FileBatonFileName); // the next window's start would leave it 2 s
             for (int i = 0; i < Settings.Length; i++) SimSharpConfig.SetString(Settings[i], kept[i]);
             SimSharpConfig.SetDouble("ServerPort", keptPort);
             if (engine) return;

@@ -10,6 +10,8 @@ namespace Tests
     /// <summary>The client's start (006): the licence check in front of everything, and the baton.</summary>
     public class ClientTests
     {
+        private static readonly string BatonFile = SimSharpConfig.CurrentSimDataFolder + "\\" + Constants.FileBatonFileName;
+
         [Fact]
         public void LicenceCheckRefusesWithoutALicenceAndForAnotherMachinesLicence()
         {
@@ -72,9 +74,9 @@ namespace Tests
             var first = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
             var second = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
             // Both start while no baton file is there, so each takes the baton; the second writes last.
-            first.CleanOldBaton();
+            File.Delete(BatonFile);
             first.Run(null, "first");
-            second.CleanOldBaton();
+            File.Delete(BatonFile);
             second.Run(null, "second");
 
             first.Run(null, "first");
@@ -83,7 +85,7 @@ namespace Tests
             Assert.False(first.InHand());
             Assert.True(second.InHand());
             Assert.Equal("second", first.OwnerName());
-            second.CleanOldBaton();
+            File.Delete(BatonFile);
         }
 
         [Fact]
@@ -92,16 +94,38 @@ namespace Tests
             Type type = typeof(Program).Assembly.GetType("DevelopTestClient.FileBaton");
             var holder = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
             var other = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
-            holder.CleanOldBaton();
+            File.Delete(BatonFile);
             holder.Run(null, "holder");
             // A rewrite empties the file first (FileMode.Create); under Mono a reader can meet it so.
-            File.Create(SimSharpConfig.CurrentSimDataFolder + "\\" + Constants.FileBatonFileName).Close();
+            File.Create(BatonFile).Close();
 
             holder.Run(null, "holder");
             other.Run(null, "other");
             Assert.True(holder.InHand());
             Assert.False(other.InHand());
-            holder.CleanOldBaton();
+            File.Delete(BatonFile);
+        }
+
+        [Fact]
+        public void AStartingClientLeavesTheBatonAnotherClientHoldsAndCleansOneWhoseHolderIsGone()
+        {
+            Type type = typeof(Program).Assembly.GetType("DevelopTestClient.FileBaton");
+            var holder = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
+            File.Delete(BatonFile);
+            holder.Run(null, "holder");
+            using (var client = new ClientHarness()) // its start cleans the old baton, then polls
+            {
+                holder.Run(null, "holder");
+                client.Tick();
+                Assert.True(holder.InHand());
+                Assert.False(client.Form.Auth(PSASecurityRole.Operator));
+            }
+
+            // The holder is gone: nothing rewrites its baton any more.
+            holder.Run(null, "holder");
+            File.SetLastWriteTime(BatonFile, DateTime.Now.AddSeconds(-3));
+            ((IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator)).CleanOldBaton();
+            Assert.False(File.Exists(BatonFile));
         }
     
         [Fact]

@@ -42,7 +42,9 @@ namespace DevelopTestClient
 
         public void CleanOldBaton()
         {
-            if (File.Exists(_batonFileName))
+            // A baton rewritten within the last 2 s (Run's staleness rule) has a live holder: under Mono,
+            // Helper.AreOtherSimsharpsRunning does not find the other clients, which Mono lists under its own name.
+            if (File.Exists(_batonFileName) && DateTime.Now.Subtract(File.GetLastWriteTime(_batonFileName)) >= TimeSpan.FromSeconds(2))
             {
                 try
                 {
