@@ -49,6 +49,13 @@ namespace Tests
             return root.MyControlNode;
         }
 
+        // Every point the plant model reads or writes.
+        internal static readonly string PlantPoints = Loops("AI154 AI155 AI156 AI158 DC465 DS180 DS181 DS182 DS183 DS184 DS185 DS186 FC111 FC112 FC121 FC122 FC131 FC132 FC141 FC142 FC222 FC223 FC311 FC381 FC382 FC411 FC413 FI100 FI101 FI102 FI103 FI104 FI231 FI322 FI323 FI466 FI468 HS301 HS302 HS351 HS456 LC211 LC463 MC010 MC013 MC014 MC119 MC129 MC139 MC149 MC161 MC162 MC319 PC105 PC153 PC311 PI211 PI240 PO105A PO105B SI313 TC114 TC124 TC134 TC313 TI166 TI211 TI240 TI464 ZO228 ZO467 ZO469"
+                .Split(' ').Select(n => "100" + n)
+                .Concat(new[] { 250, 251, 252, 253, 254, 255, 256, 257, 258, 259, 401, 402, 403, 404, 405, 406, 407, 408, 410, 412, 421, 422, 423, 424 }.Select(n => "100EV" + n))
+                .Concat(Enumerable.Range(331, 12).Select(n => "100ZS" + n)).Concat(Enumerable.Range(361, 8).Select(n => "100GT" + n)).ToArray())
+            + string.Concat(new[] { "PLC", "FO", "MANUAL" }.Concat(Enumerable.Range(1, 8).Select(n => "BLG" + n)).Select(n => Point("TDC3000ARRAY", n, "")));
+
         private static T Engine<T>(T engine, string model) where T : clsDymolaAPI
         {
             engine.DLLname = model;
@@ -159,13 +166,7 @@ namespace Tests
         [Fact]
         public void PlantModelCapturesTheFirstTripCauseOnFirstOut()
         {
-            // Every point the plant model reads or writes.
-            string[] loops = "AI154 AI155 AI156 AI158 DC465 DS180 DS181 DS182 DS183 DS184 DS185 DS186 FC111 FC112 FC121 FC122 FC131 FC132 FC141 FC142 FC222 FC223 FC311 FC381 FC382 FC411 FC413 FI100 FI101 FI102 FI103 FI104 FI231 FI322 FI323 FI466 FI468 HS301 HS302 HS351 HS456 LC211 LC463 MC010 MC013 MC014 MC119 MC129 MC139 MC149 MC161 MC162 MC319 PC105 PC153 PC311 PI211 PI240 PO105A PO105B SI313 TC114 TC124 TC134 TC313 TI166 TI211 TI240 TI464 ZO228 ZO467 ZO469"
-                .Split(' ').Select(n => "100" + n)
-                .Concat(new[] { 250, 251, 252, 253, 254, 255, 256, 257, 258, 259, 401, 402, 403, 404, 405, 406, 407, 408, 410, 412, 421, 422, 423, 424 }.Select(n => "100EV" + n))
-                .Concat(Enumerable.Range(331, 12).Select(n => "100ZS" + n)).Concat(Enumerable.Range(361, 8).Select(n => "100GT" + n)).ToArray();
-            string arrays = string.Concat(new[] { "PLC", "FO", "MANUAL" }.Concat(Enumerable.Range(1, 8).Select(n => "BLG" + n)).Select(n => Point("TDC3000ARRAY", n, "")));
-            ControlNode node = Node(Loops(loops) + arrays);
+            ControlNode node = Node(PlantPoints);
             var model = new SimDymTemplate.SimDymTemplate();
 
             // The boiler runs: primary and secondary air and ID fan 1 on, air and steam flows above 30% of their MCR.

@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using System.Xml;
 using DevelopTestServer;
 using TelmeNix;
@@ -151,6 +153,43 @@ namespace Tests
             Tick(node, 1);
             Assert.Equal(1, node.Dbl("HS101", ParamValue.PV));
             Assert.False(disagree.Active);
+        }
+
+        [Fact]
+        public void PlantModelHoldsABurnerValveClosedUntilItsAuxHeaderOpens()
+        {
+            // The plant model's points, its valves and motors devices; each pass runs the model, then the blocks.
+            ControlNode node = Start(Regex.Replace(ModelTests.PlantPoints, "TDC3000ARRAY(?=' n='100(EV|MC))", "DeviceController"));
+            var model = new SimDymTemplate.SimDymTemplate();
+            node.SetValue("100EV401", ParamValue.SP, 1);
+            model.Run(Program.mySimRoot);
+            Tick(node, 1);
+            Assert.Equal(0, node.Dbl("100EV401", ParamValue.PV)); // 100EV410 closed
+
+            node.SetValue("MANUAL", ParamValue.EV376, 1); // the model's manual mode lifts 100EV410's interlock
+            node.SetValue("100EV410", ParamValue.SP, 1);
+            model.Run(Program.mySimRoot);
+            Tick(node, 1);
+            node.SetValue("100EV401", ParamValue.SP, 1);
+            model.Run(Program.mySimRoot);
+            Tick(node, 1);
+            Assert.Equal(1, node.Dbl("100EV401", ParamValue.PV));
+        }
+
+        [Fact]
+        public void LBsOpenAndCloseButtonsMoveTheirValve()
+        {
+            using (var client = new ClientHarness(Point("DeviceController", "100EV412", "")))
+            {
+                client.Form.MainPanel.RaiseSwapScreenEvent("LBs");
+                client.Tick();
+                ClientHarness.Click(ClientHarness.Find<Control>(client.Screen, "simButtonText2")); // OPEN
+                Program.mySimRoot.MyControlNode.ExecuteAllPoints();
+                Assert.Equal(1, client.Value("100EV412", ParamValue.PV));
+                ClientHarness.Click(ClientHarness.Find<Control>(client.Screen, "simButtonText1")); // CLOSE
+                Program.mySimRoot.MyControlNode.ExecuteAllPoints();
+                Assert.Equal(0, client.Value("100EV412", ParamValue.PV));
+            }
         }
 
         [Fact]

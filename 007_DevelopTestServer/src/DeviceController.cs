@@ -8,7 +8,9 @@ namespace DevelopTestServer
   /// A commanded device (motor, valve) of the old DCS family. The command SP (0 to 3, named by
   /// SPText1 to SPText4) becomes STATE after TransitionTimeDelay scans. A command above 0 is refused
   /// while a permissive that is not bypassed is 0; an interlock that is not bypassed and is 1 drives
-  /// the device to 0. PV follows STATE and PVText names it.
+  /// the device to 0. PV follows STATE and PVText names it. A command also comes as a PV that a
+  /// screen forces (LBs' CLOSE and OPEN), and from the model as SPRequested for the pass it is
+  /// written in (-1: none); either becomes SP and meets the permissives and interlocks as SP does.
   /// </summary>
   [Serializable()]
   public class DeviceController : ControlPointCommon
@@ -19,6 +21,7 @@ namespace DevelopTestServer
       MyDoubleValues.Add(ParamValue.PV, 0.0);
       MyDoubleValues.Add(ParamValue.SP, 0.0);
       MyDoubleValues.Add(ParamValue.STATE, 0.0);
+      MyDoubleValues.Add(ParamValue.SPRequested, -1.0);
       MyDoubleValues.Add(ParamValue.INTERLOCKED, 0.0);
       MyDoubleValues.Add(ParamValue.PERMISSIVES, 1.0);
       MyDoubleValues.Add(ParamValue.TransitionTimeDelay, 0.0);
@@ -49,6 +52,9 @@ namespace DevelopTestServer
 
     public override void RunAlgorithm()
     {
+      // PV equals STATE after every pass, so a PV that differs now was written from outside.
+      if (D[ParamValue.PV] != D[ParamValue.STATE]) D[ParamValue.SP] = D[ParamValue.PV];
+      if (D[ParamValue.SPRequested] >= 0) { D[ParamValue.SP] = D[ParamValue.SPRequested]; D[ParamValue.SPRequested] = -1; }
       bool permitted = true, interlocked = false;
       for (int i = 0; i < 8; i++)
       {
