@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Reflection;
-
 namespace TelmeNix
 {
     // The enums that the parts use and that stood nowhere. Every spelling a file of the parts uses is a member,
@@ -280,44 +276,44 @@ namespace TelmeNix
     /// </summary>
     public static class EnumNames
     {
-        private static readonly Dictionary<Type, Dictionary<long, string>> declared =
-            new Dictionary<Type, Dictionary<long, string>>();
+        private static readonly System.Collections.Generic.Dictionary<System.Type, System.Collections.Generic.Dictionary<long, string>> declared =
+            new System.Collections.Generic.Dictionary<System.Type, System.Collections.Generic.Dictionary<long, string>>();
 
         /// <summary>The name of a value; a value that no member holds (a sum of flags) gives what ToString gives.</summary>
-        public static string Of(Enum value)
+        public static string Of(System.Enum value)
         {
-            Dictionary<long, string> names;
+            System.Collections.Generic.Dictionary<long, string> names;
             lock (declared)
             {
                 if (!declared.TryGetValue(value.GetType(), out names))
                 {
-                    names = new Dictionary<long, string>();
+                    names = new System.Collections.Generic.Dictionary<long, string>();
                     // The fields come in the order the enum declares them.
-                    foreach (FieldInfo field in value.GetType().GetFields(BindingFlags.Public | BindingFlags.Static))
+                    foreach (System.Reflection.FieldInfo field in value.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
                     {
-                        long number = Convert.ToInt64(field.GetRawConstantValue());
+                        long number = System.Convert.ToInt64(field.GetRawConstantValue());
                         if (!names.ContainsKey(number)) names.Add(number, field.Name);
                     }
                     declared.Add(value.GetType(), names);
                 }
             }
             string name;
-            return names.TryGetValue(Convert.ToInt64(value), out name) ? name : value.ToString();
+            return names.TryGetValue(System.Convert.ToInt64(value), out name) ? name : value.ToString();
         }
 
         /// <summary>The names of an enum's values, one a value, in the order of the values (as Enum.GetNames lists its names).</summary>
-        public static string[] Of(Type enumType)
+        public static string[] Of(System.Type enumType)
         {
-            List<string> names = new List<string>();
-            foreach (Enum value in Enum.GetValues(enumType))
+            System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+            foreach (System.Enum value in System.Enum.GetValues(enumType))
                 if (!names.Contains(Of(value))) names.Add(Of(value));
             return names.ToArray();
         }
 
         /// <summary>The name of the value that a member's name stands for; text that names no member comes back as it is.</summary>
-        public static string Of(Type enumType, string name)
+        public static string Of(System.Type enumType, string name)
         {
-            return name != null && Enum.IsDefined(enumType, name) ? Of((Enum)Enum.Parse(enumType, name)) : name;
+            return name != null && System.Enum.IsDefined(enumType, name) ? Of((System.Enum)System.Enum.Parse(enumType, name)) : name;
         }
     }
 }
