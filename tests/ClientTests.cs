@@ -12,6 +12,12 @@ namespace Tests
     {
         private static readonly string BatonFile = SimSharpConfig.CurrentSimDataFolder + "\\" + Constants.FileBatonFileName;
 
+        // The client's file baton, as the main window makes it when no user is logged in.
+        private static IBaton NewFileBaton()
+        {
+            return (IBaton)Activator.CreateInstance(typeof(Program).Assembly.GetType("DevelopTestClient.FileBaton"), PSASecurityRole.Operator);
+        }
+
         [Fact]
         public void LicenceCheckRefusesWithoutALicenceAndForAnotherMachinesLicence()
         {
@@ -70,9 +76,8 @@ namespace Tests
         [Fact]
         public void OfTwoClientsThatBothTookTheFileBatonOnlyTheLastWriterKeepsIt()
         {
-            Type type = typeof(Program).Assembly.GetType("DevelopTestClient.FileBaton");
-            var first = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
-            var second = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
+            var first = NewFileBaton();
+            var second = NewFileBaton();
             // Both start while no baton file is there, so each takes the baton; the second writes last.
             File.Delete(BatonFile);
             first.Run(null, "first");
@@ -91,9 +96,8 @@ namespace Tests
         [Fact]
         public void AFileBatonMetEmptyWhileAnotherClientRewritesItIsBusy()
         {
-            Type type = typeof(Program).Assembly.GetType("DevelopTestClient.FileBaton");
-            var holder = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
-            var other = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
+            var holder = NewFileBaton();
+            var other = NewFileBaton();
             File.Delete(BatonFile);
             holder.Run(null, "holder");
             // A rewrite empties the file first (FileMode.Create); under Mono a reader can meet it so.
@@ -109,8 +113,7 @@ namespace Tests
         [Fact]
         public void AStartingClientLeavesTheBatonAnotherClientHoldsAndCleansOneWhoseHolderIsGone()
         {
-            Type type = typeof(Program).Assembly.GetType("DevelopTestClient.FileBaton");
-            var holder = (IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator);
+            var holder = NewFileBaton();
             File.Delete(BatonFile);
             holder.Run(null, "holder");
             using (var client = new ClientHarness()) // its start cleans the old baton, then polls
@@ -124,7 +127,7 @@ namespace Tests
             // The holder is gone: nothing rewrites its baton any more.
             holder.Run(null, "holder");
             File.SetLastWriteTime(BatonFile, DateTime.Now.AddSeconds(-3));
-            ((IBaton)Activator.CreateInstance(type, PSASecurityRole.Operator)).CleanOldBaton();
+            NewFileBaton().CleanOldBaton();
             Assert.False(File.Exists(BatonFile));
         }
     
