@@ -147,14 +147,24 @@ namespace Tests
                 }
 
                 // AirTest's O2 number shows the PV written to its analyser, through the plant's links, and the
-                // analyser's 0-21 range still scales it.
+                // analyser's 0-21 range still scales it; PSAIND's scale shows that range with the analyser in LO (its
+                // limit left past the PV above), PSAPID's a loop's PV_MAX and PV_MIN.
                 plant.SetValue("100AI155", ParamValue.PV, 10.5);
+                plant.SetValue("100AI155", ParamValue.AlarmLOEnabled, 1);
                 plant.RefreshConnections();
                 plant.Items["100AI155"].RunAlgorithm();
                 client.Form.MainPanel.RaiseSwapScreenEvent("AirTest");
                 client.Tick();
                 Assert.Equal("10.5 % O2", Find<SimNumber>(client.Screen, "FurnaceO2SimNumber").Label.Text);
                 Assert.Equal(50, plant.Dbl("100AI155", ParamValue.PIDPVScaled));
+                foreach (string[] scale in new[] { new[] { "PSAIND", "100AI155", "21" }, new[] { "PSAPID", "100TC114", "600" } })
+                {
+                    client.Form.MainPanel.RaiseLaunchWindowEvent(scale[0], scale[1], ParamValue.PV);
+                    client.Tick();
+                    var faceplate = Application.OpenForms.OfType<DevelopTestClient.FaceplateWindow>().Single();
+                    Assert.Equal(new[] { scale[2], "0" }, new[] { "simNumber6", "simNumber7" }.Select(n => Find<SimNumber>(faceplate, n).Label.Text));
+                    faceplate.Close();
+                }
 
                 // Every screen, each faceplate its controls open and each faceplate those open in turn reads only points and parameters the plant holds.
                 int id = System.Diagnostics.Process.GetCurrentProcess().Id;

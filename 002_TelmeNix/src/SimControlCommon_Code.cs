@@ -1523,18 +1523,19 @@ namespace TelmeNix
         PresentAlarmHighValue = 16, PresentAlarmHighHighValue = 17, PresentAlarmLowLowEnabled = 43, PresentAlarmLowEnabled = 44,
         PresentAlarmHighEnabled = 45, PresentAlarmHighHighEnabled = 46, AnalogInput11Percent = 113, Acknowledge = 115,
         // Other blocks' own slots: the code fixes only that they differ from the block's other keys and lie below 500 (numbers) or from 500 up (text); a slot takes 200 + its place in BuildValues where that is free.
-        DI = 1, LO = 215, ASNDI = 201, INHIBITALARMG = 201, INPTDIR = 201, Level4Alarm = 201,
+        // IndicatorNode's range, MaxPV and HDESC, is the PV_MAX and PV_MIN that the model writes (EV5) and the faceplates read.
+        DI = 1, LO = 215, HDESC = PV_MIN, MaxPV = PV_MAX, ASNDI = 201, INHIBITALARMG = 201, INPTDIR = 201, Level4Alarm = 201,
         LogAB_PV_C_PV_IP_IAH_IOR = 201, MOOUTIND = 201, OPT = 201, PIDPV = 201, PV_HIDelay = 201, SO = 201,
         TrendTime01 = 201, Valu = 201, ASNDI2 = 202, CPINTR = 202, LN = 202, Level3Alarm = 202, LogMODE = 202,
         MaxCount = 202, OFFSNRMT = 202, PV_LODelay = 202, SHOWHIHI = 202, Scratchpad = 202, TrendTime02 = 202,
         AB_PV_C_PV_IP_IAH_IOR = 203, AV = 203, ControlState = 203, DIVDWN = 203, Level2Alarm = 203,
         OFFNRMLEnabled = 203, OPLowLimit = 203, OUTIND = 203, PVSCAN = 203, Rrate = 203, SHOWHI = 203, Timer = 203,
         TrendTime03 = 203, SPFBIASON = 204, ONLINE = 205, SCANIN = 206, AB_PV_C_PV_IP_IAM_IOR = 207, HI = 207,
-        Level1Alarm = 207, MaxPV = 207, NMODE = 207, OPHighLimit = 207, PVNORMAL = 207, PV_LOLOEnabled = 207,
+        Level1Alarm = 207, NMODE = 207, OPHighLimit = 207, PVNORMAL = 207, PV_LOLOEnabled = 207,
         Raw = 207, SelfClear = 207, TIMEREMM = 207, TrendTime04 = 207, LogAB_PV_C_PV_IP_IAM_IOR = 208,
         NMODATTR = 208, OFFNRMPR = 208, OPMax = 208, OV = 208, OutTst = 208, PLCPVTR = 208, PVModInput = 208,
         PV_LOEnabled = 208, SHOWLO = 208, TIMEREMS = 208, TrendTime05 = 208, AB_PV_C_PV_IP_IAL_IOR = 209,
-        AlarmDelayTimer = 209, DigitalInput1 = 209, HDESC = 209, PLCVLSW = 209, PVModDensityComp = 209,
+        AlarmDelayTimer = 209, DigitalInput1 = 209, PLCVLSW = 209, PVModDensityComp = 209,
         PV_HIEnabled = 209, SHOWLOLO = 209, SendOut = 209, TIMEREMH = 209, TrendTime06 = 209, DigitalInput2 = 210,
         HIHI = 210, INACV = 210, LogAB_PV_C_PV_IP_IAL_IOR = 210, OFFDELAY = 210, PLCAUTSW = 210, PNTBOXTY = 210,
         PV_HIHIEnabled = 210, Pressure = 210, SetTst = 210, TIMEREM = 210, TrendTime07 = 210,
@@ -1712,16 +1713,16 @@ namespace TelmeNix
         VLINATYPE = 1422, VTOG = 1423,
         // Names no block adds by name and nothing numbers. A Foxboro block that adds every slot 201-499 and 601-699 finds the ones it reads there,
         // each apart from its other names (the CALC and LOGIC step texts are FoxboroCommon's STEP01-STEP50, its alarm arguments its siblings' 500, 501, 531, 536, 148);
-        // the others only differ from the names each file reads beside them.
+        // the others only differ from the names each file reads beside them (ControlItemType and AlarmState take 178 and 179, which no other name holds).
         // But Mute, AckAlarm, AckAll (SimServer.SetValue) and ManSpc (MainPanel's acknowledge-all) are the alarm requests the controls send,
         // the message the server writes for the clients (MSG, UserMsg) is the TEXT that SimFloatBoxer shows,
         // ESPTrend's Pv is PV, and the model's alarm settings (ALM_*) are the LO and HI alarms' slots of TDC3000REGCL and IndicatorNode:
         // it writes the LO limits through ALM_ENABLE and ALM_HIGH_*, the HI ones through ALM_LOW_*.
         A = 202, AM_Mode = 201, Alarm = 5, AlarmValue = 5, BLOCKTYPE = 148, Command = 5, ConfigType = 148,
-        ControlItemType = 5, ER_ACTIVE_DELTA = 5, ExecutionFlag = 5, FOXBOROFLAGSSTART = 201, I1 = 221, IsAlarming = 5,
+        ControlItemType = 178, ER_ACTIVE_DELTA = 5, ExecutionFlag = 5, FOXBOROFLAGSSTART = 201, I1 = 221, IsAlarming = 5,
         MSG = TEXT, MaintenanceTuning06 = 229, Param02 = 202, Mode = 201, Mute = MuteSound, SCANPERIOD = 5, SCAN_INTERVAL = 5,
         SelectParentList = 201, Time = 5, Timefactor = 5, TypeNumber = 5, pvUNSET = 5, ALM_ENABLE = 44, AckAlarm = AlarmAcknowledgeRequest,
-        AlarmState = 6, AlarmUpdateTime = 202, AlgCount = 6, BLKTYPE = 6, DO = 202, Dev = 6, FOXBOROFLAGSMEMORY = 202,
+        AlarmState = 179, AlarmUpdateTime = 202, AlgCount = 6, BLKTYPE = 6, DO = 202, Dev = 6, FOXBOROFLAGSMEMORY = 202,
         ItemType = 148, Kc = 202, LinkInput = 6, LoadInitialStateFile = 6, OPValue = 6, Output01 = 6, PLCDO1 = 6,
         RawOut = 6, Safe = 6, ScanCounter = 201, Status = 6, TYPICAL = 148, Theta = 6, USER_SCRATCH_VALUE = 6,
         ALM_HIGH_TYPE = 105, AckAll = AcknowledgeAllAlarms, AlarmActive = 7, BO = 203, Bias = 203, CONTYPE = 7, CV = 7, DIRACT = 203,
