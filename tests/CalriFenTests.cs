@@ -57,7 +57,7 @@ namespace Tests
                 Assert.True(Unplaced(screen).Length == 0, name + ": " + string.Join(", ", Unplaced(screen)));
                 built++;
             }
-            Assert.Equal(15, built);
+            Assert.Equal(16, built);
         }
 
         [Fact]

@@ -38,9 +38,33 @@ namespace Tests
                 Click(Find<Panel>(main, "TOPHOMEpanel1"));
                 Assert.IsType<DCSScreenWelcome>(client.Screen);
 
-                Click(Find<Panel>(main, "TopPanelP5S")); // Alarms: no class holds that screen
+                Click(Find<Panel>(main, "panelBottomArrowMenu"));
+                Click(Find<Button>(main, "buttonDCS4")); // Smelt: no class holds that screen
                 Assert.IsType<DCSScreenWelcome>(client.Screen);
                 Assert.Equal("The previous screen cannot be navigated to.", LastFloatBoxText());
+            }
+        }
+
+        [Fact]
+        public void TheAlarmsTileListsTheServersAlarmsAndARowsAckBoxAcknowledgesIt()
+        {
+            DevelopTestServer.Program.AlarmQueue = new SimDymTemplate.Alarms();
+            using (var client = new ClientHarness(Point("IndicatorNode", "100AI155", "<p n='DeviceID' t='s' v='100AI155'/><p n='PIDSP' t='d' v='0'/><p n='MaxPV' t='d' v='21'/>"
+                + "<p n='AlarmLOEnabled' t='d' v='1'/><p n='AlarmLO' t='d' v='2'/><p n='AlarmLOType' t='d' v='0'/><p n='PIDPV' t='d' v='1'/>"
+                + "<p n='AlarmTitle' t='s' v='Boiler O2'/><p n='UnitLabel' t='s' v='%'/>")))
+            {
+                var o2 = (DevelopTestServer.IndicatorNode)DevelopTestServer.Program.mySimRoot.MyControlNode.Items["100AI155"];
+                o2.RunAlgorithm(); // PV 1.0 under its LO limit: the block raises its alarm
+                Click(Find<Panel>(client.Form.MainPanel, "TopPanelP5S"));
+                Assert.IsType<Alarms>(client.Screen);
+                client.Tick();
+
+                var rows = Find<DataGridView>(client.Screen, "dataGridView1");
+                Assert.Equal(new object[] { "100AI155" }, rows.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colModuleParam"].Value));
+                Assert.Equal("LO", rows.Rows[0].Cells["colAlarm"].Value);
+                rows.CurrentCell = rows.Rows[0].Cells["colAck"]; // a click in its Ack box
+                typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                Assert.True(o2.Alarm.Acknowledged);
             }
         }
 
