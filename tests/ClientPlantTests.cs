@@ -228,7 +228,7 @@ namespace Tests
             {
                 Alarm flow = RaiseAlarm("100FC222", AlarmType.Critical, "PSAPID", "");
                 Alarm level = RaiseAlarm("100LC211", AlarmType.Warning, "PSAIND", "");
-                // No plant screen places the alarm controls (the Alarms screen is not written): placed as a screen would.
+                // No plant screen places the tiles, nor a grid whose rows open faceplates (the Alarms screen's acknowledges only): placed as a screen would.
                 var grid = new SimAlarmGrid { PointName = "AlarmPoint", LeftClickBehavior = DisplayObjectBehavior.LaunchWindow, Dock = DockStyle.Top };
                 var tiles = new SimAlarmButtonPanel2 { PointName = "AlarmPoint", Dock = DockStyle.Bottom };
                 client.Form.MainPanel.Controls.AddRange(new Control[] { grid, tiles });
@@ -251,16 +251,10 @@ namespace Tests
                 Assert.Equal(new[] { "PSAPID 100FC222", "PSAIND 100LC211" }, faceplates.Select(f => f.Text));
                 faceplates.ForEach(f => f.Close());
 
-                // The Ack box of a row acknowledges that alarm on the server.
-                rows.CurrentCell = rows.Rows[order.IndexOf("100LC211")].Cells["colAck"];
-                MouseClick(rows);
-                Assert.True(level.Acknowledged);
-                Assert.False(flow.Acknowledged);
-
                 // The main panel's hidden ACK acknowledges them all (an instructor's button).
                 client.Form.MyRole = PSASecurityRole.Instructor;
                 Click(Find<Panel>(client.Form.MainPanel, "panelMAINAcknowledgeALLalarms"));
-                Assert.True(flow.Acknowledged);
+                Assert.True(flow.Acknowledged && level.Acknowledged);
                 client.Tick();
                 Assert.All(rows.Rows.Cast<DataGridViewRow>(), r => Assert.True((bool)r.Cells["colAck"].Value));
             }
