@@ -165,6 +165,34 @@ namespace Tests
         }
 
         [Fact]
+        public void TheKeypadAFaceplatesNumberOpensWritesATypedNumberToItsPointAndNothingElse()
+        {
+            using (var client = new ClientHarness(Point("TDC3000REGCL", "100TC114", "<p n='OP' t='d' v='40'/>")))
+            {
+                client.Form.MainPanel.RaiseLaunchWindowEvent("PSAPID", "100TC114", ParamValue.PV);
+                var pid = (PSAPID)Application.OpenForms.OfType<FaceplateWindow>().Single().Controls[0];
+                client.Tick();
+                Run(600); // MAN: OP opens the keypad
+                Click(Find<SimNumber>(pid, "OP").Label);
+                var keypad = Application.OpenForms.OfType<FaceplateWindow>().Select(w => w.Controls[0]).OfType<DCSKeypad>().Single();
+                Assert.Equal("100TC114", keypad.PointName);
+                Assert.Equal(ParamValue.OP, keypad.PointParameter);
+                client.Tick();
+                Assert.Equal("40.0", Find<SimNumber>(keypad, "simNumberValue").Label.Text);
+
+                Find<TextBox>(keypad, "textBoxValue").Text = "abc";
+                Click(Find<Button>(keypad, "buttonEnter"));
+                client.Tick();
+                Assert.Equal(40, client.Value("100TC114", ParamValue.OP));
+                Find<TextBox>(keypad, "textBoxValue").Text = "37.5";
+                Click(Find<Button>(keypad, "buttonEnter"));
+                client.Tick();
+                Assert.Equal(37.5, client.Value("100TC114", ParamValue.OP));
+                Assert.True(keypad.IsDisposed); // its window closed
+            }
+        }
+
+        [Fact]
         public void ButtonsAndNumberEntryWriteTheServerWithinTheUsersRole()
         {
             using (var client = new ClientHarness(Point("TDC3000REGCL", "100EV421"), Point("TDC3000REGCL", "FIC1", "<p n='SP' t='d' v='50'/>")))
