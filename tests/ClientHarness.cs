@@ -38,6 +38,7 @@ namespace Tests
             var doc = new XmlDocument();
             doc.LoadXml("<controls>" + Point("TDC3000ARRAY", "PLC") + string.Concat(points) + "</controls>");
             DevelopTestServer.Program.mySimRoot.MyControlNode = new ControlNode(doc.DocumentElement);
+            DevelopTestServer.Program.mySimRoot.myHistoricalData = new HistoricalData(); // as the server's start keeps it: no points till a test adds them
             DevelopTestServer.Program.MyForm = new frmSimServer(); // a window of its own, its engine loop not started
             DevelopTestServer.Program.MyServerStatus = ServerStatus.Running;
             SimServer.Started = true; // its engine runs: Tick steps it

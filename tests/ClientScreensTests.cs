@@ -165,6 +165,39 @@ namespace Tests
         }
 
         [Fact]
+        public void ThePidFaceplatesTrendButtonOpensItsPointsTrendThatPlotsTheHistoryTheServerKeeps()
+        {
+            using (var client = new ClientHarness(Point("TDC3000REGCL", "100PC105")))
+            {
+                var plant = DevelopTestServer.Program.mySimRoot.MyControlNode;
+                var history = DevelopTestServer.Program.mySimRoot.myHistoricalData;
+                foreach (ParamValue p in new[] { ParamValue.PV, ParamValue.OP })
+                    Assert.True(history.AddControlPoint(new HistoricalValues(new PointNameParameterPair("100PC105", p)), plant));
+                client.Form.MainPanel.RaiseSwapScreenEvent("AirTest");
+                client.Tick();
+                Click(Find<SimNumber>(client.Screen, "FurnacePressureSimNumber").Label);
+                Click(Find<SimButton>(Application.OpenForms.OfType<FaceplateWindow>().Single().Controls[0], "simButton4")); // Trend
+                var window = Application.OpenForms.OfType<FaceplateWindow>().Last();
+                Assert.Equal("PSAPIDTrend 100PC105", window.Text);
+
+                // Three passes keep PV 1, 2, 3 and OP 10, 20, 30; the window fetches them every second and plots them.
+                for (int pass = 1; pass <= 3; pass++)
+                {
+                    client.Set("100PC105", ParamValue.PV, pass);
+                    client.Set("100PC105", ParamValue.OP, 10 * pass);
+                    history.Update(plant);
+                }
+                for (int n = 1; n <= 2; n++) // trend1 the PV, trend2 the OP
+                {
+                    double unit = n == 1 ? 1 : 10;
+                    var pane = ((ZedGraph.ZedGraphControl)Find<GraphLib.PlotterDisplayEx>(window, "trend" + n).Controls[0]).GraphPane;
+                    for (int i = 0; i < 50 && !(pane.CurveList.Count == 1 && pane.CurveList[0].Points.Count == 3); i++) Run(100);
+                    Assert.Equal(new[] { unit, 2 * unit, 3 * unit }, Enumerable.Range(0, 3).Select(i => pane.CurveList[0].Points[i].Y));
+                }
+            }
+        }
+
+        [Fact]
         public void ButtonsAndNumberEntryWriteTheServerWithinTheUsersRole()
         {
             using (var client = new ClientHarness(Point("TDC3000REGCL", "100EV421"), Point("TDC3000REGCL", "FIC1", "<p n='SP' t='d' v='50'/>")))
