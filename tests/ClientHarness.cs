@@ -38,6 +38,7 @@ namespace Tests
             var doc = new XmlDocument();
             doc.LoadXml("<controls>" + Point("TDC3000ARRAY", "PLC") + string.Concat(points) + "</controls>");
             DevelopTestServer.Program.mySimRoot.MyControlNode = new ControlNode(doc.DocumentElement);
+            DevelopTestServer.Program.mySimRoot.myHistoricalData = new HistoricalData(); // as the server's start keeps it: no points till a test adds them
             DevelopTestServer.Program.MyForm = new frmSimServer(); // a window of its own, its engine loop not started
             DevelopTestServer.Program.MyServerStatus = ServerStatus.Running;
             SimServer.Started = true; // its engine runs: Tick steps it
@@ -93,6 +94,12 @@ namespace Tests
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
             Application.DoEvents();
+        }
+
+        /// <summary>A left click of the mouse on a grid's current cell.</summary>
+        public static void MouseClick(Control c)
+        {
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
         }
 
         /// <summary>The server's engine step (its values to the subscriptions), then the client's poll.</summary>

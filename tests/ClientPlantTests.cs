@@ -32,12 +32,6 @@ namespace Tests
             return done();
         }
 
-        /// <summary>A left click of the mouse on a grid's current cell.</summary>
-        private static void MouseClick(Control c)
-        {
-            typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
-        }
-
         /// <summary>A key pressed on the main window.</summary>
         private static void Key(Form form, Keys key)
         {

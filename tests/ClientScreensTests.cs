@@ -63,7 +63,7 @@ namespace Tests
                 Assert.Equal(new object[] { "100AI155" }, rows.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colModuleParam"].Value));
                 Assert.Equal("LO", rows.Rows[0].Cells["colAlarm"].Value);
                 rows.CurrentCell = rows.Rows[0].Cells["colAck"]; // a click in its Ack box
-                typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                MouseClick(rows);
                 Assert.True(o2.Alarm.Acknowledged);
             }
         }
@@ -213,6 +213,40 @@ namespace Tests
                 client.Tick();
                 Assert.Equal(37.5, client.Value("100TC114", ParamValue.OP));
                 Assert.True(keypad.IsDisposed); // its window closed
+            }
+        }
+
+        [Fact]
+        public void ThePidFaceplatesTrendButtonOpensItsPointsTrendThatPlotsTheHistoryTheServerKeeps()
+        {
+            using (var client = new ClientHarness(Point("TDC3000REGCL", "100PC105", "<p n='PV_MIN' t='d' v='-10'/><p n='PV_MAX' t='d' v='10'/>")))
+            {
+                var plant = DevelopTestServer.Program.mySimRoot.MyControlNode;
+                var history = DevelopTestServer.Program.mySimRoot.myHistoricalData;
+                foreach (ParamValue p in new[] { ParamValue.PV, ParamValue.OP })
+                    Assert.True(history.AddControlPoint(new HistoricalValues(new PointNameParameterPair("100PC105", p)), plant));
+                client.Form.MainPanel.RaiseSwapScreenEvent("AirTest");
+                client.Tick();
+                Click(Find<SimNumber>(client.Screen, "FurnacePressureSimNumber").Label);
+                Click(Find<SimButton>(Application.OpenForms.OfType<FaceplateWindow>().Single().Controls[0], "simButton4")); // Trend
+                var window = Application.OpenForms.OfType<FaceplateWindow>().Last();
+                Assert.Equal("PSAPIDTrend 100PC105", window.Text);
+
+                // Three passes keep PV 1, 2, 3 and OP 10, 20, 30; the window fetches them every second and plots them.
+                for (int pass = 1; pass <= 3; pass++)
+                {
+                    client.Set("100PC105", ParamValue.PV, pass);
+                    client.Set("100PC105", ParamValue.OP, 10 * pass);
+                    history.Update(plant);
+                }
+                for (int n = 1; n <= 2; n++) // trend1 the PV, trend2 the OP
+                {
+                    double unit = n == 1 ? 1 : 10;
+                    var pane = ((ZedGraph.ZedGraphControl)Find<GraphLib.PlotterDisplayEx>(window, "trend" + n).Controls[0]).GraphPane;
+                    for (int i = 0; i < 50 && !(pane.CurveList.Count == 1 && pane.CurveList[0].Points.Count == 3); i++) Run(100);
+                    Assert.Equal(new[] { unit, 2 * unit, 3 * unit }, Enumerable.Range(0, 3).Select(i => pane.CurveList[0].Points[i].Y));
+                    Assert.Equal(n == 1 ? new[] { -10.0, 10 } : new[] { 0.0, 100 }, new[] { pane.YAxis.Scale.Min, pane.YAxis.Scale.Max }); // the PV on the point's range
+                }
             }
         }
 
