@@ -179,6 +179,8 @@ namespace TelmeNix
             // highlight uses.
             Pen p = new Pen(myHilitingColor, 3F);
             g.DrawRectangle(p, MyLabel.DisplayRectangle);
+            p.Dispose();
+            g.Dispose();
         }
 
         protected void MyLabel_MouseLeave(object sender, System.EventArgs e)
