@@ -158,8 +158,8 @@ namespace TelmeNix
             drawvalue += drawincrementvalue;
             if (_rotatedirection == "CW")
             {
-                // Folds the position one turn back so it stays within 0 to 360.
-                if (drawvalue > 360) drawvalue -= 360;
+                // Folds the position one turn back when the glide wraps past 360.
+                if (drawvalue > 360 && saveOldValue > myOldValue) drawvalue -= 360;
 
                 // First case: no wrap, so stop on reaching the target. Second case: the glide
                 // wraps past 360, so it stops only once the position has come round into the span
@@ -175,8 +175,8 @@ namespace TelmeNix
             }
             else if (_rotatedirection == "CC")
             {
-                // Folds the position forward one turn when turning counterclockwise below zero.
-                if (drawvalue < 0) drawvalue = 360 + drawvalue;
+                // Folds the position forward one turn when a wrapping counterclockwise glide passes below zero.
+                if (drawvalue < 0 && myOldValue > saveOldValue) drawvalue = 360 + drawvalue;
                 // Mirror of the clockwise test. Without a wrap, stop at or below the target. With
                 // a wrap, stop only once the position lies between the start and the target.
                 if ((myOldValue < saveOldValue && drawvalue <= myOldValue)
