@@ -266,6 +266,9 @@ namespace Tests
             server.MakeMyClientPrimary("station", 2);
             Assert.True(server.IsMyClientPrimary("station", 2));
             Assert.False(server.IsMyClientPrimary("station", 1));
+            // A station made primary holds the role from then on, before its first call.
+            server.MakeMyClientPrimary("desk", 2);
+            Assert.False(server.IsMyClientPrimary("desk", 3));
 
             server.SetUser("station", new User { UserName = "op1" });
             Assert.Equal("op1", server.GetUser("station").UserName);

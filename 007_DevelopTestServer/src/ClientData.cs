@@ -52,6 +52,7 @@ namespace DevelopTestServer
         public bool MakeMePrimary(int clientID)
         {
             id = clientID;
+            lastPrimaryPing = DateTime.Now;
             return true;
         }
     }
