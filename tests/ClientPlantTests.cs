@@ -126,7 +126,7 @@ namespace Tests
                     Tuple.Create(ParamValue.AlarmHIHIEnabled, ParamValue.AlarmHIHI, double.MinValue, AlarmValue.HIHI),
                     Tuple.Create(ParamValue.AlarmHIEnabled, ParamValue.AlarmHI, double.MinValue, AlarmValue.HI),
                     Tuple.Create(ParamValue.AlarmDEVHIEnabled, ParamValue.DevAlarmHI, -1.0, AlarmValue.DEVHI),
-                    Tuple.Create(ParamValue.AlarmDEVLOEnabled, ParamValue.DevAlarmLO, -1.0, AlarmValue.DEVLO) };
+                    Tuple.Create(ParamValue.AlarmDEVLOEnabled, ParamValue.DevAlarmLO, double.MinValue, AlarmValue.DEVLO) };
                 foreach (var indicator in plant.Items.Values.OfType<DevelopTestServer.IndicatorNode>().Where(i => i.hasParam(ParamValue.DeviceID)))
                 {
                     foreach (var limit in limits) indicator.SetValue(limit.Item1, 0);
@@ -139,6 +139,13 @@ namespace Tests
                         indicator.SetValue(limit.Item1, 0);
                     }
                 }
+                // A PV 7 below its SP raises the low deviation, not the high one that is checked first.
+                var o2 = (DevelopTestServer.IndicatorNode)plant.Items["100AI155"];
+                foreach (var limit in limits.Skip(4)) { o2.SetValue(limit.Item1, 1); o2.SetValue(limit.Item2, 1); }
+                o2.SetValue(ParamValue.PIDSP, 10);
+                o2.RunAlgorithm();
+                Assert.Equal(AlarmValue.DEVLO, o2.Alarm.AlarmingValue);
+                foreach (var limit in limits.Skip(4)) o2.SetValue(limit.Item1, 0);
 
                 // AirTest's O2 number shows the PV written to its analyser, through the plant's links, and the
                 // analyser's 0-21 range still scales it; PSAIND's scale shows that range with the analyser in LO (its

@@ -140,8 +140,8 @@ namespace DevelopTestServer
       else if (AlarmLOEnabled == 1.0 && PID_PV < AlarmLO) myAlarmState = AlarmValue.LO;
       else if (AlarmHIHIEnabled == 1.0 && PID_PV > AlarmHIHI) myAlarmState = AlarmValue.HIHI;
       else if (AlarmHIEnabled == 1.0 && PID_PV > AlarmHI) myAlarmState = AlarmValue.HI;
-      else if (AlarmDEVHIEnabled == 1.0 && Math.Abs(PID_PV - PID_SP) > AlarmDEVHI) myAlarmState = AlarmValue.DevHI;
-      else if (AlarmDEVLOEnabled == 1.0 && Math.Abs(PID_PV - PID_SP) > AlarmDEVLO) myAlarmState = AlarmValue.DevLO;
+      else if (AlarmDEVHIEnabled == 1.0 && (PID_PV - PID_SP) > AlarmDEVHI) myAlarmState = AlarmValue.DevHI;
+      else if (AlarmDEVLOEnabled == 1.0 && (PID_SP - PID_PV) > AlarmDEVLO) myAlarmState = AlarmValue.DevLO;
       MyDoubleValues[ParamValue.AlarmState] = (double)myAlarmState;
 
       // Any active alarm is ended as soon as no condition holds, whatever its kind.
