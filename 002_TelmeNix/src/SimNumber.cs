@@ -321,8 +321,10 @@ namespace TelmeNix
             if (!myHilitingEnabled) return;
             // Drawn straight on the label surface and not kept, so any repaint wipes it.
             Graphics g = MyLabel.CreateGraphics();
-
-            g.DrawRectangle(new Pen(myHilitingColor, 3), MyLabel.DisplayRectangle);
+            Pen p = new Pen(myHilitingColor, 3);
+            g.DrawRectangle(p, MyLabel.DisplayRectangle);
+            p.Dispose();
+            g.Dispose();
 
 
         }
