@@ -742,9 +742,9 @@ namespace DevelopTestServer {
                 myAlarmState = AlarmValue.HIHIAlarm_Point;
             else if (AlarmHIEnabled == 1 && PID_PV > AlarmHI)
                 myAlarmState = AlarmValue.HIAlarm_Point;
-            else if (AlarmDEVHIEnabled == 1 && Math.Abs(PID_PV - PID_SP) > AlarmDEVHI)
+            else if (AlarmDEVHIEnabled == 1 && (PID_PV - PID_SP) > AlarmDEVHI)
                 myAlarmState = AlarmValue.DeviationHighAlarm_Point;
-            else if (AlarmDEVLOEnabled == 1 && Math.Abs(PID_PV - PID_SP) > AlarmDEVLO)
+            else if (AlarmDEVLOEnabled == 1 && (PID_SP - PID_PV) > AlarmDEVLO)
                 myAlarmState = AlarmValue.DeviationLowAlarm_Point;
 
             MyDoubleValues[ParamValue.Alarming] = (int)myAlarmState;
