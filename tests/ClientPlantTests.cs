@@ -356,7 +356,7 @@ namespace Tests
 
     /// <summary>
     /// A schematic console and its screens: the plant's schema screens (ScreenDETAIL, Screen410D...) are
-    /// not written (PLAN.md), so the hot-key tests bring two screens and an overlay on a point of their own.
+    /// not written, so the hot-key tests bring two screens and an overlay on a point of their own.
     /// </summary>
     public class TestConsole : SimSchema, IKnowLastScreenSwappedFrom
     {
