@@ -555,7 +555,7 @@ namespace TorsaTec
 		{
 			XmlDocument doc = new XmlDocument();
 			XmlElement el = doc.CreateElement("results");
-			doc.AppendChild((XmlNode)el);
+			doc.AppendChild(el);
 			return SaveCompressedXmlFile(logpathfilename, doc, verbose);
 		}
 
