@@ -25,7 +25,7 @@ namespace TelmeNix
             // Seeds exactly 100 placeholder entries named "Empty", which BuildCDDs treats as
             // unused.
             for (int dodex = 0; dodex < 100; dodex++)
-                obs.Add(new CNSetObj("Empty", ParamValue.Undefined, (double)0));
+                obs.Add(new CNSetObj("Empty", ParamValue.Undefined, 0));
         }
 
         public override void UpdateDisplay(ControlDisplayData cdd)
@@ -49,7 +49,7 @@ namespace TelmeNix
                 // The zero-based list position becomes the data index that UpdateDisplay uses. The
                 // name is parentname and this.Name joined with no separator; for example "Pump"
                 // and "Data" give "PumpData".
-                ControlDisplayData cdd = new ControlDisplayData((ISetObj)obs[dodex], dodex, "", parentname + this.Name);
+                ControlDisplayData cdd = new ControlDisplayData(obs[dodex], dodex, "", parentname + this.Name);
                 tempcdds.Add(cdd);
             }
         }
