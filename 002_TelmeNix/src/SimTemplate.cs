@@ -204,7 +204,7 @@ namespace TelmeNix
                 if (o.Name == PointName)
                     return o.Value;
             }
-            return (double)0;
+            return 0;
         }
 
         public virtual void GetVal(ParamValue parm, ref string valout)
