@@ -66,7 +66,7 @@ namespace TelmeNix {
             GraphicsPath gp = new GraphicsPath();
             gp.AddRectangle(new RectangleF(m_lowerleft.X, m_lowerleft.Y, m_upperright.X - m_lowerleft.X, m_lowerleft.Y - m_upperright.Y));
             Bitmap bm = new Bitmap(1272, 997, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-            Graphics g = System.Drawing.Graphics.FromImage((Image)bm);
+            Graphics g = System.Drawing.Graphics.FromImage(bm);
             g.DrawPath(new Pen(new SolidBrush(Color.Black), 2), gp);
             if (gp.IsVisible(new PointF(e.X, e.Y))) {
                 gp.Dispose();

@@ -56,7 +56,7 @@ namespace TelmeNix
                 types[i] = 1;
             GraphicsPath gp = new GraphicsPath(pts, types);
             Bitmap bm = new Bitmap(1272, 997, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-            Graphics g = System.Drawing.Graphics.FromImage((Image)bm);
+            Graphics g = System.Drawing.Graphics.FromImage(bm);
             g.DrawPath(new Pen(new SolidBrush(Color.Black), 2), gp);
             if (gp.IsVisible(new PointF(e.X, e.Y))) {
                 gp.Dispose();
