@@ -40,7 +40,7 @@ namespace TelmeNix
                 client.Timeout = 10000;
                 client.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
                 client.UseDefaultCredentials = false;
-                client.Credentials = (ICredentialsByHost)new NetworkCredential(SMTPusername, SMTPpassword);
+                client.Credentials = new NetworkCredential(SMTPusername, SMTPpassword);
             }
             catch (Exception)
             {
