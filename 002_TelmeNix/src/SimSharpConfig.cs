@@ -119,15 +119,15 @@ namespace TelmeNix
                 foreach (XmlNode node in document.SelectNodes("root/HistoricalData/HistoryPoint"))
                 {
                     string name = node.Attributes["name"].Value;
-                    string str2 = node.Attributes["parameter"].Value;
+                    string parameterName = node.Attributes["parameter"].Value;
                     ParamValue pVal;
                     try
                     {
-                        pVal = (ParamValue)Enum.Parse(typeof(ParamValue), str2, true);
+                        pVal = (ParamValue)Enum.Parse(typeof(ParamValue), parameterName, true);
                     }
                     catch (Exception exception)
                     {
-                        SimSharpLogger.Log("TelmeNix", 1006.0, LogLevel.Error, "Cannot parse historical data point parameter from configuration file: " + str2, exception);
+                        SimSharpLogger.Log("TelmeNix", 1006.0, LogLevel.Error, "Cannot parse historical data point parameter from configuration file: " + parameterName, exception);
                         continue;
                     }
                     if (!list.Exists(p => (p.PointName == name && p.ParameterValue == pVal)))
@@ -199,8 +199,8 @@ namespace TelmeNix
             using (SHA256Managed managed = new SHA256Managed())
             {
                 byte[] bytes = Encoding.UTF8.GetBytes(text);
-                byte[] buffer2 = managed.ComputeHash(bytes);
-                return BitConverter.ToString(buffer2).Replace("-", string.Empty);
+                byte[] hash = managed.ComputeHash(bytes);
+                return BitConverter.ToString(hash).Replace("-", string.Empty);
             }
         }
 
@@ -210,54 +210,54 @@ namespace TelmeNix
         /// </summary>
         private static void updateConfigFile(string file, string parameter, string value)
         {
-            bool flag = false;
+            bool found = false;
             XmlDocument document = new XmlDocument();
             document.XmlResolver = null;
-            XmlNode newChild;
-            XmlNode node3;
+            XmlNode root;
+            XmlNode config;
             if (!File.Exists(file))
             {
-                newChild = document.CreateElement("root");
-                document.AppendChild(newChild);
-                node3 = document.CreateElement("config");
-                newChild.AppendChild(node3);
+                root = document.CreateElement("root");
+                document.AppendChild(root);
+                config = document.CreateElement("config");
+                root.AppendChild(config);
             }
             else
             {
                 document.Load(file);
-                newChild = document.SelectSingleNode("root");
-                if (newChild == null)
+                root = document.SelectSingleNode("root");
+                if (root == null)
                 {
-                    newChild = document.CreateElement("root");
-                    document.AppendChild(newChild);
+                    root = document.CreateElement("root");
+                    document.AppendChild(root);
                 }
-                node3 = newChild.SelectSingleNode("config");
-                if (node3 == null)
+                config = root.SelectSingleNode("config");
+                if (config == null)
                 {
-                    node3 = document.CreateElement("config");
-                    newChild.AppendChild(node3);
+                    config = document.CreateElement("config");
+                    root.AppendChild(config);
                 }
             }
 
-            foreach (XmlNode node4 in node3.SelectNodes("parameter"))
+            foreach (XmlNode parameterNode in config.SelectNodes("parameter"))
             {
-                if (node4.Attributes["name"].Value == parameter)
+                if (parameterNode.Attributes["name"].Value == parameter)
                 {
-                    node4.Attributes["value"].Value = value;
-                    flag = true;
+                    parameterNode.Attributes["value"].Value = value;
+                    found = true;
                     break;
                 }
             }
-            if (!flag)
+            if (!found)
             {
-                XmlNode node5 = document.CreateElement("parameter");
-                XmlAttribute node = document.CreateAttribute("name");
-                node.Value = parameter;
-                node5.Attributes.Append(node);
-                node = document.CreateAttribute("value");
-                node.Value = value;
-                node5.Attributes.Append(node);
-                node3.AppendChild(node5);
+                XmlNode newParameter = document.CreateElement("parameter");
+                XmlAttribute attribute = document.CreateAttribute("name");
+                attribute.Value = parameter;
+                newParameter.Attributes.Append(attribute);
+                attribute = document.CreateAttribute("value");
+                attribute.Value = value;
+                newParameter.Attributes.Append(attribute);
+                config.AppendChild(newParameter);
             }
             document.Save(file);
         }
@@ -492,20 +492,20 @@ namespace TelmeNix
                 { "Networked", "False" }
             };
             XmlDocument document = new XmlDocument();
-            XmlNode newChild = document.CreateElement("root");
-            document.AppendChild(newChild);
-            XmlNode node3 = document.CreateElement("config");
-            newChild.AppendChild(node3);
+            XmlNode root = document.CreateElement("root");
+            document.AppendChild(root);
+            XmlNode config = document.CreateElement("config");
+            root.AppendChild(config);
             foreach (KeyValuePair<string, string> pair in dictionary)
             {
-                XmlNode node4 = document.CreateElement("parameter");
-                XmlAttribute node = document.CreateAttribute("name");
-                node.Value = pair.Key;
-                node4.Attributes.Append(node);
-                node = document.CreateAttribute("value");
-                node.Value = pair.Value;
-                node4.Attributes.Append(node);
-                node3.AppendChild(node4);
+                XmlNode parameterNode = document.CreateElement("parameter");
+                XmlAttribute attribute = document.CreateAttribute("name");
+                attribute.Value = pair.Key;
+                parameterNode.Attributes.Append(attribute);
+                attribute = document.CreateAttribute("value");
+                attribute.Value = pair.Value;
+                parameterNode.Attributes.Append(attribute);
+                config.AppendChild(parameterNode);
             }
             CreateFolderIfNotExist(MachineGlobalDataFolder);
             document.Save(MachineSharedConfigFilePath);
@@ -521,10 +521,10 @@ namespace TelmeNix
             char[] separator = new char[] { '=' };
             foreach (string str in commandLineArgs)
             {
-                string[] strArray2 = str.Split(separator);
-                if (strArray2[0] == parameter)
+                string[] parts = str.Split(separator);
+                if (parts[0] == parameter)
                 {
-                    return strArray2[1];
+                    return parts[1];
                 }
             }
             return string.Empty;
