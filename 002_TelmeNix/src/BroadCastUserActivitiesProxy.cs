@@ -17,29 +17,29 @@ namespace TelmeNix
             // concurrent add or remove changed the field in between.
             add
             {
-                BroadCastUserActivitiesEventDelegate activities2;
+                BroadCastUserActivitiesEventDelegate expected;
                 BroadCastUserActivitiesEventDelegate i = this.i;
                 do
                 {
-                    activities2 = i;
-                    BroadCastUserActivitiesEventDelegate activities3 = (BroadCastUserActivitiesEventDelegate) Delegate.Combine(activities2, value);
-                    i = System.Threading.Interlocked.CompareExchange<BroadCastUserActivitiesEventDelegate>(ref this.i, activities3, activities2);
+                    expected = i;
+                    BroadCastUserActivitiesEventDelegate updated = (BroadCastUserActivitiesEventDelegate) Delegate.Combine(expected, value);
+                    i = System.Threading.Interlocked.CompareExchange<BroadCastUserActivitiesEventDelegate>(ref this.i, updated, expected);
                 }
-                while (i != activities2);
+                while (i != expected);
             }
             // Mirror of add. A handler that was never attached leaves the field unchanged and the
             // loop ends after one pass.
             remove
             {
-                BroadCastUserActivitiesEventDelegate activities2;
+                BroadCastUserActivitiesEventDelegate expected;
                 BroadCastUserActivitiesEventDelegate i = this.i;
                 do
                 {
-                    activities2 = i;
-                    BroadCastUserActivitiesEventDelegate activities3 = (BroadCastUserActivitiesEventDelegate) Delegate.Remove(activities2, value);
-                    i = System.Threading.Interlocked.CompareExchange<BroadCastUserActivitiesEventDelegate>(ref this.i, activities3, activities2);
+                    expected = i;
+                    BroadCastUserActivitiesEventDelegate updated = (BroadCastUserActivitiesEventDelegate) Delegate.Remove(expected, value);
+                    i = System.Threading.Interlocked.CompareExchange<BroadCastUserActivitiesEventDelegate>(ref this.i, updated, expected);
                 }
-                while (i != activities2);
+                while (i != expected);
             }
         }
 

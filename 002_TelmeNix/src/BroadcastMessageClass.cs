@@ -17,28 +17,28 @@ namespace TelmeNix
             // thread has swapped the field between the read and the CompareExchange.
             add
             {
-                BroadCastMessageHandler handler2;
+                BroadCastMessageHandler expected;
                 BroadCastMessageHandler h = this.h;
                 do
                 {
-                    handler2 = h;
-                    BroadCastMessageHandler handler3 = (BroadCastMessageHandler) Delegate.Combine(handler2, value);
-                    h = System.Threading.Interlocked.CompareExchange<BroadCastMessageHandler>(ref this.h, handler3, handler2);
+                    expected = h;
+                    BroadCastMessageHandler updated = (BroadCastMessageHandler) Delegate.Combine(expected, value);
+                    h = System.Threading.Interlocked.CompareExchange<BroadCastMessageHandler>(ref this.h, updated, expected);
                 }
-                while (h != handler2);
+                while (h != expected);
             }
             // Same retry loop as add. It removes only the last matching occurrence of the handler.
             remove
             {
-                BroadCastMessageHandler handler2;
+                BroadCastMessageHandler expected;
                 BroadCastMessageHandler h = this.h;
                 do
                 {
-                    handler2 = h;
-                    BroadCastMessageHandler handler3 = (BroadCastMessageHandler) Delegate.Remove(handler2, value);
-                    h = System.Threading.Interlocked.CompareExchange<BroadCastMessageHandler>(ref this.h, handler3, handler2);
+                    expected = h;
+                    BroadCastMessageHandler updated = (BroadCastMessageHandler) Delegate.Remove(expected, value);
+                    h = System.Threading.Interlocked.CompareExchange<BroadCastMessageHandler>(ref this.h, updated, expected);
                 }
-                while (h != handler2);
+                while (h != expected);
             }
         }
 
