@@ -49,28 +49,28 @@ namespace TelmeNix
         /// Copies the binding from a display object; the schema screen stays empty here, unlike the
         /// IDisplayObjectInterface2 overload.
         /// </summary>
-        public ControlDisplayData(IDisplayObjectInterface odbot)
+        public ControlDisplayData(IDisplayObjectInterface displayObject)
         {
-            m_ControlName = odbot.PointName;
-            m_paramval = odbot.PointParameter;
-            m_displaycontrolname = odbot.DisplayControlName;
-            m_controlmode = odbot.PointMode;
-            m_alarmval = odbot.Alarm;
-            m_errorvalue = odbot.Error;
-            m_WindowToLaunch = odbot.WindowToLaunch;
+            m_ControlName = displayObject.PointName;
+            m_paramval = displayObject.PointParameter;
+            m_displaycontrolname = displayObject.DisplayControlName;
+            m_controlmode = displayObject.PointMode;
+            m_alarmval = displayObject.Alarm;
+            m_errorvalue = displayObject.Error;
+            m_WindowToLaunch = displayObject.WindowToLaunch;
 
         }
 
-        public ControlDisplayData(IDisplayObjectInterface odbot, string parentname)
-            : this(odbot)
+        public ControlDisplayData(IDisplayObjectInterface displayObject, string parentname)
+            : this(displayObject)
         {
             // Prefixing the parent name keeps control names distinct when the same child control
             // appears under several parents.
-            m_displaycontrolname = parentname + odbot.DisplayControlName;
+            m_displaycontrolname = parentname + displayObject.DisplayControlName;
         }
 
-        public ControlDisplayData(IDisplayObjectInterface odbot, int Index)
-            : this(odbot)
+        public ControlDisplayData(IDisplayObjectInterface displayObject, int Index)
+            : this(displayObject)
         {
 
             // Index 0 (or any value outside 1..3) keeps the first point name and parameter taken
@@ -78,9 +78,9 @@ namespace TelmeNix
             m_index = Index;
             // Objects that do not expose four point pairs keep the first pair whatever the index,
             // but the index is still recorded.
-            if(!(odbot is IFourPointNameParameters))
+            if(!(displayObject is IFourPointNameParameters))
                 return;
-            IFourPointNameParameters gpo = (IFourPointNameParameters)odbot;
+            IFourPointNameParameters gpo = (IFourPointNameParameters)displayObject;
 
             switch (m_index)
             {
@@ -101,37 +101,37 @@ namespace TelmeNix
             }
         }
 
-        public ControlDisplayData(IDisplayObjectInterface odbot, int Index, string parentname)
-            : this(odbot, Index)
+        public ControlDisplayData(IDisplayObjectInterface displayObject, int Index, string parentname)
+            : this(displayObject, Index)
         {
-            m_displaycontrolname = parentname + odbot.DisplayControlName;
+            m_displaycontrolname = parentname + displayObject.DisplayControlName;
         }
 
-        public ControlDisplayData(IDisplayObjectInterface2 odbot)
+        public ControlDisplayData(IDisplayObjectInterface2 displayObject)
         {
 
-            m_ControlName = odbot.PointName;
-            m_paramval = odbot.PointParameter;
-            m_displaycontrolname = odbot.DisplayControlName;
-            m_SchemaScreen = odbot.SchemaScreen;
-            m_controlmode = odbot.PointMode;
-            m_alarmval = odbot.Alarm;
-            m_errorvalue = odbot.Error;
-            m_WindowToLaunch = odbot.WindowToLaunch;
+            m_ControlName = displayObject.PointName;
+            m_paramval = displayObject.PointParameter;
+            m_displaycontrolname = displayObject.DisplayControlName;
+            m_SchemaScreen = displayObject.SchemaScreen;
+            m_controlmode = displayObject.PointMode;
+            m_alarmval = displayObject.Alarm;
+            m_errorvalue = displayObject.Error;
+            m_WindowToLaunch = displayObject.WindowToLaunch;
 
         }
 
-        public ControlDisplayData(IDisplayObjectInterface2 odbot, int Index)
-            : this(odbot)
+        public ControlDisplayData(IDisplayObjectInterface2 displayObject, int Index)
+            : this(displayObject)
         {
 
             // Same index rule as the IDisplayObjectInterface overload: 1..3 pick pairs two to
             // four, anything else keeps the first.
             m_index = Index;
 
-            if (!(odbot is IFourPointNameParameters))
+            if (!(displayObject is IFourPointNameParameters))
                 return;
-            IFourPointNameParameters gpo = (IFourPointNameParameters)odbot;
+            IFourPointNameParameters gpo = (IFourPointNameParameters)displayObject;
 
             switch (m_index)
             {
@@ -153,17 +153,17 @@ namespace TelmeNix
 
         }
 
-        public ControlDisplayData(IDisplayObjectInterface2 odbot, int Index, string parentname)
-            : this(odbot, Index)
+        public ControlDisplayData(IDisplayObjectInterface2 displayObject, int Index, string parentname)
+            : this(displayObject, Index)
         {
-            m_displaycontrolname = parentname + odbot.DisplayControlName;
+            m_displaycontrolname = parentname + displayObject.DisplayControlName;
  
         }
         /// <summary>
         /// As the three-argument overload, and records the overlay the object is on.
         /// </summary>
-        public ControlDisplayData(IDisplayObjectInterface2 odbot, int Index, string parentname, string OverlayName)
-            : this(odbot, Index, parentname)
+        public ControlDisplayData(IDisplayObjectInterface2 displayObject, int Index, string parentname, string OverlayName)
+            : this(displayObject, Index, parentname)
         {
             m_overlayname = OverlayName;
         }
@@ -360,27 +360,27 @@ namespace TelmeNix
             : base(ControlName)
         {
         }
-        public ControlDisplayData2(IDisplayObjectInterface odbot)
-            : base(odbot)
+        public ControlDisplayData2(IDisplayObjectInterface displayObject)
+            : base(displayObject)
         {
             // The second parameter is copied only when the source exposes one; otherwise it stays
             // MODE.
-            if (odbot is ISecondString)
-                myPointParameter2 = ((ISecondString)odbot).PointParameter2;
+            if (displayObject is ISecondString)
+                myPointParameter2 = ((ISecondString)displayObject).PointParameter2;
         }
         /// <summary>
         /// Chains to the first-interface overload for the common fields, then adds the schema
         /// screen it does not copy.
         /// </summary>
-        public ControlDisplayData2(IDisplayObjectInterface2 odbot)
-            : this((IDisplayObjectInterface)odbot)
+        public ControlDisplayData2(IDisplayObjectInterface2 displayObject)
+            : this((IDisplayObjectInterface)displayObject)
         {
-            m_SchemaScreen = odbot.SchemaScreen;
+            m_SchemaScreen = displayObject.SchemaScreen;
         }
-        public ControlDisplayData2(IDisplayObjectInterface odbot, string parentname)
-            : this(odbot)
+        public ControlDisplayData2(IDisplayObjectInterface displayObject, string parentname)
+            : this(displayObject)
         {
-            m_displaycontrolname = parentname + odbot.DisplayControlName;
+            m_displaycontrolname = parentname + displayObject.DisplayControlName;
         }
     }
 
