@@ -635,13 +635,11 @@ namespace TelmeNix
                 { 
                 }
             }
-            IHoneywellObj ho;
             bool expressionFailed = false;
             // The first expression that throws stops all later ones, including the overlay's, and
             // holds back the queued name changes below.
-            foreach (IHoneywellObj he in m_SwappableSchema.SubObjects)
+            foreach (IHoneywellObj ho in m_SwappableSchema.SubObjects)
             {
-                ho = he;
                 try
                 {
                     ho.RunExpression();
@@ -654,9 +652,8 @@ namespace TelmeNix
             }
             if (!expressionFailed && m_Overlay != null)
             {
-                foreach (IHoneywellObj he in m_Overlay.SubObjects)
+                foreach (IHoneywellObj ho in m_Overlay.SubObjects)
                 {
-                    ho = he;
                     try
                     {
                         ho.RunExpression();
@@ -2703,21 +2700,18 @@ namespace TelmeNix
             // A point shown on neither is looked up through GetInfoByPointName, which needs a
             // handler. A known point gives a new detached SchemaObj with only name and type set,
             // not entered in m_pointedobjs; an unknown one gives null.
-            IHoneywellObj ho;
             if (m_Overlay != null)
             {
-                foreach (IHoneywellObj dchi in this.m_Overlay.SubObjects)
+                foreach (IHoneywellObj ho in this.m_Overlay.SubObjects)
                 {
-                    ho = dchi;
                     if (((SchemaObj)ho).PointName == pointname)
                         return (SchemaObj)ho;
                 }
             }
             if (this.m_SwappableSchema != null)
             {
-                foreach (IHoneywellObj dchi in this.m_SwappableSchema.SubObjects)
+                foreach (IHoneywellObj ho in this.m_SwappableSchema.SubObjects)
                 {
-                    ho = dchi;
                     if (((SchemaObj)ho).PointName == pointname)
                         return (SchemaObj)ho;
                 }
