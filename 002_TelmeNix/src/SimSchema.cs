@@ -871,7 +871,7 @@ namespace TelmeNix
                 new Size(squaresize, squaresize)));
             gg.DrawLine(akonis,
                 new Point(upperleftX, upperleftY + crosssize),
-                new Point(upperleftX + 32, upperleftY + crosssize));
+                new Point(upperleftX + squaresize, upperleftY + crosssize));
             gg.DrawLine(akonis,
                 new Point(upperleftX + crosssize, upperleftY),
                 new Point(upperleftX + crosssize, upperleftY + squaresize));
