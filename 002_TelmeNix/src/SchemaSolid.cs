@@ -45,7 +45,7 @@ namespace TelmeNix
         }
 
         /// <summary>
-        /// Every path point type is 1 (line), so the vertices form one straight-edged figure.
+        /// Every path point type is Line, so the vertices form one straight-edged figure.
         /// IsVisible tests the filled interior, not just the outline; the bitmap drawing does not
         /// affect the result.
         /// </summary>
@@ -53,7 +53,7 @@ namespace TelmeNix
             PointF[] pts = m_vertices.ToArray();
             byte[] types = new byte[pts.Length];
             for (int i = 0; i < types.Length; i++)
-                types[i] = 1;
+                types[i] = (byte)PathPointType.Line;
             GraphicsPath gp = new GraphicsPath(pts, types);
             Bitmap bm = new Bitmap(1272, 997, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             Graphics g = System.Drawing.Graphics.FromImage(bm);
