@@ -116,13 +116,9 @@ namespace TelmeNix
 
 		public int Compare(SimUserAct x, SimUserAct y)
 		{
-			int c = 0;
-
 			// Negated so later times sort first, keeping the newest entry at index 0. Equal times
 			// compare as 0, and List.Sort is not stable, so their order may change.
-			c = -x.ActionTime.CompareTo(y.ActionTime);
-
-			return c;
+			return -x.ActionTime.CompareTo(y.ActionTime);
 		}
 
 		#endregion
