@@ -95,7 +95,7 @@ namespace TelmeNix
             if (eventLoggingDisabled) return;
             // Entries whose numeric level exceeds the "LogLevel" setting (default 30) are not
             // written to the event log.
-            if ((int)logLevel > SimSharpConfig.GetDouble("LogLevel", false, 30)) return;
+            if ((int)logLevel > SimSharpConfig.GetDouble("LogLevel", false, (int)LogLevel.Warning)) return;
             try
             {
                 eventLog.WriteEntry(logEvent);
