@@ -100,34 +100,34 @@ namespace DevelopTestServer
 			switch ((int)myAlarmState)
 			{
 				case 2:
-					result = (AlarmType)(int)MyDoubleValues[(ParamValue)104];
+					result = (AlarmType)(int)MyDoubleValues[ParamValue.AlarmLOLOType];
 					break;
 				case 3:
 				case 11:
-					result = (AlarmType)(IsOP ? (int)MyDoubleValues[(ParamValue)108] : (int)MyDoubleValues[(ParamValue)105]);
+					result = (AlarmType)(IsOP ? (int)MyDoubleValues[ParamValue.AlarmOPLOType] : (int)MyDoubleValues[ParamValue.AlarmLOType]);
 					break;
 				case 4:
 				case 10:
-					result = (AlarmType)(IsOP ? (int)MyDoubleValues[(ParamValue)109] : (int)MyDoubleValues[(ParamValue)106]);
+					result = (AlarmType)(IsOP ? (int)MyDoubleValues[ParamValue.AlarmOPHIType] : (int)MyDoubleValues[ParamValue.AlarmHIType]);
 					break;
 				case 5:
-					result = (AlarmType)(int)MyDoubleValues[(ParamValue)107];
+					result = (AlarmType)(int)MyDoubleValues[ParamValue.AlarmHIHIType];
 					break;
 				case 1:
-					result = (AlarmType)(int)MyDoubleValues[(ParamValue)116];
+					result = (AlarmType)(int)MyDoubleValues[ParamValue.AlarmBADType];
 					break;
 				case 6:
 				case 9:
-					result = (AlarmType)(int)MyDoubleValues[(ParamValue)117];
+					result = (AlarmType)(int)MyDoubleValues[ParamValue.AlarmFAILType];
 					break;
 				case 8:
-					result = (AlarmType)(int)MyDoubleValues[(ParamValue)162];
+					result = (AlarmType)(int)MyDoubleValues[ParamValue.AlarmDEVHIType];
 					break;
 				case 7:
-					result = (AlarmType)(int)MyDoubleValues[(ParamValue)161];
+					result = (AlarmType)(int)MyDoubleValues[ParamValue.AlarmDEVLOType];
 					break;
 				default:
-					result = (AlarmType)1;
+					result = AlarmType.Warning;
 					break;
 			}
 			return result;
