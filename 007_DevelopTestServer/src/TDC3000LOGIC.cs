@@ -52,9 +52,9 @@ namespace DevelopTestServer
 
             this.MyStringValues.Add((ParamValue)535, "");
             this.MyStringValues.Add((ParamValue)536, "");
-            // D is assigned directly rather than added, so parameter 148 is overwritten with 17
+            // D is assigned directly rather than added, so POINTTYPE (148) is overwritten with 17
             // each time the values are built.
-            D[(ParamValue)148] = 17;
+            D[ParamValue.POINTTYPE] = 17;
             this.MyDoubleValues.Add((ParamValue)149, 0);
         }
 
@@ -256,7 +256,7 @@ namespace DevelopTestServer
         {
             // The alarm state is always cleared, so this block never raises an alarm.
             myAlarmState = default(AlarmValue);
-            MyDoubleValues[(ParamValue)1] = 0;
+            MyDoubleValues[ParamValue.ALARM] = 0;
         }
 
         public TDC3000LOGIC(string MyTitle)
