@@ -17,24 +17,24 @@ namespace DevelopTestServer
         private void BuildValues()
         {
             MyType = ControlPointType.TDC3000NUMER;
-            MyDoubleValues.Add(ParamValue.PV, (double)0.0);
-            MyDoubleValues.Add(ParamValue.LN, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEREMM, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEREMS, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEREMH, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEREM, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEELAPSEDM, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEELAPSEDS, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEELAPSEDH, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEELAPSED, (double)0.0);
-            MyDoubleValues.Add(ParamValue.PTMINOUT, (double)0.0);
-            MyDoubleValues.Add(ParamValue.PTMAXOUT, (double)0.0);
+            MyDoubleValues.Add(ParamValue.PV, 0.0);
+            MyDoubleValues.Add(ParamValue.LN, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEREMM, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEREMS, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEREMH, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEREM, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEELAPSEDM, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEELAPSEDS, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEELAPSEDH, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEELAPSED, 0.0);
+            MyDoubleValues.Add(ParamValue.PTMINOUT, 0.0);
+            MyDoubleValues.Add(ParamValue.PTMAXOUT, 0.0);
             MyStringValues.Add(ParamValue.VTOG, "");
             MyStringValues.Add(ParamValue.VLINATYPE, "");
             // Assigned through the indexer rather than Add, so it does not throw if SCANPERIOD is
             // already present.
-            D[ParamValue.SCANPERIOD] = (double)20.0;
-            MyDoubleValues.Add(ParamValue.PTCERROR, (double)0.0);
+            D[ParamValue.SCANPERIOD] = 20.0;
+            MyDoubleValues.Add(ParamValue.PTCERROR, 0.0);
         }
 
         public override void RunAlgorithm()
