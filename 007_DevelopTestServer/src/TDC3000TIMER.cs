@@ -29,28 +29,28 @@ namespace DevelopTestServer
         {
 
             MyType = ControlPointType.TDC3000TIMER;
-            MyDoubleValues.Add(ParamValue.COMMAND, (double)0.0);
-            MyDoubleValues.Add(ParamValue.PV, (double)0.0);
-            MyDoubleValues.Add(ParamValue.SP, (double)0.0);
-            MyDoubleValues.Add(ParamValue.SO, (double)0.0);
-            MyDoubleValues.Add(ParamValue.PTEXECST, (double)1.0);
-            MyDoubleValues.Add(ParamValue.TIMEBASE, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEREMM, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEREMS, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEREMH, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEREM, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEELAPSEDM, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEELAPSEDS, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEELAPSEDH, (double)0.0);
-            MyDoubleValues.Add(ParamValue.TIMEELAPSED, (double)0.0);
-            MyDoubleValues.Add(ParamValue.PTMINOUT, (double)0.0);
-            MyDoubleValues.Add(ParamValue.PTMAXOUT, (double)0.0);
+            MyDoubleValues.Add(ParamValue.COMMAND, 0.0);
+            MyDoubleValues.Add(ParamValue.PV, 0.0);
+            MyDoubleValues.Add(ParamValue.SP, 0.0);
+            MyDoubleValues.Add(ParamValue.SO, 0.0);
+            MyDoubleValues.Add(ParamValue.PTEXECST, 1.0);
+            MyDoubleValues.Add(ParamValue.TIMEBASE, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEREMM, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEREMS, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEREMH, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEREM, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEELAPSEDM, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEELAPSEDS, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEELAPSEDH, 0.0);
+            MyDoubleValues.Add(ParamValue.TIMEELAPSED, 0.0);
+            MyDoubleValues.Add(ParamValue.PTMINOUT, 0.0);
+            MyDoubleValues.Add(ParamValue.PTMAXOUT, 0.0);
             MyStringValues.Add(ParamValue.VTOG, "");
             MyStringValues.Add(ParamValue.VLINATYPE, "");
             // Assigned through the indexer rather than Add, so it does not throw if SCANPERIOD is
             // already present.
-            D[ParamValue.SCANPERIOD] = (double)19.0;
-            MyDoubleValues.Add(ParamValue.PTCERROR, (double)0.0);
+            D[ParamValue.SCANPERIOD] = 19.0;
+            MyDoubleValues.Add(ParamValue.PTCERROR, 0.0);
         }
         public override void RunAlgorithm()
         {
@@ -74,13 +74,13 @@ namespace DevelopTestServer
             // timer begins counting in this same pass. RESET leaves the timer idle.
             if (D[COMMAND] == 3)
             { //RESET
-                    D[PV] = (double)0;
-                    D[COMMAND] = (double)0;
+                    D[PV] = 0;
+                    D[COMMAND] = 0;
             }
             else if(D[COMMAND]==4)
             { //SET
-                D[PV] = (double)0;
-                D[COMMAND] = (double)1;
+                D[PV] = 0;
+                D[COMMAND] = 1;
             }
             if (D[COMMAND] == 1)
             { //START
@@ -94,20 +94,20 @@ namespace DevelopTestServer
                 // timer stops until it gets a new command. With SP 0, SO is set on the first
                 // active pass.
                 D[PV] = D[SP];
-                D[SO] = (double)1;
-                D[COMMAND] = (double)0;
+                D[SO] = 1;
+                D[COMMAND] = 0;
             }
             else
             {
-                D[SO] = (double)0;
+                D[SO] = 0;
             }
 
 
             // Splits PV*TIMEBASE by 3600 and 60. For example, PV 2.5 and TIMEBASE 3000 give 7500,
             // so TIMEREMM is 2, TIMEREMS is 5 and TIMEREMH is 0.
-            D[ParamValue.TIMEREMM] = Math.Truncate(D[PV] * D[TIMEBASE] / (double)3600);
-            D[ParamValue.TIMEREMS] = Math.Truncate(((D[PV] * D[TIMEBASE]) - (D[ParamValue.TIMEREMM] * (double)3600)) / (double)60);
-            D[ParamValue.TIMEREMH] = (D[PV] * D[TIMEBASE]) - ((D[ParamValue.TIMEREMM] * (double)3600) + (D[ParamValue.TIMEREMS] * (double)60));
+            D[ParamValue.TIMEREMM] = Math.Truncate(D[PV] * D[TIMEBASE] / 3600);
+            D[ParamValue.TIMEREMS] = Math.Truncate(((D[PV] * D[TIMEBASE]) - (D[ParamValue.TIMEREMM] * 3600)) / 60);
+            D[ParamValue.TIMEREMH] = (D[PV] * D[TIMEBASE]) - ((D[ParamValue.TIMEREMM] * 3600) + (D[ParamValue.TIMEREMS] * 60));
             D[ParamValue.TIMEREM] = D[SP] - D[PV];
            
             RunAlarmAlgorithm();
