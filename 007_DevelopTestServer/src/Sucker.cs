@@ -273,9 +273,8 @@ namespace DevelopTestServer
                 Queue<double> nudqueue = (Queue<double>)obj;
                 foreach(double value in nudqueue)
                 {
-                    double anumber = value;
                     element = doc.CreateElement("e");
-                    element.SetAttribute("v", anumber.ToString(Program.myCulture));
+                    element.SetAttribute("v", value.ToString(Program.myCulture));
                     element.SetAttribute("t", "d");
                     parent.AppendChild(element);
                 }
@@ -342,7 +341,7 @@ namespace DevelopTestServer
                         double[] doublearray = (double[])field.GetValue(obj);
                         foreach (double dubi in doublearray)
                         {
-                            value = (double)dubi;
+                            value = dubi;
                             xel = doc.CreateElement("e");
                             xel.SetAttribute("v", value.ToString(Program.myCulture));
                             xel.SetAttribute("t", "d");
@@ -353,9 +352,8 @@ namespace DevelopTestServer
                         bool[] boolarray = (bool[])field.GetValue(obj);
                         foreach (bool boli in boolarray)
                         {
-                            bool bdi = (bool)boli;
                             xel = doc.CreateElement("e");
-                            xel.SetAttribute("v", bdi.ToString());
+                            xel.SetAttribute("v", boli.ToString());
                             xel.SetAttribute("t", "b");
                             element.AppendChild(xel);
                         }
@@ -364,9 +362,8 @@ namespace DevelopTestServer
                         int[] intarray = (int[])field.GetValue(obj);
                         foreach (int ini in intarray)
                         {
-                            int idi = (int)ini;
                             xel = doc.CreateElement("e");
-                            xel.SetAttribute("v", idi.ToString(Program.myCulture));
+                            xel.SetAttribute("v", ini.ToString(Program.myCulture));
                             xel.SetAttribute("t", "i");
                             element.AppendChild(xel);
                         }
@@ -544,7 +541,7 @@ namespace DevelopTestServer
                         doublearray = (double[])field.GetValue(obj);
                         foreach (double dubi in doublearray)
                         {
-                            value = (double)dubi;
+                            value = dubi;
                             xel = doc.CreateElement("e");
                             xel.SetAttribute("v", value.ToString(Program.myCulture));
                             xel.SetAttribute("t", "d");
@@ -574,7 +571,7 @@ namespace DevelopTestServer
                         boolarray = (bool[])field.GetValue(obj);
                         foreach (bool boli in boolarray)
                         {
-                            bd = (bool)boli;
+                            bd = boli;
                             xel = doc.CreateElement("e");
                             xel.SetAttribute("v", bd.ToString());
                             xel.SetAttribute("t", "b");
@@ -604,9 +601,8 @@ namespace DevelopTestServer
                         intarray = (int[])field.GetValue(obj);
                         foreach (int ini in intarray)
                         {
-                            int idi = (int)ini;
                             xel = doc.CreateElement("e");
-                            xel.SetAttribute("v", idi.ToString(Program.myCulture));
+                            xel.SetAttribute("v", ini.ToString(Program.myCulture));
                             xel.SetAttribute("t", "i");
                             el.AppendChild(xel);
                         }
@@ -815,7 +811,7 @@ namespace DevelopTestServer
                 List<FixedQueue> fqlist = (List<FixedQueue>)obj;
                 foreach (FixedQueue fq in fqlist)
                 {
-                    object heldobj = (object)fq;
+                    object heldobj = fq;
                     element = (XmlElement)parent.SelectSingleNode("./e[./v/@v=\"" + fq.TrendSpan.ToString() + "\"]");
                     SerializeMeFromDetail(ref doc, ref heldobj, ref element);
                 }
@@ -1205,7 +1201,7 @@ namespace DevelopTestServer
                     for (int xy = 0; xy < alarmnodelist.Count; xy++)
                     {
                         Alarm alarm = new Alarm();
-                        heldobj = (object) alarm;
+                        heldobj = alarm;
                         XmlElement alarmnode = (XmlElement)alarmnodelist[xy];
                         SerializeMeFromDetail(ref doc, ref heldobj, ref alarmnode);
                         alarmlist.Insert(xy, alarm);
