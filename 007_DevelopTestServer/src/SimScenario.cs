@@ -91,21 +91,21 @@ namespace DevelopTestServer
 					// Order matters here. The stringparam checks come before the question and
 					// evaluation checks, and an element with no distinguishing attribute falls
 					// through to a plain event.
-					if(evExml.HasAttribute("stringparam") && !evExml.HasAttribute("configurabletype")) mysimevents.Add((SimScenarioEvent)new SimScenarioEventConfigurable(evExml.GetAttribute("eventname"), double.Parse(evExml.GetAttribute("startminutes")), evExml.GetAttribute("stringparam")));
-					else if(evExml.HasAttribute("stringparam") && evExml.GetAttribute("configurabletype") == "endscenario") mysimevents.Add((SimScenarioEvent)new SimScenarioEventEndScenario(evExml.GetAttribute("eventname"), double.Parse(evExml.GetAttribute("startminutes")), evExml.GetAttribute("stringparam")));
+					if(evExml.HasAttribute("stringparam") && !evExml.HasAttribute("configurabletype")) mysimevents.Add(new SimScenarioEventConfigurable(evExml.GetAttribute("eventname"), double.Parse(evExml.GetAttribute("startminutes")), evExml.GetAttribute("stringparam")));
+					else if(evExml.HasAttribute("stringparam") && evExml.GetAttribute("configurabletype") == "endscenario") mysimevents.Add(new SimScenarioEventEndScenario(evExml.GetAttribute("eventname"), double.Parse(evExml.GetAttribute("startminutes")), evExml.GetAttribute("stringparam")));
 					else if(evExml.HasAttribute("question")) {
-						mysimevents.Add((SimScenarioEvent)new SimScenarioEventAskQuestion(evExml));
+						mysimevents.Add(new SimScenarioEventAskQuestion(evExml));
 					}
 					else if(evExml.HasAttribute("questionspasspercent")) {
 						// Each evaluation event is identified only by its required attribute, and
 						// Save writes exactly that attribute back.
-						mysimevents.Add((SimScenarioEvent)new SimScenarioEventEvaluateQuestions(evExml));
+						mysimevents.Add(new SimScenarioEventEvaluateQuestions(evExml));
 					}
 					else if(evExml.HasAttribute("mustrunminutes")) {
-						mysimevents.Add((SimScenarioEvent)new SimScenarioEventEvaluateByTime(evExml));
+						mysimevents.Add(new SimScenarioEventEvaluateByTime(evExml));
 					}
 					else if(evExml.HasAttribute("requiredsecondsinrange")) {
-						mysimevents.Add((SimScenarioEvent)new SimScenarioEventEvaluateByState(evExml));
+						mysimevents.Add(new SimScenarioEventEvaluateByState(evExml));
 					}
 					else mysimevents.Add(new SimScenarioEvent(evExml.GetAttribute("eventname"), double.Parse(evExml.GetAttribute("startminutes"))));
 			}
