@@ -160,17 +160,17 @@ namespace DevelopTestServer
             foreach (POSStep step in POSteps)
             {
                 if (step is stepMsg)
-                    outV.POSteps.Add((POSStep)((stepMsg)step).Clone());
+                    outV.POSteps.Add(((stepMsg)step).Clone());
                 else if (step is stepProcessBndry)
-                    outV.POSteps.Add((POSStep)((stepProcessBndry)step).Clone());
+                    outV.POSteps.Add(((stepProcessBndry)step).Clone());
                 else if (step is stepProcessCond)
-                    outV.POSteps.Add((POSStep)((stepProcessCond)step).Clone());
+                    outV.POSteps.Add(((stepProcessCond)step).Clone());
                 else if (step is stepSetValue)
-                    outV.POSteps.Add((POSStep)((stepSetValue)step).Clone());
+                    outV.POSteps.Add(((stepSetValue)step).Clone());
                 else if (step is stepTimer)
-                    outV.POSteps.Add((POSStep)((stepTimer)step).Clone());
+                    outV.POSteps.Add(((stepTimer)step).Clone());
                 else if (step is stepEvent)
-                    outV.POSteps.Add((POSStep)((stepEvent)step).Clone());
+                    outV.POSteps.Add(((stepEvent)step).Clone());
 
                 else Logger.Log(2403, LogLevel.One, false, "Unknown Scenario step found when copying a scenario.", null);
 
