@@ -572,14 +572,14 @@ namespace DevelopTestServer
 
 				try
 				{
-					CNSetObj s = (CNSetObj)settings[i];
+					CNSetObj s = settings[i];
                     Program.mySimRoot.MyControlNode.Items[s.Name].SetValue(s.ParamVal, s.Value);
                     Program.MyUserActivities.Add(new SimUserAct((IControlInterfaceLight)Program.mySimRoot.MyControlNode.Items[s.Name], s));
 
 				}
 				catch(Exception ex)
 				{
-				  CNSetObj s = (CNSetObj)settings[i];
+				  CNSetObj s = settings[i];
                   StringBuilder msg = new StringBuilder();
                   msg.Append("CNSETObj-> Name: ");
                   msg.Append(s.Name);
