@@ -740,8 +740,7 @@ namespace DevelopTestServer
             ControlPointCommon cp = (ControlPointCommon)Program.mySimRoot.MyControlNode.GetPoint(PointName);
             if (cp == null) return null;
             ControlItemType cit = (ControlItemType)cp.Dbl(ParamValue.POINTTYPE);
-            PointInfo pi = new PointInfo(PointName, cit);
-            return pi;
+            return new PointInfo(PointName, cit);
 
         }
 

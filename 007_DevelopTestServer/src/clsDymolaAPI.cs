@@ -827,8 +827,7 @@ namespace DevelopTestServer
         {
             // Uses the same path scheme as save, but no folder is created. The native result is
             // returned unchanged.
-            int p = SimLoadStateFileName(@".\dynastate\" + statefilename + "\\" +  statefilename + ".txt");
-            return p;
+            return SimLoadStateFileName(@".\dynastate\" + statefilename + "\\" +  statefilename + ".txt");
         }
 
 
