@@ -810,11 +810,11 @@ namespace DevelopTestServer
                 // alarm needs PV below LL.
                 if(D[ParamValue.LOA]==1)
                 {
-                    D[ParamValue.LOA] = (double)(D[ParamValue.PV] < D[ParamValue.LL]+D[ParamValue.HYST] ? 1 : 0);
+                    D[ParamValue.LOA] = (D[ParamValue.PV] < D[ParamValue.LL]+D[ParamValue.HYST] ? 1 : 0);
                 }
                 else
                 {
-                    D[ParamValue.LOA] = (double)(D[ParamValue.PV] < D[ParamValue.LL] ? 1 : 0);
+                    D[ParamValue.LOA] = (D[ParamValue.PV] < D[ParamValue.LL] ? 1 : 0);
                 }                   
             }
             else 
@@ -827,11 +827,11 @@ namespace DevelopTestServer
             {	
                 if(D[ParamValue.HIA]==1)
                 {
-                    D[ParamValue.HIA] = (double)(D[ParamValue.PV] > D[ParamValue.HL]-D[ParamValue.HYST] ? 1 : 0);
+                    D[ParamValue.HIA] = (D[ParamValue.PV] > D[ParamValue.HL]-D[ParamValue.HYST] ? 1 : 0);
                 }
                 else
                 {
-                    D[ParamValue.HIA] = (double)(D[ParamValue.PV] > D[ParamValue.HL] ? 1 : 0);
+                    D[ParamValue.HIA] = (D[ParamValue.PV] > D[ParamValue.HL] ? 1 : 0);
                 }                    
             }
             else 
@@ -853,8 +853,8 @@ namespace DevelopTestServer
             // SPTRAMP exists, unless DEVADEL is negative.
             if (devtimer > D[ParamValue.DEVADEL])
             {
-                D[ParamValue.DEVA_DCSP] = (double)(SPTRAMP.LDAIND ? 1 :0);
-                D[ParamValue.DEVA_HCSP] = (double)(SPTRAMP.HDAIND ? 1 :0);
+                D[ParamValue.DEVA_DCSP] = (SPTRAMP.LDAIND ? 1 :0);
+                D[ParamValue.DEVA_HCSP] = (SPTRAMP.HDAIND ? 1 :0);
             }
 
             //OLA
@@ -862,12 +862,12 @@ namespace DevelopTestServer
             if (D[ParamValue.OLA] == 1)
             {
                 D[ParamValue.OLA] = 
-                    (double)(OLA== true && alarmlevel == true && D[ParamValue.A] <= D[ParamValue.OL]+D[ParamValue.OLA_DB] ? 1 :0);
+                    (OLA== true && alarmlevel == true && D[ParamValue.A] <= D[ParamValue.OL]+D[ParamValue.OLA_DB] ? 1 :0);
             }
             else
             {
                 D[ParamValue.OLA] = 
-                    (double)(OLA== true && alarmlevel == true && D[ParamValue.A] <= D[ParamValue.OL] ? 1 :0);
+                    (OLA== true && alarmlevel == true && D[ParamValue.A] <= D[ParamValue.OL] ? 1 :0);
             }
 
             //OHA
@@ -875,41 +875,41 @@ namespace DevelopTestServer
             if (D[ParamValue.OHA] == 1)
             {
                 D[ParamValue.OHA] = 
-                    (double)(OHA== true && alarmlevel == true && D[ParamValue.A] >= D[ParamValue.OH]-D[ParamValue.OLA_DB] ? 1 :0);
+                    (OHA== true && alarmlevel == true && D[ParamValue.A] >= D[ParamValue.OH]-D[ParamValue.OLA_DB] ? 1 :0);
             }
             else
             {
                 D[ParamValue.OHA] = 
-                    (double)(OHA== true && alarmlevel == true && D[ParamValue.A] >= D[ParamValue.OH] ? 1 :0);
+                    (OHA== true && alarmlevel == true && D[ParamValue.A] >= D[ParamValue.OH] ? 1 :0);
             }
 
             //B8(OPLLIM), B9(OPHLIM)
-            D[ParamValue.OPLLIM] = (double)((D[ParamValue.A] <= D[ParamValue.AEX]) ? 1 : 0);
+            D[ParamValue.OPLLIM] = ((D[ParamValue.A] <= D[ParamValue.AEX]) ? 1 : 0);
             // These limit flags feed the next scan's integral limiting, so they must be written
             // after A is final.
-            D[ParamValue.OPHLIM] = (double)((D[ParamValue.A] >= D[ParamValue.FEX]) ? 1 :0);
+            D[ParamValue.OPHLIM] = ((D[ParamValue.A] >= D[ParamValue.FEX]) ? 1 :0);
 
             //B3(MLA), B4(MHA)
             if (D[ParamValue.MLA] == 1)
             {
                 D[ParamValue.MLA] =
-                    (double)((MLA == true && D[ParamValue.PV] <= D[ParamValue.AW]+D[ParamValue.HYST]) ? 1 : 0);
+                    ((MLA == true && D[ParamValue.PV] <= D[ParamValue.AW]+D[ParamValue.HYST]) ? 1 : 0);
             }
             else
             {
                 D[ParamValue.MLA] = 
-                    (double)((MLA == true && D[ParamValue.PV] <= D[ParamValue.AW]) ? 1 : 0);
+                    ((MLA == true && D[ParamValue.PV] <= D[ParamValue.AW]) ? 1 : 0);
             }
 
             if (D[ParamValue.MHA] == 1)
             {
                 D[ParamValue.MHA] =
-                    (double)((MHA == true && D[ParamValue.PV] >= D[ParamValue.AH]-D[ParamValue.HYST]) ? 1 : 0);
+                    ((MHA == true && D[ParamValue.PV] >= D[ParamValue.AH]-D[ParamValue.HYST]) ? 1 : 0);
             }
             else
             {
                 D[ParamValue.MHA] = 
-                    (double)((MHA == true && D[ParamValue.PV] >= D[ParamValue.AH]) ? 1 : 0);
+                    ((MHA == true && D[ParamValue.PV] >= D[ParamValue.AH]) ? 1 : 0);
             }
         }
 
@@ -928,8 +928,8 @@ namespace DevelopTestServer
             D[ParamValue.OLA] = 0;
             D[ParamValue.OHA] = 0;
 
-            D[ParamValue.OPLLIM] = (double)(D[ParamValue.A] == D[ParamValue.AEX] ? 1:0);
-            D[ParamValue.OPHLIM] = (double)(D[ParamValue.A] == D[ParamValue.FEX] ? 1:0);
+            D[ParamValue.OPLLIM] = (D[ParamValue.A] == D[ParamValue.AEX] ? 1:0);
+            D[ParamValue.OPHLIM] = (D[ParamValue.A] == D[ParamValue.FEX] ? 1:0);
         }
          
         #endregion
