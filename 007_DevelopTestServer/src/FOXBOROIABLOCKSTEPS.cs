@@ -921,7 +921,7 @@ namespace DevelopTestServer
                 public double GetVal()
                 {
                     int num = (int) this.D[this.StoredIndex];
-                    return (Convert.ToBoolean((int) (num & ((int) Math.Pow(2d, (double) (this.StoredBit - 1))))) ? 1 : 0);
+                    return (Convert.ToBoolean((num & ((int) Math.Pow(2d, (this.StoredBit - 1))))) ? 1 : 0);
                 }
 
                 /// <summary>
@@ -935,13 +935,13 @@ namespace DevelopTestServer
                         int num = (int) this.D[this.StoredIndex];
                         if (NewVal)
                         {
-                            num |= (int) Math.Pow(2d, (double) (this.StoredBit - 1));
+                            num |= (int) Math.Pow(2d, (this.StoredBit - 1));
                         }
                         else
                         {
-                            num &= ~((int) Math.Pow(2d, (double) (this.StoredBit - 1)));
+                            num &= ~((int) Math.Pow(2d, (this.StoredBit - 1)));
                         }
-                        this.D[this.StoredIndex] = (double) num;
+                        this.D[this.StoredIndex] = num;
                     }
                     return;
                 }
@@ -953,13 +953,13 @@ namespace DevelopTestServer
                         int num = (int) this.D[this.StoredIndex];
                         if (NewVal != 0)
                         {
-                            num |= (int) Math.Pow(2d, (double) (this.StoredBit - 1));
+                            num |= (int) Math.Pow(2d, (this.StoredBit - 1));
                         }
                         else
                         {
-                            num &= ~((int) Math.Pow(2d, (double) (this.StoredBit - 1)));
+                            num &= ~((int) Math.Pow(2d, (this.StoredBit - 1)));
                         }
-                        this.D[this.StoredIndex] = (double) num;
+                        this.D[this.StoredIndex] = num;
                     }
                     return;
                 }
@@ -971,13 +971,13 @@ namespace DevelopTestServer
                         int num = (int) this.D[this.StoredIndex];
                         if (NewVal != 0)
                         {
-                            num |= (int) Math.Pow(2d, (double) (this.StoredBit - 1));
+                            num |= (int) Math.Pow(2d, (this.StoredBit - 1));
                         }
                         else
                         {
-                            num &= ~((int) Math.Pow(2d, (double) (this.StoredBit - 1)));
+                            num &= ~((int) Math.Pow(2d, (this.StoredBit - 1)));
                         }
-                        this.D[this.StoredIndex] = (double) num;
+                        this.D[this.StoredIndex] = num;
                     }
                     return;
                 }
@@ -1362,7 +1362,7 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    o.Accumulator.Push((double) o.IntOp[o.Step]);
+                    o.Accumulator.Push(o.IntOp[o.Step]);
                     o.Step++;
                     return;
                 }
@@ -1411,7 +1411,7 @@ namespace DevelopTestServer
                 {
                     int num = (int) o.RefOpOne[o.Step].GetVal();
                     num /= 0x12;
-                    o.Accumulator.Push((double) num);
+                    o.Accumulator.Push(num);
                     o.Step++;
                     return;
                 }
@@ -1432,7 +1432,7 @@ namespace DevelopTestServer
                 {
                     int num = (int) o.RefOpOne[o.Step].GetVal();
                     num %= 0x12;
-                    o.Accumulator.Push((double) num);
+                    o.Accumulator.Push(num);
                     o.Step++;
                     return;
                 }
@@ -2098,7 +2098,7 @@ namespace DevelopTestServer
                         {
                             num += o.Accumulator.Pop();
                         }
-                        num /= (double) o.IntOp[o.Step];
+                        num /= o.IntOp[o.Step];
                         o.Accumulator.Push(num);
                     }
                     o.Step++;
@@ -2852,7 +2852,7 @@ namespace DevelopTestServer
                 public void RunStep(BlockSteps o)
                 {
                     short num = (short) ~((int) o.Accumulator.Pop());
-                    o.Accumulator.Push((double) num);
+                    o.Accumulator.Push(num);
                     o.Step++;
                     return;
                 }
