@@ -96,14 +96,14 @@ namespace DevelopTestServer
 
                 if (myO.myEvent is InstrumentationEvent)
                 {
-                    if ((int)myO.myEventType == (int)InstrumentationEventType.Bias)
+                    if (myO.myEventType == (int)InstrumentationEventType.Bias)
                         setValueTextbox("Bias by:", ((InstrumentationEvent)myModelEvent).InsBiasValue);
-                    else if ((int)myO.myEventType == (int)InstrumentationEventType.Fail)
+                    else if (myO.myEventType == (int)InstrumentationEventType.Fail)
                         setValueTextbox("Fail at:", ((InstrumentationEvent)myModelEvent).InsFailValue);
                 }
                 else if (myModelEvent is ValveEvent)
                 {
-                    if ((int)myO.myEventType == (int)ValveEventType.FailPlugged)
+                    if (myO.myEventType == (int)ValveEventType.FailPlugged)
                         setValueTextbox("Plugged:", ((ValveEvent)myModelEvent).PluggedValue);
                 }
             }
@@ -433,14 +433,14 @@ namespace DevelopTestServer
                     {
                         // The value lands in a field chosen by the current action. With any other
                         // action, a parsed value is discarded.
-                        if((int)myO.myEventType == (int)InstrumentationEventType.Bias)
+                        if(myO.myEventType == (int)InstrumentationEventType.Bias)
                             ((InstrumentationEvent)myModelEvent).InsBiasValue = val;
-                        else if((int)myO.myEventType == (int)InstrumentationEventType.Fail)
+                        else if(myO.myEventType == (int)InstrumentationEventType.Fail)
                             ((InstrumentationEvent)myModelEvent).InsFailValue = val;
                     }
                     else if(myModelEvent is ValveEvent)
                     {
-                        if ((int)myO.myEventType == (int)ValveEventType.FailPlugged)
+                        if (myO.myEventType == (int)ValveEventType.FailPlugged)
                             ((ValveEvent)myModelEvent).PluggedValue = val;
                     }
                 }
