@@ -300,12 +300,12 @@ namespace SimDymTemplate
         #region Ilist Interfere
         public IEnumerator<Alarm> GetEnumerator()
         {
-            return (IEnumerator<Alarm>)myAlarms.GetEnumerator();
+            return myAlarms.GetEnumerator();
         }
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return (System.Collections.IEnumerator)myAlarms.GetEnumerator();
+            return myAlarms.GetEnumerator();
         }
         public int IndexOf(Alarm item)
         {
