@@ -135,22 +135,22 @@ namespace SimDymTemplate
             if (alarmbaby == null)
                 return;  // nothing to alarm
 
-            Alarm aaa=Found(alarmbaby);
+            Alarm stored=Found(alarmbaby);
 
-            if (aaa == null)
+            if (stored == null)
                 return;  //not found, nothing to do
 
             // An acknowledged alarm that ends is removed. An unacknowledged one stays, made
             // inactive, until someone acknowledges it.
-            if (aaa.Acknowledged)  //ack, need to remove from list
+            if (stored.Acknowledged)  //ack, need to remove from list
             {
-                this.Remove(aaa);
-                aaa = null;
+                this.Remove(stored);
+                stored = null;
                 alarmbaby = null;
             }
             else   // not yet ack, remove the TimeALarmed status, change myAlarm status to inactive,
             {
-                aaa.SetInactive();
+                stored.SetInactive();
                 // The caller's reference is cleared in both branches.
                 alarmbaby = null;
                 // Becoming inactive can change its place in the sort order.
@@ -165,37 +165,37 @@ namespace SimDymTemplate
             if (alarmbaby == null)
                 return;
 
-            Alarm aaa = Found(alarmbaby);
-            if (aaa == null)
+            Alarm stored = Found(alarmbaby);
+            if (stored == null)
                 return;
 
             // An acknowledgement whose AlarmingValue differs from the stored alarm's is ignored,
             // so it cannot acknowledge an alarm that has since been re-raised with another value.
-            if (aaa.AlarmingValue != alarmbaby.AlarmingValue)
+            if (stored.AlarmingValue != alarmbaby.AlarmingValue)
                 return;
 
             // An ended alarm has nothing left to wait for once it is acknowledged, so it leaves
             // the list.
-            if (!(aaa.Active))  // if the alarm status is inactive, remove the entire alarm
+            if (!(stored.Active))  // if the alarm status is inactive, remove the entire alarm
             {
-                this.Remove(aaa);
-                aaa = null;
+                this.Remove(stored);
+                stored = null;
                 alarmbaby = null;
             }
             else // acknowledge the alarm as well as the alarmpoint
             {
-                aaa.Acknowledge();
+                stored.Acknowledge();
                 myAlarms.Sort(alarmy);
 
                 /// standard logic - acknowledge and snooze
-                if (!(MutePool.Contains(aaa.PointName)))
-                    MutePool.Add(aaa.PointName);
+                if (!(MutePool.Contains(stored.PointName)))
+                    MutePool.Add(stored.PointName);
                 // The sound is silenced only when every unacknowledged alarm belongs to a point
                 // already in MutePool.
                 bool AnotherOne = false;
-                foreach (Alarm mewo in myAlarms)
+                foreach (Alarm other in myAlarms)
                 {
-                    if ((!mewo.Acknowledged) && (!MutePool.Contains(mewo.PointName)))
+                    if ((!other.Acknowledged) && (!MutePool.Contains(other.PointName)))
                     {
                         AnotherOne = true;
                         break;
