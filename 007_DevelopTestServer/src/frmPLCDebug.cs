@@ -173,10 +173,10 @@ namespace DevelopTestServer
 
         private void DrawLine(int startX, int startY, int stopX, int stopY, Graphics g)
         {
-            Pen redpen = new Pen(new SolidBrush(Color.Black));
-            redpen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
+            Pen dashedPen = new Pen(new SolidBrush(Color.Black));
+            dashedPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
             // linedrop (7 px) drops the line to the middle of the 14 px text row.
-            g.DrawLine(redpen, startX, startY + linedrop, stopX, stopY + linedrop);
+            g.DrawLine(dashedPen, startX, startY + linedrop, stopX, stopY + linedrop);
         }
 
         private void DrawParamSet(PLCAndSet plandy, ref int currentX, ref int currentY,
