@@ -453,7 +453,7 @@ namespace DevelopTestServer
         {
             int dsconn = -1 ;
             int valu = -1;
-            int tboo = -1;
+            int markerIndex = -1;
             string connName;
             ParamValue myparam;
             string cn = "Unknown";
@@ -462,23 +462,23 @@ namespace DevelopTestServer
             foreach (string vn in VariableNames)
             {
                 cn = vn;
-                tboo = -1;
+                markerIndex = -1;
                 valu = vn.IndexOf(".Value");
                 if (valu == -1) continue;
 
                 dsconn = vn.IndexOf("IO_");
                 // "OI_" is searched only when no "IO_" is present. So a name containing both is
                 // treated as an input.
-                if (dsconn == -1) tboo = vn.IndexOf("OI_");
+                if (dsconn == -1) markerIndex = vn.IndexOf("OI_");
 
                 try
                 {
-                    if (dsconn != -1 || tboo != -1)
+                    if (dsconn != -1 || markerIndex != -1)
                     {
                         // Only one of the two indexes is non-negative here, so Max picks whichever
                         // marker was found.
-                        tboo = Math.Max(dsconn, tboo);
-                        connName = vn.Substring(tboo + 3, vn.Length - tboo - 3);
+                        markerIndex = Math.Max(dsconn, markerIndex);
+                        connName = vn.Substring(markerIndex + 3, vn.Length - markerIndex - 3);
                         string[] FullConnectionNameArray = connName.Split('.');
                         bool isInput = (dsconn != -1); // true if input, false if output
                         // For a DCS name such as "IO_TAG1_P.Value", the point name is the
@@ -815,10 +815,10 @@ namespace DevelopTestServer
             // The state is stored as .\dynastate\<name>\<name>.txt relative to the working folder.
             // For example, "s1" becomes .\dynastate\s1\s1.txt. The folder is created if it is
             // missing.
-            DirectoryInfo hputty = new DirectoryInfo(@".\dynastate\" + statefilename);
-            if (!hputty.Exists)
+            DirectoryInfo stateFolder = new DirectoryInfo(@".\dynastate\" + statefilename);
+            if (!stateFolder.Exists)
             {
-                hputty.Create();
+                stateFolder.Create();
             }
             return SimSaveStateFileName(@".\dynastate\" + statefilename + "\\" + statefilename + ".txt");
         }
