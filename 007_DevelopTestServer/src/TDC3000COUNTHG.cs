@@ -159,7 +159,7 @@ namespace DevelopTestServer
 
             // D1 is overwritten only when the controller bit exists; otherwise its last value
             // stays.
-            if (PLCInOn) D[D1] = (Program.mySimRoot.MyPLCNode.Unit[(int)(D[PCADDRI1] + 10000 * D[SPECIFI1])] ? (double)1 : 0);
+            if (PLCInOn) D[D1] = (Program.mySimRoot.MyPLCNode.Unit[(int)(D[PCADDRI1] + 10000 * D[SPECIFI1])] ? 1 : 0);
             if (D[PNTBOXTY] == 1)
             {
                 // D1 is 0 or 1 here, so AV and OP are either 0 or AVCONV.
