@@ -247,10 +247,9 @@ namespace DevelopTestServer
                 Dictionary<int, double> dtable = (Dictionary<int, double>)obj;
                 foreach (int n in dtable.Keys)
                 {
-                    int n0 = n;
                     element = doc.CreateElement("e");
-                    element.SetAttribute("n", n0.ToString());
-                    element.SetAttribute("v", dtable[n0].ToString(Program.myCulture));
+                    element.SetAttribute("n", n.ToString());
+                    element.SetAttribute("v", dtable[n].ToString(Program.myCulture));
                     parent.AppendChild(element);
                 }
                 return;
@@ -260,10 +259,9 @@ namespace DevelopTestServer
                 Dictionary<int, bool> dtable = (Dictionary<int, bool>)obj;
                 foreach (int n in dtable.Keys)
                 {
-                    int n0 = n;
                     element = doc.CreateElement("e");
-                    element.SetAttribute("n", n0.ToString());
-                    element.SetAttribute("v", dtable[n0].ToString());
+                    element.SetAttribute("n", n.ToString());
+                    element.SetAttribute("v", dtable[n].ToString());
                     parent.AppendChild(element);
                 }
                 return;
