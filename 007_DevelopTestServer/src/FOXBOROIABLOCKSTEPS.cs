@@ -640,29 +640,29 @@ namespace DevelopTestServer
                 base(control)
         {
             this.BuildValues();
-            foreach (XmlElement local1 in control.SelectNodes("./p"))
+            foreach (XmlElement element in control.SelectNodes("./p"))
             {
                 // Enum.Parse throws on a name that is not in ParamValue, which stops the whole
                 // load.
-                ParamValue local2 = (ParamValue) Enum.Parse(typeof(ParamValue), local1.GetAttribute("n"));
-                if (local1.GetAttribute("t") == "d")
+                ParamValue param = (ParamValue) Enum.Parse(typeof(ParamValue), element.GetAttribute("n"));
+                if (element.GetAttribute("t") == "d")
                 {
                     // Numbers are parsed with Program.myCulture, so the decimal separator in the
                     // file must match that culture.
-                    base.MyDoubleValues[local2] = double.Parse(local1.GetAttribute("v"), Program.myCulture);
+                    base.MyDoubleValues[param] = double.Parse(element.GetAttribute("v"), Program.myCulture);
                     // A parameter whose name starts with "Log" and is set to exactly 1 turns on
                     // trend logging for the parameter named by characters 3 and 4 of that name
                     // plus "Scaled". A duplicate adds to MyLoggedValues and throws.
-                    if ((base.MyDoubleValues[local2] == 1) && EnumNames.Of(local2).StartsWith("Log"))
+                    if ((base.MyDoubleValues[param] == 1) && EnumNames.Of(param).StartsWith("Log"))
                     {
-                        ParamValue key = (ParamValue) Enum.Parse(typeof(ParamValue), EnumNames.Of(local2).Substring(3, 2) + "Scaled");
+                        ParamValue key = (ParamValue) Enum.Parse(typeof(ParamValue), EnumNames.Of(param).Substring(3, 2) + "Scaled");
                         base.MyLoggedValues.Add(key, new TrendQueue());
                     }
                     continue;
                 }
-                if (local1.GetAttribute("t") == "s")
+                if (element.GetAttribute("t") == "s")
                 {
-                    base.MyStringValues[local2] = local1.GetAttribute("v");
+                    base.MyStringValues[param] = element.GetAttribute("v");
                 }
             }
             return;
