@@ -104,7 +104,7 @@ namespace DevelopTestServer
             clsDymola.Aliases.Clear();
             foreach (XmlElement var in variables)
             {
-                bool testA = (var.GetAttribute("variability") != "constant");
+                bool notConstant = (var.GetAttribute("variability") != "constant");
                 // Alias variables share the value reference of their original, so they get no
                 // cache slot of their own; negatedAlias is recorded with factor -1 so reads and
                 // writes flip the sign.
@@ -125,9 +125,9 @@ namespace DevelopTestServer
                 UInt32 id = UInt32.Parse(var.GetAttribute("valueReference"));
                 string name = var.GetAttribute("name");
                 // Only non-constant variables go into the arrays sent to the native side, yet
-                // every non-alias variable, constants included, is added to _variables with testA
+                // every non-alias variable, constants included, is added to _variables with notConstant
                 // as its writable flag.
-                if (testA) // constants are not passed to the compiled model
+                if (notConstant) // constants are not passed to the compiled model
                 {
                     // The type is taken from the first child element, so whitespace or a comment
                     // before it would be seen as an unknown type and rejected.
@@ -157,7 +157,7 @@ namespace DevelopTestServer
                 {
                     // Dictionary.Add throws on a duplicate name; that is rethrown with the name so
                     // the log shows which variable clashed.
-                    _variables.Add(name, new clsDymolaAPI.PSASimVariable(name, 1, (int)id, new clsDymolaAPI.PSASimVariable.getValueDelegate(this.getPSASimValue), new clsDymolaAPI.PSASimVariable.setValueDelegate(this.setPSASimValue), testA));
+                    _variables.Add(name, new clsDymolaAPI.PSASimVariable(name, 1, (int)id, new clsDymolaAPI.PSASimVariable.getValueDelegate(this.getPSASimValue), new clsDymolaAPI.PSASimVariable.setValueDelegate(this.setPSASimValue), notConstant));
                 }
                 catch
                 {
