@@ -78,8 +78,7 @@ namespace DevelopTestServer
             // until one is picked again.
             cboParameters.Items.Clear();
             IControlInterface ici = mycn.Items[cboPointNames.Items[cboPointNames.SelectedIndex].ToString()];
-            var test = ici.GetDoubleParamNames();
-            foreach (var item in test)
+            foreach (var item in ici.GetDoubleParamNames())
             {                
                 cboParameters.Items.Add(item);
             }

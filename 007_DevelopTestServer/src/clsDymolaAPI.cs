@@ -241,7 +241,7 @@ namespace DevelopTestServer
                         {
                             // This throwaway read checks that the parameter exists on the point. A
                             // missing parameter disables the connection before any value is moved.
-                            double test = (double) tag.Dbl(_PV);
+                            tag.Dbl(_PV);
                         }
                         catch (Exception e)
                         {
