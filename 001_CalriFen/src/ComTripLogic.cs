@@ -25,7 +25,7 @@ namespace CalriFen
       this.simLabelComplex11.BgColor4 = Color.Black;
       this.simLabelComplex11.BgColor5 = Color.Black;
       this.simLabelComplex11.ContentAlign = ContentAlignment.MiddleCenter;
-      this.simLabelComplex11.ControlToMakeVisible = (Control) null;
+      this.simLabelComplex11.ControlToMakeVisible = null;
       this.simLabelComplex11.ControlToSwap = "";
       this.simLabelComplex11.CurrentToggleIndex = 0;
       this.simLabelComplex11.CustomMethodName = "";
@@ -37,7 +37,7 @@ namespace CalriFen
       this.simLabelComplex11.FgColor4 = Color.Black;
       this.simLabelComplex11.FgColor5 = Color.Black;
       this.simLabelComplex11.Font = new Font("Microsoft Sans Serif", 13f, FontStyle.Bold, GraphicsUnit.Pixel, (byte) 0);
-      this.simLabelComplex11.ForceStrValueTo = (string) null;
+      this.simLabelComplex11.ForceStrValueTo = null;
       this.simLabelComplex11.ForceValueTo = 0.0;
       this.simLabelComplex11.ForegroundColor = Color.Empty;
       this.simLabelComplex11.HilitingColor = Color.White;
@@ -64,7 +64,7 @@ namespace CalriFen
       this.simLabelComplex11.StateString4 = "?????";
       this.simLabelComplex11.StateString5 = "?????";
       this.simLabelComplex11.TabIndex = 10;
-      this.simLabelComplex11.ToggleValues = (double[]) null;
+      this.simLabelComplex11.ToggleValues = null;
       this.simLabelComplex11.Visible = false;
       this.simLabelComplex11.WindowToLaunch = "";
       this.simLabelComplex12.Alarm = AlarmValue.OK;
@@ -78,7 +78,7 @@ namespace CalriFen
       this.simLabelComplex12.BgColor4 = Color.Black;
       this.simLabelComplex12.BgColor5 = Color.Black;
       this.simLabelComplex12.ContentAlign = ContentAlignment.MiddleCenter;
-      this.simLabelComplex12.ControlToMakeVisible = (Control) null;
+      this.simLabelComplex12.ControlToMakeVisible = null;
       this.simLabelComplex12.ControlToSwap = "";
       this.simLabelComplex12.CurrentToggleIndex = 0;
       this.simLabelComplex12.CustomMethodName = "";
@@ -90,7 +90,7 @@ namespace CalriFen
       this.simLabelComplex12.FgColor4 = Color.Black;
       this.simLabelComplex12.FgColor5 = Color.Black;
       this.simLabelComplex12.Font = new Font("Microsoft Sans Serif", 13f, FontStyle.Bold, GraphicsUnit.Pixel, (byte) 0);
-      this.simLabelComplex12.ForceStrValueTo = (string) null;
+      this.simLabelComplex12.ForceStrValueTo = null;
       this.simLabelComplex12.ForceValueTo = 0.0;
       this.simLabelComplex12.ForegroundColor = Color.Empty;
       this.simLabelComplex12.HilitingColor = Color.White;
@@ -117,7 +117,7 @@ namespace CalriFen
       this.simLabelComplex12.StateString4 = "?????";
       this.simLabelComplex12.StateString5 = "?????";
       this.simLabelComplex12.TabIndex = 11;
-      this.simLabelComplex12.ToggleValues = (double[]) null;
+      this.simLabelComplex12.ToggleValues = null;
       this.simLabelComplex12.Visible = false;
       this.simLabelComplex12.WindowToLaunch = "";
       this.simLabelComplex13.Alarm = AlarmValue.OK;
@@ -131,7 +131,7 @@ namespace CalriFen
       this.simLabelComplex13.BgColor4 = Color.Black;
       this.simLabelComplex13.BgColor5 = Color.Black;
       this.simLabelComplex13.ContentAlign = ContentAlignment.MiddleCenter;
-      this.simLabelComplex13.ControlToMakeVisible = (Control) null;
+      this.simLabelComplex13.ControlToMakeVisible = null;
       this.simLabelComplex13.ControlToSwap = "";
       this.simLabelComplex13.CurrentToggleIndex = 0;
       this.simLabelComplex13.CustomMethodName = "";
@@ -143,7 +143,7 @@ namespace CalriFen
       this.simLabelComplex13.FgColor4 = Color.Black;
       this.simLabelComplex13.FgColor5 = Color.Black;
       this.simLabelComplex13.Font = new Font("Microsoft Sans Serif", 13f, FontStyle.Bold, GraphicsUnit.Pixel, (byte) 0);
-      this.simLabelComplex13.ForceStrValueTo = (string) null;
+      this.simLabelComplex13.ForceStrValueTo = null;
       this.simLabelComplex13.ForceValueTo = 0.0;
       this.simLabelComplex13.ForegroundColor = Color.Empty;
       this.simLabelComplex13.HilitingColor = Color.White;
@@ -170,7 +170,7 @@ namespace CalriFen
       this.simLabelComplex13.StateString4 = "?????";
       this.simLabelComplex13.StateString5 = "?????";
       this.simLabelComplex13.TabIndex = 12;
-      this.simLabelComplex13.ToggleValues = (double[]) null;
+      this.simLabelComplex13.ToggleValues = null;
       this.simLabelComplex13.Visible = false;
       this.simLabelComplex13.WindowToLaunch = "";
       this.simLabelComplex14.Alarm = AlarmValue.OK;
@@ -184,7 +184,7 @@ namespace CalriFen
       this.simLabelComplex14.BgColor4 = Color.Black;
       this.simLabelComplex14.BgColor5 = Color.Black;
       this.simLabelComplex14.ContentAlign = ContentAlignment.MiddleCenter;
-      this.simLabelComplex14.ControlToMakeVisible = (Control) null;
+      this.simLabelComplex14.ControlToMakeVisible = null;
       this.simLabelComplex14.ControlToSwap = "";
       this.simLabelComplex14.CurrentToggleIndex = 0;
       this.simLabelComplex14.CustomMethodName = "";
@@ -196,7 +196,7 @@ namespace CalriFen
       this.simLabelComplex14.FgColor4 = Color.Black;
       this.simLabelComplex14.FgColor5 = Color.Black;
       this.simLabelComplex14.Font = new Font("Microsoft Sans Serif", 13f, FontStyle.Bold, GraphicsUnit.Pixel, (byte) 0);
-      this.simLabelComplex14.ForceStrValueTo = (string) null;
+      this.simLabelComplex14.ForceStrValueTo = null;
       this.simLabelComplex14.ForceValueTo = 0.0;
       this.simLabelComplex14.ForegroundColor = Color.Empty;
       this.simLabelComplex14.HilitingColor = Color.White;
@@ -223,7 +223,7 @@ namespace CalriFen
       this.simLabelComplex14.StateString4 = "?????";
       this.simLabelComplex14.StateString5 = "?????";
       this.simLabelComplex14.TabIndex = 13;
-      this.simLabelComplex14.ToggleValues = (double[]) null;
+      this.simLabelComplex14.ToggleValues = null;
       this.simLabelComplex14.Visible = false;
       this.simLabelComplex14.WindowToLaunch = "";
       this.simLabelComplex15.Alarm = AlarmValue.OK;
@@ -237,7 +237,7 @@ namespace CalriFen
       this.simLabelComplex15.BgColor4 = Color.Black;
       this.simLabelComplex15.BgColor5 = Color.Black;
       this.simLabelComplex15.ContentAlign = ContentAlignment.MiddleCenter;
-      this.simLabelComplex15.ControlToMakeVisible = (Control) null;
+      this.simLabelComplex15.ControlToMakeVisible = null;
       this.simLabelComplex15.ControlToSwap = "";
       this.simLabelComplex15.CurrentToggleIndex = 0;
       this.simLabelComplex15.CustomMethodName = "";
@@ -249,7 +249,7 @@ namespace CalriFen
       this.simLabelComplex15.FgColor4 = Color.Black;
       this.simLabelComplex15.FgColor5 = Color.Black;
       this.simLabelComplex15.Font = new Font("Microsoft Sans Serif", 13f, FontStyle.Bold, GraphicsUnit.Pixel, (byte) 0);
-      this.simLabelComplex15.ForceStrValueTo = (string) null;
+      this.simLabelComplex15.ForceStrValueTo = null;
       this.simLabelComplex15.ForceValueTo = 0.0;
       this.simLabelComplex15.ForegroundColor = Color.Empty;
       this.simLabelComplex15.HilitingColor = Color.White;
@@ -276,7 +276,7 @@ namespace CalriFen
       this.simLabelComplex15.StateString4 = "?????";
       this.simLabelComplex15.StateString5 = "?????";
       this.simLabelComplex15.TabIndex = 14;
-      this.simLabelComplex15.ToggleValues = (double[]) null;
+      this.simLabelComplex15.ToggleValues = null;
       this.simLabelComplex15.Visible = false;
       this.simLabelComplex15.WindowToLaunch = "";
       this.simLabelComplex16.Alarm = AlarmValue.OK;
@@ -290,7 +290,7 @@ namespace CalriFen
       this.simLabelComplex16.BgColor4 = Color.Black;
       this.simLabelComplex16.BgColor5 = Color.Black;
       this.simLabelComplex16.ContentAlign = ContentAlignment.MiddleCenter;
-      this.simLabelComplex16.ControlToMakeVisible = (Control) null;
+      this.simLabelComplex16.ControlToMakeVisible = null;
       this.simLabelComplex16.ControlToSwap = "";
       this.simLabelComplex16.CurrentToggleIndex = 0;
       this.simLabelComplex16.CustomMethodName = "";
@@ -302,7 +302,7 @@ namespace CalriFen
       this.simLabelComplex16.FgColor4 = Color.Black;
       this.simLabelComplex16.FgColor5 = Color.Black;
       this.simLabelComplex16.Font = new Font("Microsoft Sans Serif", 13f, FontStyle.Bold, GraphicsUnit.Pixel, (byte) 0);
-      this.simLabelComplex16.ForceStrValueTo = (string) null;
+      this.simLabelComplex16.ForceStrValueTo = null;
       this.simLabelComplex16.ForceValueTo = 0.0;
       this.simLabelComplex16.ForegroundColor = Color.Empty;
       this.simLabelComplex16.HilitingColor = Color.White;
@@ -329,7 +329,7 @@ namespace CalriFen
       this.simLabelComplex16.StateString4 = "?????";
       this.simLabelComplex16.StateString5 = "?????";
       this.simLabelComplex16.TabIndex = 15;
-      this.simLabelComplex16.ToggleValues = (double[]) null;
+      this.simLabelComplex16.ToggleValues = null;
       this.simLabelComplex16.Visible = false;
       this.simLabelComplex16.WindowToLaunch = "";
       ((UserControl) this.simLabelComplex16).Load += new EventHandler(this.simLabelComplex16_Load);
@@ -344,7 +344,7 @@ namespace CalriFen
       this.simLabelComplex17.BgColor4 = Color.Black;
       this.simLabelComplex17.BgColor5 = Color.Black;
       this.simLabelComplex17.ContentAlign = ContentAlignment.MiddleCenter;
-      this.simLabelComplex17.ControlToMakeVisible = (Control) null;
+      this.simLabelComplex17.ControlToMakeVisible = null;
       this.simLabelComplex17.ControlToSwap = "";
       this.simLabelComplex17.CurrentToggleIndex = 0;
       this.simLabelComplex17.CustomMethodName = "";
@@ -356,7 +356,7 @@ namespace CalriFen
       this.simLabelComplex17.FgColor4 = Color.Black;
       this.simLabelComplex17.FgColor5 = Color.Black;
       this.simLabelComplex17.Font = new Font("Microsoft Sans Serif", 13f, FontStyle.Bold, GraphicsUnit.Pixel, (byte) 0);
-      this.simLabelComplex17.ForceStrValueTo = (string) null;
+      this.simLabelComplex17.ForceStrValueTo = null;
       this.simLabelComplex17.ForceValueTo = 0.0;
       this.simLabelComplex17.ForegroundColor = Color.Empty;
       this.simLabelComplex17.HilitingColor = Color.White;
@@ -383,7 +383,7 @@ namespace CalriFen
       this.simLabelComplex17.StateString4 = "?????";
       this.simLabelComplex17.StateString5 = "?????";
       this.simLabelComplex17.TabIndex = 16;
-      this.simLabelComplex17.ToggleValues = (double[]) null;
+      this.simLabelComplex17.ToggleValues = null;
       this.simLabelComplex17.Visible = false;
       this.simLabelComplex17.WindowToLaunch = "";
       this.simLabelComplex18.Alarm = AlarmValue.OK;
@@ -397,7 +397,7 @@ namespace CalriFen
       this.simLabelComplex18.BgColor4 = Color.Black;
       this.simLabelComplex18.BgColor5 = Color.Black;
       this.simLabelComplex18.ContentAlign = ContentAlignment.MiddleCenter;
-      this.simLabelComplex18.ControlToMakeVisible = (Control) null;
+      this.simLabelComplex18.ControlToMakeVisible = null;
       this.simLabelComplex18.ControlToSwap = "";
       this.simLabelComplex18.CurrentToggleIndex = 0;
       this.simLabelComplex18.CustomMethodName = "";
@@ -409,7 +409,7 @@ namespace CalriFen
       this.simLabelComplex18.FgColor4 = Color.Black;
       this.simLabelComplex18.FgColor5 = Color.Black;
       this.simLabelComplex18.Font = new Font("Microsoft Sans Serif", 13f, FontStyle.Bold, GraphicsUnit.Pixel, (byte) 0);
-      this.simLabelComplex18.ForceStrValueTo = (string) null;
+      this.simLabelComplex18.ForceStrValueTo = null;
       this.simLabelComplex18.ForceValueTo = 0.0;
       this.simLabelComplex18.ForegroundColor = Color.Empty;
       this.simLabelComplex18.HilitingColor = Color.White;
@@ -436,7 +436,7 @@ namespace CalriFen
       this.simLabelComplex18.StateString4 = "?????";
       this.simLabelComplex18.StateString5 = "?????";
       this.simLabelComplex18.TabIndex = 17;
-      this.simLabelComplex18.ToggleValues = (double[]) null;
+      this.simLabelComplex18.ToggleValues = null;
       this.simLabelComplex18.Visible = false;
       this.simLabelComplex18.WindowToLaunch = "";
       this.simLabelComplex19.Alarm = AlarmValue.OK;
@@ -450,7 +450,7 @@ namespace CalriFen
       this.simLabelComplex19.BgColor4 = Color.Black;
       this.simLabelComplex19.BgColor5 = Color.Black;
       this.simLabelComplex19.ContentAlign = ContentAlignment.MiddleCenter;
-      this.simLabelComplex19.ControlToMakeVisible = (Control) null;
+      this.simLabelComplex19.ControlToMakeVisible = null;
       this.simLabelComplex19.ControlToSwap = "";
       this.simLabelComplex19.CurrentToggleIndex = 0;
       this.simLabelComplex19.CustomMethodName = "";
@@ -462,7 +462,7 @@ namespace CalriFen
       this.simLabelComplex19.FgColor4 = Color.Black;
       this.simLabelComplex19.FgColor5 = Color.Black;
       this.simLabelComplex19.Font = new Font("Microsoft Sans Serif", 13f, FontStyle.Bold, GraphicsUnit.Pixel, (byte) 0);
-      this.simLabelComplex19.ForceStrValueTo = (string) null;
+      this.simLabelComplex19.ForceStrValueTo = null;
       this.simLabelComplex19.ForceValueTo = 0.0;
       this.simLabelComplex19.ForegroundColor = Color.Empty;
       this.simLabelComplex19.HilitingColor = Color.White;
@@ -489,7 +489,7 @@ namespace CalriFen
       this.simLabelComplex19.StateString4 = "?????";
       this.simLabelComplex19.StateString5 = "?????";
       this.simLabelComplex19.TabIndex = 18;
-      this.simLabelComplex19.ToggleValues = (double[]) null;
+      this.simLabelComplex19.ToggleValues = null;
       this.simLabelComplex19.Visible = false;
       this.simLabelComplex19.WindowToLaunch = "";
       this.simLabelComplex20.Alarm = AlarmValue.OK;
@@ -503,7 +503,7 @@ namespace CalriFen
       this.simLabelComplex20.BgColor4 = Color.Black;
       this.simLabelComplex20.BgColor5 = Color.Black;
       this.simLabelComplex20.ContentAlign = ContentAlignment.MiddleCenter;
-      this.simLabelComplex20.ControlToMakeVisible = (Control) null;
+      this.simLabelComplex20.ControlToMakeVisible = null;
       this.simLabelComplex20.ControlToSwap = "";
       this.simLabelComplex20.CurrentToggleIndex = 0;
       this.simLabelComplex20.CustomMethodName = "";
@@ -515,7 +515,7 @@ namespace CalriFen
       this.simLabelComplex20.FgColor4 = Color.Black;
       this.simLabelComplex20.FgColor5 = Color.Black;
       this.simLabelComplex20.Font = new Font("Microsoft Sans Serif", 13f, FontStyle.Bold, GraphicsUnit.Pixel, (byte) 0);
-      this.simLabelComplex20.ForceStrValueTo = (string) null;
+      this.simLabelComplex20.ForceStrValueTo = null;
       this.simLabelComplex20.ForceValueTo = 0.0;
       this.simLabelComplex20.ForegroundColor = Color.Empty;
       this.simLabelComplex20.HilitingColor = Color.White;
@@ -542,7 +542,7 @@ namespace CalriFen
       this.simLabelComplex20.StateString4 = "?????";
       this.simLabelComplex20.StateString5 = "?????";
       this.simLabelComplex20.TabIndex = 19;
-      this.simLabelComplex20.ToggleValues = (double[]) null;
+      this.simLabelComplex20.ToggleValues = null;
       this.simLabelComplex20.Visible = false;
       this.simLabelComplex20.WindowToLaunch = "";
       this.simLabelComplex21.Alarm = AlarmValue.OK;
@@ -556,7 +556,7 @@ namespace CalriFen
       this.simLabelComplex21.BgColor4 = Color.Black;
       this.simLabelComplex21.BgColor5 = Color.Black;
       this.simLabelComplex21.ContentAlign = ContentAlignment.MiddleCenter;
-      this.simLabelComplex21.ControlToMakeVisible = (Control) null;
+      this.simLabelComplex21.ControlToMakeVisible = null;
       this.simLabelComplex21.ControlToSwap = "";
       this.simLabelComplex21.CurrentToggleIndex = 0;
       this.simLabelComplex21.CustomMethodName = "";
@@ -568,7 +568,7 @@ namespace CalriFen
       this.simLabelComplex21.FgColor4 = Color.Black;
       this.simLabelComplex21.FgColor5 = Color.Black;
       this.simLabelComplex21.Font = new Font("Microsoft Sans Serif", 13f, FontStyle.Bold, GraphicsUnit.Pixel, (byte) 0);
-      this.simLabelComplex21.ForceStrValueTo = (string) null;
+      this.simLabelComplex21.ForceStrValueTo = null;
       this.simLabelComplex21.ForceValueTo = 0.0;
       this.simLabelComplex21.ForegroundColor = Color.Empty;
       this.simLabelComplex21.HilitingColor = Color.White;
@@ -595,7 +595,7 @@ namespace CalriFen
       this.simLabelComplex21.StateString4 = "?????";
       this.simLabelComplex21.StateString5 = "?????";
       this.simLabelComplex21.TabIndex = 20;
-      this.simLabelComplex21.ToggleValues = (double[]) null;
+      this.simLabelComplex21.ToggleValues = null;
       this.simLabelComplex21.Visible = false;
       this.simLabelComplex21.WindowToLaunch = "";
       this.simLabelComplex22.Alarm = AlarmValue.OK;
@@ -609,7 +609,7 @@ namespace CalriFen
       this.simLabelComplex22.BgColor4 = Color.Black;
       this.simLabelComplex22.BgColor5 = Color.Black;
       this.simLabelComplex22.ContentAlign = ContentAlignment.MiddleCenter;
-      this.simLabelComplex22.ControlToMakeVisible = (Control) null;
+      this.simLabelComplex22.ControlToMakeVisible = null;
       this.simLabelComplex22.ControlToSwap = "";
       this.simLabelComplex22.CurrentToggleIndex = 0;
       this.simLabelComplex22.CustomMethodName = "";
@@ -621,7 +621,7 @@ namespace CalriFen
       this.simLabelComplex22.FgColor4 = Color.Black;
       this.simLabelComplex22.FgColor5 = Color.Black;
       this.simLabelComplex22.Font = new Font("Microsoft Sans Serif", 13f, FontStyle.Bold, GraphicsUnit.Pixel, (byte) 0);
-      this.simLabelComplex22.ForceStrValueTo = (string) null;
+      this.simLabelComplex22.ForceStrValueTo = null;
       this.simLabelComplex22.ForceValueTo = 0.0;
       this.simLabelComplex22.ForegroundColor = Color.Empty;
       this.simLabelComplex22.HilitingColor = Color.White;
@@ -648,7 +648,7 @@ namespace CalriFen
       this.simLabelComplex22.StateString4 = "?????";
       this.simLabelComplex22.StateString5 = "?????";
       this.simLabelComplex22.TabIndex = 21;
-      this.simLabelComplex22.ToggleValues = (double[]) null;
+      this.simLabelComplex22.ToggleValues = null;
       this.simLabelComplex22.Visible = false;
       this.simLabelComplex22.WindowToLaunch = "";
       this.simLabelComplex23.Alarm = AlarmValue.OK;
