@@ -196,7 +196,7 @@ namespace CalriFen
             {
             }
         }
-        private void NoImage(SimBitmap me) { me.PictureBox.Image = (Image)me.Picture0; }
+        private void NoImage(SimBitmap me) { me.PictureBox.Image = me.Picture0; }
         /// <summary>
         /// Maps the process value to a picture slot and records the chosen slot in
         /// myActualPicIndex. With a swap threshold set, only slots 0 and 1 are used, and the
@@ -331,7 +331,7 @@ namespace CalriFen
             me.OldValue = tmpValue;
             //-----------------------
         }
-        private void NoImage(SimMegaBitmap me) { me.PictureBox.Image = (Image)me.Picture0; }
+        private void NoImage(SimMegaBitmap me) { me.PictureBox.Image = me.Picture0; }
         /// <summary>
         /// Slots 0 to 20 map straight to pictures with no swap logic. Any other index returns null,
         /// which falls back to Picture0.
@@ -372,7 +372,7 @@ namespace CalriFen
             AlarmValue tmpAlarmValue = cdd.AlarmValue;
             // Unlike SimBitmap, the picture is changed only when the value moves. The transparency
             // and back-colour reset run only on a change.
-            if ((double)(me.OldValue) != tmpValue)
+            if (me.OldValue != tmpValue)
             {
                 if (cdd.ErrorValue != QualityValue.AllGood) NoImage(me);
                 else try
