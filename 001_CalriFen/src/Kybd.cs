@@ -205,7 +205,7 @@ namespace CalriFen
 
             KeyEventArgs e = new KeyEventArgs(m_Key);
 
-            ISimHotKeyHandler h = (ISimHotKeyHandler)HotKeyHandler;
+            ISimHotKeyHandler h = HotKeyHandler;
             // Swap keys pause the simulation before the handler runs.
             if (h.NeedsStopping(e))
                 TopControl.RaisePauseEvent();
