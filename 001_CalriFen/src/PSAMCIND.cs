@@ -41,12 +41,12 @@ namespace CalriFen
         {
             // Any nonzero alarm value shows both the alarm label and the acknowledge button; both
             // start hidden.
-            if ((int)simNumberALARM.Alarm != 0)
+            if (simNumberALARM.Alarm != 0)
                 simLabelAlarm.Visible = true;
             else
                 simLabelAlarm.Visible = false;
                            
-             if ((int)simNumberALARM.Alarm != 0)
+             if (simNumberALARM.Alarm != 0)
                 simButtonAlarmAck.Visible = true;
             else
                 simButtonAlarmAck.Visible = false;
