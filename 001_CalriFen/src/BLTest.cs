@@ -79,7 +79,7 @@ namespace CalriFen
         /// <summary>
         /// Holds the configured gun count read on load. It is 0 until BLTest_Load runs.
         /// </summary>
-        private int i = 0;       
+        private int noOfBLGuns = 0;       
         private SimButtonText simButtonText1;
         private SimButtonText simButtonText2;
         private SimBitmap LGABValveSimBitmap;
@@ -143,26 +143,26 @@ namespace CalriFen
         private void BLTest_Load(object sender, EventArgs e)
         {
             //--------------Picture Visible Start--------------------//
-            i = (int)(C.d("NoOfBLGuns"));
+            noOfBLGuns = (int)(C.d("NoOfBLGuns"));
             // Each count shows its own set of gun pictures: 8 shows A, C, D, F, G, I, J, L; 6
             // shows B, D, F, H, J, L; 4 shows B, E, H, K. Any other count hides all twelve
             // pictures.
-            GunA.Visible = (i == 8);
-            GunB.Visible = (i == 4) || (i == 6);
-            GunC.Visible = (i == 8);
-            GunD.Visible = (i == 6) || (i == 8);
-            GunE.Visible = (i == 4);
-            GunF.Visible = (i == 6) || (i == 8);
-            GunG.Visible = (i == 8);
-            GunH.Visible = (i == 4) || (i == 6);
-            GunI.Visible = (i == 8);
-            GunJ.Visible = (i == 6) || (i == 8);
-            GunK.Visible = (i == 4);
-            GunL.Visible = (i == 6) || (i == 8);
+            GunA.Visible = (noOfBLGuns == 8);
+            GunB.Visible = (noOfBLGuns == 4) || (noOfBLGuns == 6);
+            GunC.Visible = (noOfBLGuns == 8);
+            GunD.Visible = (noOfBLGuns == 6) || (noOfBLGuns == 8);
+            GunE.Visible = (noOfBLGuns == 4);
+            GunF.Visible = (noOfBLGuns == 6) || (noOfBLGuns == 8);
+            GunG.Visible = (noOfBLGuns == 8);
+            GunH.Visible = (noOfBLGuns == 4) || (noOfBLGuns == 6);
+            GunI.Visible = (noOfBLGuns == 8);
+            GunJ.Visible = (noOfBLGuns == 6) || (noOfBLGuns == 8);
+            GunK.Visible = (noOfBLGuns == 4);
+            GunL.Visible = (noOfBLGuns == 6) || (noOfBLGuns == 8);
             //------------------ Picture Visible End-----------------------//
 
             // ------Nozzle Visibility Start------------//
-            if (i == 8)
+            if (noOfBLGuns == 8)
             {
                 // Guns 1 to 8 map in order onto the eight pictures the 8-gun layout shows, so each
                 // gun's nozzle sits on its own picture.
@@ -175,7 +175,7 @@ namespace CalriFen
                 simVisiblerGUN7.ControlToMakeVisible = nozzleJ;
                 simVisiblerGUN8.ControlToMakeVisible = nozzleL;
             }
-            else if (i == 6)
+            else if (noOfBLGuns == 6)
             {
                 // Guns 1 to 6 map in order onto the six positions the 6-gun layout shows. Guns 7
                 // and 8 are still given a nozzle so that no visibler keeps its earlier target.
@@ -189,7 +189,7 @@ namespace CalriFen
                 simVisiblerGUN8.ControlToMakeVisible = nozzleC;
 
             }
-            else if (i == 4)
+            else if (noOfBLGuns == 4)
             {
                 // Guns 1 to 4 map onto B, E, H and K, the four positions the 4-gun layout shows.
                 // Guns 5 to 8 get the same nozzles as in the 6-gun case.
