@@ -38,7 +38,7 @@ namespace CalriFen
         /// <summary>
         /// Holds the configured gun count read on load. It stays 0 until the load handler runs.
         /// </summary>
-        int i = 0;
+        int noOfBLGuns = 0;
         private SimVisibler simVisiblerGUN1;
         private SimVisibler simVisiblerGUN2;
         private SimVisibler simVisiblerGUN3;
@@ -83,10 +83,10 @@ namespace CalriFen
         {
             // The result of C.d is cast straight to int. A value that cannot be cast throws here,
             // before any indicator is assigned.
-            i = (int)C.d("NoOfBLGuns");
+            noOfBLGuns = (int)C.d("NoOfBLGuns");
             // Only an exact match counts. A value such as 7 or 9 falls through every branch and
             // changes nothing.
-            if (i == 8)
+            if (noOfBLGuns == 8)
             {
                 // Gun numbers follow the nozzle letters in alphabetical order: 1-A, 2-C, 3-D, 4-F,
                 // 5-G, 6-I, 7-J, 8-L. This is not the order in which the nozzle fields are
@@ -101,10 +101,10 @@ namespace CalriFen
                 simVisiblerGUN7.ControlToMakeVisible = nozzleJ;
                 simVisiblerGUN8.ControlToMakeVisible = nozzleL;
             }
-            else if (i == 6)
+            else if (noOfBLGuns == 6)
             {
             }
-            else if (i == 4)
+            else if (noOfBLGuns == 4)
             {
             }
         }
