@@ -48,8 +48,8 @@ namespace CalriFen
             simButtonSETR1.LeftClickHandler();
 
             // Set parameter
-            simButtonSETSP.ForceValueTo = 10;
-            // Written after the description and mode, so both are set when command value 10 is
+            simButtonSETSP.ForceValueTo = (double)TelmeNix.SimCommand.ScenarioStart;
+            // Written after the description and mode, so both are set when ScenarioStart is
             // sent.
             simButtonSETSP.LeftClickHandler();
 
@@ -100,7 +100,7 @@ namespace CalriFen
             simButtonSETR1.LeftClickHandler();
 
             // Set parameter
-            simButtonSETSP.ForceValueTo = 10;
+            simButtonSETSP.ForceValueTo = (double)TelmeNix.SimCommand.ScenarioStart;
             simButtonSETSP.LeftClickHandler();
 
             // Open
@@ -110,8 +110,8 @@ namespace CalriFen
         void button3_Click(object sender, System.EventArgs e)
         {
             // Set parameter
-            simButtonSETSP.ForceValueTo = 11;
-            // 11 ends training; this button is never disabled, so it sends whether or not a
+            simButtonSETSP.ForceValueTo = (double)TelmeNix.SimCommand.ScenarioReset;
+            // ScenarioReset ends training; this button is never disabled, so it sends whether or not a
             // scenario runs.
             simButtonSETSP.LeftClickHandler();
         }
