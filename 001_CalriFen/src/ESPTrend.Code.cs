@@ -6,8 +6,8 @@ namespace CalriFen
 {
     /// <summary>
     /// The trend screen: feedwater and steam flow, drum level, and furnace pressure with the ID
-    /// fan's output, each drawn from the server's history of the point. ESPTrend.cs to
-    /// ESPTrend.2.cs hold its InitializeComponent.
+    /// fan's output, each drawn from the server's history of the point. ESPTrend.cs,
+    /// ESPTrend.Designer.cs and ESPTrend.*Layout.Designer.cs hold its InitializeComponent.
     /// </summary>
     public partial class ESPTrend : SimPanel
     {
