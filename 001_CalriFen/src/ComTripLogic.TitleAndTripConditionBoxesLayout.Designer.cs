@@ -9,7 +9,7 @@ using System.Drawing;
 
 namespace CalriFen
 {
-	#region class CalriFen
+	#region class ComTripLogic
     public partial class ComTripLogic : TelmeNix.SimPanel
     {
         #region Private Declarations - Windows Form Designer Generate Code
