@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The client's start (006): the licence check in front of everything, and the baton.</summary>
+    /// <summary>The client's start (DevelopTestClient): the licence check in front of everything, and the baton.</summary>
     public class ClientTests
     {
         private static readonly string BatonFile = SimSharpConfig.CurrentSimDataFolder + "\\" + Constants.FileBatonFileName;

@@ -27,7 +27,7 @@ namespace Tests
         private static void OnFreshMachine(string test)
         {
             string root = Path.Combine(Path.GetTempPath(), "SimSharpDb-" + Guid.NewGuid().ToString("N"));
-            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../002_TelmeNix/SimSharpAdmin");
+            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../TelmeNix/SimSharpAdmin");
             Directory.CreateDirectory(Path.Combine(root, "SimSharpAdmin/DB"));
             Directory.CreateDirectory(Path.Combine(root, "SimSharp"));
             foreach (string file in new[] { "SimSharpAdmin.exe.config", "DB/SimSharp.sql" })

@@ -21,7 +21,7 @@ namespace Tests
             public bool IWannaDie { get { return false; } }
         }
 
-        /// <summary>A screen with a private refresh method, as 001's screens have.</summary>
+        /// <summary>A screen with a private refresh method, as CalriFen's screens have.</summary>
         class Screen : SimPanel
         {
             public int Updates;

@@ -5,7 +5,7 @@ namespace TelmeNix
 {
     /// <summary>
     /// The operator-console keyboard, a device with keys and alarm lamps on a serial port: key
-    /// codes read from the port are decoded by ProcessByte (the plant's subclass, 001's Kybd), and
+    /// codes read from the port are decoded by ProcessByte (the plant's subclass, CalriFen's Kybd), and
     /// lamp commands are written to it. The device itself is stubs/SimKeyboard's stand-in.
     /// </summary>
     public class SimKeyboard
@@ -93,7 +93,7 @@ namespace TelmeNix
 
         /// <summary>
         /// Starts the decoding of m_keycode. The console's codes are all decoded by the subclass
-        /// for the plant's console (001's Kybd), so the base resolves none: m_Key is Keys.None.
+        /// for the plant's console (CalriFen's Kybd), so the base resolves none: m_Key is Keys.None.
         /// </summary>
         public virtual void ProcessByte()
         {

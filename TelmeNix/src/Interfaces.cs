@@ -209,7 +209,7 @@ namespace TelmeNix
 
     /// <summary>
     /// The simulation server as the client sees it over .NET Remoting: every public method and
-    /// both events of 007's SimServer.
+    /// both events of the server's SimServer.
     /// </summary>
     public interface ISimServer
     {

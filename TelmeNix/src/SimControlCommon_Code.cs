@@ -783,7 +783,7 @@ namespace TelmeNix
         POINTTYPE = PointType, ALIASNAME = NAME, TAG = NAME, TAGID = NAME, Tag = NAME, TagName = NAME, Title = NAME,
         pvTAG = NAME, WINDOW_TO_LAUNCH = FaceplateType, AREA = Area,
         PV_Scaled = PVScaled, SP_Scaled = SPScaled, OP_Scaled = OPScaled, PIDPVScaled = PVScaled, PIDSPScaled = SPScaled,
-        // SimCommandPoint: 005 writes EV4, Name and MsgClass, 001 Training its command, scenario and mode (ADDRESS2|SCRATCH_1|OPHOUR_TOTAL,
+        // SimCommandPoint: SimDymTemplate writes EV4, Name and MsgClass, CalriFen's Training its command, scenario and mode (ADDRESS2|SCRATCH_1|OPHOUR_TOTAL,
         // ADDRESS3|SCRATCH_1|ENABLE, LIMIT_HI), TimerClass reads ER_ALARM_STATUS, ASTRPARAM1 and EASTRPARAM1, ControlNode writes NewData, STRING1 and ANALOG1.
         ER_ALARM_STATUS = 4, NewData = 4, ANALOG1 = 18, EASTRPARAM1 = 18, ASTRPARAM1 = 1455, Name = 1455,
         STRING1 = 1455, ADDRESS2 = 4, SCRATCH_1 = 4, OPHOUR_TOTAL = 0, ADDRESS3 = 1455, ENABLE = 1455, LIMIT_HI = 18,
@@ -1489,7 +1489,7 @@ namespace TelmeNix
         OSV = 250, BIAS = 259, BCALCI = 261, PVSRCOPT = 261, AUTSW = 266, MANSW = 267, HDALIM = 275, LDALIM = 276,
         DEVADB = 277, KBIAS = 375, FBK = 376, REMRAT = 401, IN = 405, SPCLMP = 406, SPHLIM = 407, SPLLIM = 408,
         SPROPT = 409, SPRATE = 410, SPRAMP = 412, LIMOPT = 426, TRKENL = 430, DESC = 501,
-        // Numbers inside the names: 005's EVn and the screens' ParamN, ST_n and NM_n are slot n.
+        // Numbers inside the names: SimDymTemplate's EVn and the screens' ParamN, ST_n and NM_n are slot n.
         Param1 = 1, EV2 = 2, Param2 = 2, ST_2 = 2, EV3 = 3, Param3 = 3, EV4 = 4, Param4 = 4, EV5 = 5,
         Param5 = 5, Param6 = 6, Param7 = 7, Param8 = 8, EV9 = 9, Param9 = 9, EV10 = 10, Param10 = 10, Param14 = 14,
         Param15 = 15, Param16 = 16, Param17 = 17, Param43 = 43, Param44 = 44, Param45 = 45, Param46 = 46, EV49 = 49,
@@ -1883,7 +1883,7 @@ namespace TelmeNix
         FailSimScenarios,
         FailEngine,
         FailUnknown,
-        // 006's start value and the stages TimerClass and SimServer report; nothing gives their numbers.
+        // DevelopTestClient's start value and the stages TimerClass and SimServer report; nothing gives their numbers.
         OFF, Timer, Simulation, Controller, Optimizer, ModelPOS, History, InStreaming
     }
 
@@ -1923,7 +1923,7 @@ namespace TelmeNix
         ScenarioStart,
         ScenarioReset,
         SetExecutionSpeed,
-        // 007's names for the same commands (005 sends 9 with a message, Training 10 and 11); Pause, Resume and Freeze have no handler.
+        // the server's names for the same commands (SimDymTemplate sends 9 with a message, Training 10 and 11); Pause, Resume and Freeze have no handler.
         None = NoCommand, LoadSimState = LoadDynamicState, SaveSimState = SaveDynamicState,
         SendMessageToClient = ShowMsgFloat, UsecMsg = ShowMsgFloat, SetScenario = LoadScenario,
         LoadSimServer = LoadExtraSim, SimAlarm = SendOperatorMessage, StartPOSScenario = ScenarioStart,

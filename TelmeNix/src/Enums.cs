@@ -34,7 +34,7 @@ namespace TelmeNix
     public enum AlarmType
     {
         Critical = 0, Warning = 1, Advisory = 2,
-        // 004's and 001's names, in the order their if and switch chains test them.
+        // Alarm.cs's and CalriFen's names, in the order their if and switch chains test them.
         AlarmTypeAuto = Critical, Emergency = Critical, AlarmTypeOp = Warning, Urgent = Warning,
         AlarmTypePsa = Advisory
     }
@@ -68,7 +68,7 @@ namespace TelmeNix
     public enum ErrorValue
     {
         NO_ERROR = 0, BAD_ERROR = 1, BAD_NaN = 2, BAD_NegInf = 3, BAD_PosInf = 4, Other = 5,
-        // The screens' spellings of no error (their casts write 0), and 001's QualityValue.AllGood.
+        // The screens' spellings of no error (their casts write 0), and CalriFen's QualityValue.AllGood.
         AllGood = NO_ERROR, Empty = NO_ERROR, ErrorOff = NO_ERROR, GOOD = NO_ERROR, GOOD_Value = NO_ERROR,
         Good = NO_ERROR, MANUAL = NO_ERROR, Minimum = NO_ERROR, NONE = NO_ERROR, NORMAL = NO_ERROR,
         NORMAL_ERROR = NO_ERROR, NO_SUCH_FILE = NO_ERROR, NoComError = NO_ERROR, NoError = NO_ERROR, None = NO_ERROR,
@@ -83,7 +83,7 @@ namespace TelmeNix
         TemperatureIndicator = 5, DiscreteDeviceIndicator = 6, DiscreteIndicator = 7, PumpIndicator = 8,
         ValveIndicator = 9, DigitalIndicator = 10, DeviceController = 11, DigitalOutput = 12, Indicator = 13,
         OilGasProduction = 14, OutputController = 15, TextController = 16,
-        // Unknown is an alarm's NONE (ControlPointCommon.SetAlarm); AI, DI and DO are 001's AnalogPointType names.
+        // Unknown is an alarm's NONE (ControlPointCommon.SetAlarm); AI, DI and DO are CalriFen's AnalogPointType names.
         Unknown = NONE, AI = AnalogIndicator, DI = DigitalIndicator, DO = DigitalOutput
     }
 
@@ -166,7 +166,7 @@ namespace TelmeNix
         SingleForeColor = MainBody, Solid = MainBody
     }
 
-    /// <summary>What a SimVisibler shows (001 DisplayUpdate); the screens' visiblers all set ControlToMakeVisible, and their casts write 1.</summary>
+    /// <summary>What a SimVisibler shows (CalriFen's DisplayUpdate); the screens' visiblers all set ControlToMakeVisible, and their casts write 1.</summary>
     public enum MakeVisibleType
     {
         ParentControl = 0, AnotherControl = 1,
@@ -243,7 +243,7 @@ namespace TelmeNix
     public enum OperatorMessagePriority
     {
         High = 0, Medium = 1, Info = 2,
-        // 007's names by what its messages say.
+        // the server's names by what its messages say.
         Alert = High, OperatorCommand = Medium, Notification = Info
     }
 
@@ -256,15 +256,15 @@ namespace TelmeNix
         DataTableReader = 1,
         /// <summary>The first DataRow, or null when there is none.</summary>
         dbDataRow = 2,
-        /// <summary>006's name for dbDataRow.</summary>
+        /// <summary>DevelopTestClient's name for dbDataRow.</summary>
         FirstDataRow = dbDataRow
     }
 
-    /// <summary>Severity of a log entry; a higher number is less severe (the numbers of 006's copy).</summary>
+    /// <summary>Severity of a log entry; a higher number is less severe (the numbers of DevelopTestClient's copy).</summary>
     public enum LogLevel
     {
         Fatal = 10, Error = 20, Warning = 30, Info = 40, Debug = 50, Trace = 60,
-        // 007's names by the severity of what they log.
+        // the server's names by the severity of what they log.
         FatalError = Fatal, BasicErrors = Error, ERROR = Error, Exception = Error, Important = Warning,
         Minor = Warning, WARNING = Warning, One = Info, STACK = Debug
     }

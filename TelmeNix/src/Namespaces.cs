@@ -1,6 +1,6 @@
 // Namespaces that the code names only in using lines; nothing from them is used. A namespace
 // reaches another assembly only through a type in it, hence the empty internal classes in the
-// two that 007 names.
+// two that the server names.
 namespace PSASimUtilities { }
 namespace PSAScreenUtilities { }
 namespace PSAFormats { }
