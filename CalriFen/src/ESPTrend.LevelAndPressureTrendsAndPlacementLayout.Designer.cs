@@ -82,8 +82,8 @@ namespace CalriFen
             this.simHistoricalData100PC105.TrendOffset = 0;
             this.simHistoricalData100PC105.TrendResolution = 1;
             this.simHistoricalData100PC105.TrendSpan = 3600;
-            this.simHistoricalData100PC105.TrendYMax = -10D;
-            this.simHistoricalData100PC105.TrendYMin = 10D;
+            this.simHistoricalData100PC105.TrendYMax = 10D;
+            this.simHistoricalData100PC105.TrendYMin = -10D;
             this.simHistoricalData100PC105.Visible = false;
             this.simHistoricalData100PC105.Load += new System.EventHandler(this.simHistoricalData100PC105_Load);
             // 
