@@ -81,16 +81,16 @@ private System.ComponentModel.IContainer components = null;
 			if(OPvalue != OP.OldValue) {OPvalue=OP.OldValue; OPChange =0;}
 			// The step is 5% of the OP_LO..OP_HI span, e.g. 0..100 gives 5 per click, 20..80 gives
 			// 3.
-			OPChange = OPChange - 0.05*(OPMAX.OldValue-OPMIN.OldValue);
-			// Clamped at OP_LO; the unclamped OPChange keeps growing, so a later up-step starts
-			// from below the limit.
+			OPChange = Math.Max(OPMIN.OldValue,OPvalue+OPChange - 0.05*(OPMAX.OldValue-OPMIN.OldValue)) - OPvalue;
+			// Clamped at OP_LO; OPChange is held at the limit too, so a later up-step starts
+			// from the limit.
 			ButtonSETOP.ForceValueTo = Math.Max(OPMIN.OldValue,OPvalue+OPChange); 
 			ButtonSETOP.LeftClickHandler();
 		}
 		void OPUPUP_Click(object sender, EventArgs e)
 		{
 			if(OPvalue != OP.OldValue) {OPvalue=OP.OldValue; OPChange =0;}
-			OPChange = OPChange + 0.05*(OPMAX.OldValue-OPMIN.OldValue);
+			OPChange = Math.Min(OPMAX.OldValue,OPvalue+OPChange + 0.05*(OPMAX.OldValue-OPMIN.OldValue)) - OPvalue;
 			ButtonSETOP.ForceValueTo = Math.Min(OPMAX.OldValue,OPvalue+OPChange); 
 			ButtonSETOP.LeftClickHandler();
 		}
@@ -98,7 +98,7 @@ private System.ComponentModel.IContainer components = null;
 		{
 			if(OPvalue != OP.OldValue) {OPvalue=OP.OldValue; OPChange =0;}
 			// The step is 2% of the span, e.g. 0..100 gives 2 per click.
-			OPChange = OPChange - 0.02*(OPMAX.OldValue-OPMIN.OldValue);
+			OPChange = Math.Max(OPMIN.OldValue,OPvalue+OPChange - 0.02*(OPMAX.OldValue-OPMIN.OldValue)) - OPvalue;
 			ButtonSETOP.ForceValueTo = Math.Max(OPMIN.OldValue,OPvalue+OPChange); 
 			ButtonSETOP.LeftClickHandler();
 		}
@@ -106,7 +106,7 @@ private System.ComponentModel.IContainer components = null;
 		void buttonOPUP_Click(object sender, EventArgs e)
 		{
 			if(OPvalue != OP.OldValue) {OPvalue=OP.OldValue; OPChange =0;}
-			OPChange = OPChange + 0.02*(OPMAX.OldValue-OPMIN.OldValue);
+			OPChange = Math.Min(OPMAX.OldValue,OPvalue+OPChange + 0.02*(OPMAX.OldValue-OPMIN.OldValue)) - OPvalue;
 			ButtonSETOP.ForceValueTo = Math.Min(OPMAX.OldValue,OPvalue+OPChange); 
 			ButtonSETOP.LeftClickHandler();
 		}
