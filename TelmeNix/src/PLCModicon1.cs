@@ -322,7 +322,7 @@ namespace TelmeNix
       {
         //  Hmmm... I didn't find it going forward. Maybe it was
         // Behind us. Start over and seek to where we were...
-        for (N = 0; (N < currentSearchPosition) && (!ladderLogicSectionFound); N++)
+        for (N = 0; (N <= currentSearchPosition) && (!ladderLogicSectionFound); N++)
         {
           for (C = 0; (C < Columns) && (!ladderLogicSectionFound); C++)
           {
