@@ -36,10 +36,10 @@ namespace TelmeNix {
                     this.m_upperright.Y += tempheight;
                     tried = true;
                 }
-                // The fill is the value divided by the span, without subtracting the minimum. Min
+                // The fill is the value's offset above the minimum divided by the span. Min
                 // 0, max 200 and value 50 give 25%, so the top sits a quarter of the height above
                 // the base. A zero span divides by zero.
-                float fillPercent = (float)myOldValue / (m_maxvalue - m_minvalue);
+                float fillPercent = ((float)myOldValue - m_minvalue) / (m_maxvalue - m_minvalue);
                 float topboundary = m_lowerleft.Y - (tempheight) * fillPercent;
                 try {
                     if (Thread.CurrentThread.ThreadState != ThreadState.AbortRequested)
@@ -59,12 +59,12 @@ namespace TelmeNix {
         }
 
         /// <summary>
-        /// The test rectangle starts at m_lowerleft.Y and extends one height downward on screen.
+        /// The test rectangle spans from m_upperright.Y down to m_lowerleft.Y on screen.
         /// The bitmap drawing does not affect the result.
         /// </summary>
         public override IHoneywellObj HitTest(MouseEventArgs e) {
             GraphicsPath gp = new GraphicsPath();
-            gp.AddRectangle(new RectangleF(m_lowerleft.X, m_lowerleft.Y, m_upperright.X - m_lowerleft.X, m_lowerleft.Y - m_upperright.Y));
+            gp.AddRectangle(new RectangleF(m_lowerleft.X, m_upperright.Y, m_upperright.X - m_lowerleft.X, m_lowerleft.Y - m_upperright.Y));
             Bitmap bm = new Bitmap(1272, 997, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             Graphics g = System.Drawing.Graphics.FromImage(bm);
             g.DrawPath(new Pen(new SolidBrush(Color.Black), 2), gp);
