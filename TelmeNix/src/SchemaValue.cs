@@ -91,9 +91,9 @@ namespace TelmeNix {
             if (isnumeric) s = myOldValue.ToString(numformatstring);
             else if (justification == "R") {
                 s = textformatstring + m_string;
-                // The right-justified text keeps the last textlen-1 characters, so it is one
-                // character shorter than the width.
-                s = s.Substring(s.Length - (textlen - 1));
+                // The right-justified text keeps the last textlen characters, so it fills the
+                // width.
+                s = s.Substring(s.Length - textlen);
             } else if (justification == "L") {
                 s = m_string + textformatstring;
                 s = s.Substring(0, textlen);
