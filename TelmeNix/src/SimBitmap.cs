@@ -30,8 +30,8 @@ namespace TelmeNix
         private Bitmap myPic4 = null;
         private Bitmap myPic5 = null;
         /// <summary>
-        /// Set on the first highlight and never reset, so pictures assigned later are not added to
-        /// back.
+        /// Set when back is filled and cleared when a picture is assigned, so back is filled again
+        /// on the next highlight.
         /// </summary>
         private bool SavedBitmaps = false;
         
@@ -84,6 +84,7 @@ namespace TelmeNix
             {
 
                 myPic0 = value;
+                SavedBitmaps = false;
                 if ((myPic0 != null))
                 {
                     // The control takes the bitmap's size; when the value is null the old size
@@ -110,7 +111,9 @@ namespace TelmeNix
             get { return myPic1; }
             set
             {
+                if (MousedIn) UnhiliteMeBaby();
                 myPic1 = value;
+                SavedBitmaps = false;
                 if (MousedIn) HiliteMeBaby();
             }
         }
@@ -121,7 +124,9 @@ namespace TelmeNix
             get { return myPic2; }
             set
             {
+                if (MousedIn) UnhiliteMeBaby();
                 myPic2 = value;
+                SavedBitmaps = false;
                 if (MousedIn) HiliteMeBaby();
             }
         }
@@ -132,7 +137,9 @@ namespace TelmeNix
             get { return myPic3; }
             set
             {
+                if (MousedIn) UnhiliteMeBaby();
                 myPic3 = value;
+                SavedBitmaps = false;
                 if (MousedIn) HiliteMeBaby();
             }
         }
@@ -143,7 +150,9 @@ namespace TelmeNix
             get { return myPic4; }
             set
             {
+                if (MousedIn) UnhiliteMeBaby();
                 myPic4 = value;
+                SavedBitmaps = false;
                 if (MousedIn) HiliteMeBaby();
             }
         }
@@ -154,7 +163,9 @@ namespace TelmeNix
             get { return myPic5; }
             set
             {
+                if (MousedIn) UnhiliteMeBaby();
                 myPic5 = value;
+                SavedBitmaps = false;
                 if (MousedIn) HiliteMeBaby();
             }
         }
@@ -218,13 +229,12 @@ namespace TelmeNix
 
         public void HiliteMeBaby()
         {
-            if (!myHilitingEnabled) return;
+            if (!myHilitingEnabled || MyPictureBox.Image == null) return;
             if (!SavedBitmaps)
                 SaveBitmaps();
 
             // Draws into the image on display, so the frame stays in that bitmap until
-            // UnhiliteMeBaby paints the saved copy back. Graphics.FromImage throws if no image is
-            // shown.
+            // UnhiliteMeBaby paints the saved copy back. Nothing is drawn when no image is shown.
             Graphics b = Graphics.FromImage(MyPictureBox.Image);
             GraphicsUnit cu = GraphicsUnit.Pixel;
             RectangleF di = MyPictureBox.Image.GetBounds(ref cu);
