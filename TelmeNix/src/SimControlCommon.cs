@@ -794,10 +794,12 @@ namespace TelmeNix
 		    ChangedControlName ccn = new ChangedControlName(this.Name, myPointName, newName, myPointParameter, myPointParameter);
 
 		    myPointName = newName;
-		    // This assumes a data object is already set; when cdd is null this line throws before
-		    // any state after it is reset.
-		    cdd.ControlName = myPointName;
-		    cdd.ParamValue = myPointParameter;
+		    // The data object is updated only when one is already set.
+		    if (cdd != null)
+		    {
+		        cdd.ControlName = myPointName;
+		        cdd.ParamValue = myPointParameter;
+		    }
 
 		    ParamValueChanged = false;
 
