@@ -364,7 +364,11 @@ namespace TelmeNix
 				
 				g.DrawString(myErrorString,new Font( "Arial",10),new SolidBrush(myNeedleColor), p);
 			}
+			g.Dispose();
+			System.Drawing.Image oldImage = this.pictureBox1.Image;
 			this.pictureBox1.Image = image;
+			if(oldImage != null)
+				oldImage.Dispose();
 		}
 
 		/// <summary>
@@ -381,15 +385,18 @@ namespace TelmeNix
 			if(this.cdd == null)
 				return;
 
+			string oldErrorString = myErrorString;
 			if(cdd.ErrorValue == ErrorValue.NO_ERROR)
 				myErrorString = "";
 			else
 				myErrorString = "ERROR";
+			if(myErrorString != oldErrorString)
+				this.Invalidate();
 			double results = 0;
 			cdd.GetValue(ref results);
 			// This compares the unclamped reading with the stored clamped value, so a reading
-			// outside the range invalidates on every call. A change of error state alone triggers
-			// no repaint.
+			// outside the range invalidates on every call. A change of error state invalidates
+			// above.
 			if(results != myOldValue)
 			{
 				if( results < myBottomValue) results = myBottomValue;
