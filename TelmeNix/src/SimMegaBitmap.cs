@@ -75,6 +75,7 @@ namespace TelmeNix
                 MyPictureBox.Image = myPic0;
                 // A newly assigned picture arrives unmarked, so the outline is redrawn while the
                 // mouse is over the control.
+                SavedBitmaps = false;
                 if (MousedIn)
                     HiliteMeBaby();
             }
@@ -370,34 +371,33 @@ namespace TelmeNix
         bool SavedBitmaps = false;
         /// <summary>
         /// Keeps unmarked clones of every picture that is set, for UnhiliteMeBaby to paint back.
-        /// This runs once, so pictures assigned later are not copied again.
+        /// This runs again on the first outline after each restore and after Picture0 is replaced.
         /// </summary>
         void SaveBitmaps()
         {
             back = new List<Image>();
-            // A null picture gets no slot, so the list is packed. With only Picture0 and Picture2
-            // set, back[1] holds the copy of Picture2.
-            if (myPic0 != null) back.Add((Bitmap)myPic0.Clone());
-            if (myPic1 != null) back.Add((Bitmap)myPic1.Clone());
-            if (myPic2 != null) back.Add((Bitmap)myPic2.Clone());
-            if (myPic3 != null) back.Add((Bitmap)myPic3.Clone());
-            if (myPic4 != null) back.Add((Bitmap)myPic4.Clone());
-            if (myPic5 != null) back.Add((Bitmap)myPic5.Clone());
-            if (myPic6 != null) back.Add((Bitmap)myPic6.Clone());
-            if (myPic7 != null) back.Add((Bitmap)myPic7.Clone());
-            if (myPic8 != null) back.Add((Bitmap)myPic8.Clone());
-            if (myPic9 != null) back.Add((Bitmap)myPic9.Clone());
-            if (myPic10 != null) back.Add((Bitmap)myPic10.Clone());
-            if (myPic11 != null) back.Add((Bitmap)myPic11.Clone());
-            if (myPic12 != null) back.Add((Bitmap)myPic12.Clone());
-            if (myPic13 != null) back.Add((Bitmap)myPic13.Clone());
-            if (myPic14 != null) back.Add((Bitmap)myPic14.Clone());
-            if (myPic15 != null) back.Add((Bitmap)myPic15.Clone());
-            if (myPic16 != null) back.Add((Bitmap)myPic16.Clone());
-            if (myPic17 != null) back.Add((Bitmap)myPic17.Clone());
-            if (myPic18 != null) back.Add((Bitmap)myPic18.Clone());
-            if (myPic19 != null) back.Add((Bitmap)myPic19.Clone());
-            if (myPic20 != null) back.Add((Bitmap)myPic20.Clone());
+            // A null picture keeps a null slot, so back[n] always holds the copy of PictureN.
+            back.Add(myPic0 != null ? (Bitmap)myPic0.Clone() : null);
+            back.Add(myPic1 != null ? (Bitmap)myPic1.Clone() : null);
+            back.Add(myPic2 != null ? (Bitmap)myPic2.Clone() : null);
+            back.Add(myPic3 != null ? (Bitmap)myPic3.Clone() : null);
+            back.Add(myPic4 != null ? (Bitmap)myPic4.Clone() : null);
+            back.Add(myPic5 != null ? (Bitmap)myPic5.Clone() : null);
+            back.Add(myPic6 != null ? (Bitmap)myPic6.Clone() : null);
+            back.Add(myPic7 != null ? (Bitmap)myPic7.Clone() : null);
+            back.Add(myPic8 != null ? (Bitmap)myPic8.Clone() : null);
+            back.Add(myPic9 != null ? (Bitmap)myPic9.Clone() : null);
+            back.Add(myPic10 != null ? (Bitmap)myPic10.Clone() : null);
+            back.Add(myPic11 != null ? (Bitmap)myPic11.Clone() : null);
+            back.Add(myPic12 != null ? (Bitmap)myPic12.Clone() : null);
+            back.Add(myPic13 != null ? (Bitmap)myPic13.Clone() : null);
+            back.Add(myPic14 != null ? (Bitmap)myPic14.Clone() : null);
+            back.Add(myPic15 != null ? (Bitmap)myPic15.Clone() : null);
+            back.Add(myPic16 != null ? (Bitmap)myPic16.Clone() : null);
+            back.Add(myPic17 != null ? (Bitmap)myPic17.Clone() : null);
+            back.Add(myPic18 != null ? (Bitmap)myPic18.Clone() : null);
+            back.Add(myPic19 != null ? (Bitmap)myPic19.Clone() : null);
+            back.Add(myPic20 != null ? (Bitmap)myPic20.Clone() : null);
             SavedBitmaps = true;
         }
 
@@ -428,7 +428,8 @@ namespace TelmeNix
 
             // The outline is drawn into the displayed bitmap itself, which is the same object as
             // the stored picture. It stays there until UnhiliteMeBaby paints a saved copy over it.
-            // Graphics.FromImage throws if the box holds no image.
+            // Nothing is drawn when the box holds no image.
+            if (MyPictureBox.Image == null) return;
             Graphics g = Graphics.FromImage(MyPictureBox.Image);
 
             GraphicsUnit unit = GraphicsUnit.Pixel;
@@ -470,11 +471,14 @@ namespace TelmeNix
                 im = back[0];
             }
             // Restores by painting the copy's pixels over the current image at the copy's own
-            // size, rather than swapping the image reference.
+            // size, rather than swapping the image reference. An empty slot shows Picture0.
+            if (im == null) im = back[0];
+            if (im == null || MyPictureBox.Image == null) return;
             Graphics g = Graphics.FromImage(MyPictureBox.Image);
             g.DrawImage(im, 0, 0, im.Width, im.Height);
 
             MyPictureBox.Invalidate();
+            SavedBitmaps = false;
 
 
         }
