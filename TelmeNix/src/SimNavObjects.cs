@@ -106,7 +106,7 @@ namespace TelmeNix
 
         public string GetPointName(int grpindex, int ptindex)
         {
-            return GroupAndPointNames[grpindex - 1][ptindex - 1];
+            return GroupAndPointNames[grpindex - 1][ptindex];
         }
 
         public double GetPointType(int grpindex, int ptindex)
