@@ -197,6 +197,7 @@ namespace TelmeNix
 
             // The error text is stored before the unchanged-value check below, so it is kept even
             // when the value does not move.
+            string oldErrorString = this.myErrorString;
             if (cdd.ErrorValue == ErrorValue.NO_ERROR)
                 this.myErrorString = "";
             else
@@ -205,7 +206,7 @@ namespace TelmeNix
             double newValue = 0;
             cdd.GetValue(ref newValue);
 
-            if (newValue == myOldValue)
+            if (newValue == myOldValue && this.myErrorString == oldErrorString)
                 return;
 
             // Values outside BottomValue..TopValue are pinned to the nearest end so the needle
@@ -216,7 +217,7 @@ namespace TelmeNix
                 newValue = myTopValue;
 
             myOldValue = newValue;
-            // Only a changed value queues a repaint.
+            // Only a changed value or error state queues a repaint.
             this.Invalidate();
         }
 
