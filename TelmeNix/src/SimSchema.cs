@@ -797,6 +797,8 @@ namespace TelmeNix
                     step = "creating drawing bitmap.";
                     // Sized to the parent's client area, not this control's, and replaced on every
                     // draw. Canvas returns the latest one.
+                    if (this.m_canvas != null)
+                        this.m_canvas.Dispose();
                     this.m_canvas = new Bitmap(this.Parent.ClientRectangle.Width,
                         this.Parent.ClientRectangle.Height, PixelFormat.Format24bppRgb);
                     step = "creating graphics.";
@@ -836,6 +838,7 @@ namespace TelmeNix
                     // The crosshair needs both a target picked on the schema and an overlay shown.
                     if (this.m_activeTarg != null && this.m_Overlay != null)
                         DrawCross(gg, m_crosspos);
+                    gg.Dispose();
                     // Set only for the copy to the screen. The finally clears it even if the copy
                     // throws.
                     m_isdrawing = true;
@@ -2392,9 +2395,9 @@ namespace TelmeNix
                 if (!ProcessCommon(sender, e))
                     return false;
                 // Once the field holds maxlength characters, any further key except Backspace
-                // beeps and is consumed. With maxlength 0 this holds from the start. Escape and
-                // the keys ProcessCommon passes on are handled before this check.
-                if (m_readtyped.Length == m_readmaxlen && e.KeyValue != 8)
+                // and Enter beeps and is consumed. With maxlength 0 this holds from the start.
+                // Escape and the keys ProcessCommon passes on are handled before this check.
+                if (m_readtyped.Length == m_readmaxlen && e.KeyValue != 8 && e.KeyValue != 13)
                 {
                     BeepIt();
                     return true;
@@ -2451,7 +2454,7 @@ namespace TelmeNix
                 if (!ProcessCommon(sender, e))
                     return false;
 
-                if (m_readtyped.Length == m_readmaxlen && e.KeyValue != 8)
+                if (m_readtyped.Length == m_readmaxlen && e.KeyValue != 8 && e.KeyValue != 13)
                 {
                     BeepIt();
                     return true;
