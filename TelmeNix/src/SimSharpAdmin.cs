@@ -48,7 +48,7 @@ namespace TelmeNix
             if (_isActive)
             {
                 GetDatabaseData();
-                _sharedFolderPath = Path.GetDirectoryName(_simSharpAdminDatabasePath);
+                _sharedFolderPath = string.IsNullOrEmpty(_simSharpAdminDatabasePath) ? null : Path.GetDirectoryName(_simSharpAdminDatabasePath);
             }
         }
 
