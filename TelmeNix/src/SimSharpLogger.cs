@@ -125,7 +125,7 @@ namespace TelmeNix
                 str += "Data:\n";
                 foreach (object o in ex.Data.Keys)
                 {
-                    str += string.Format("{0} = {1}\n", o.ToString(), ex.Data[o].ToString());
+                    str += string.Format("{0} = {1}\n", o, ex.Data[o]);
                 }
                 str += "Stack Trace:\n" + ex.StackTrace + "\n";
                 str += "------------------------\n";
