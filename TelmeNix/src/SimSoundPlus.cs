@@ -173,6 +173,9 @@ namespace TelmeNix
                 {
                     components.Dispose();
                 }
+                mp.MediaEnded -= new EventHandler(mp_MediaEnded);
+                mp.Stop();
+                _alreadyPlaying = false;
             }
             base.Dispose(disposing);
         }
