@@ -1107,45 +1107,45 @@ namespace TelmeNix
         }
 
         /// <summary>
-        /// Positions in this list view are 1-based, so slot 0 of _strobs is reported as 1. An item
-        /// that is not present gives 0, because List.IndexOf returns -1 for it.
+        /// Positions in this list view are 0-based, so slot 0 of _strobs is reported as 0. An item
+        /// that is not present gives -1, as List.IndexOf returns for it.
         /// </summary>
         int System.Collections.Generic.IList<StrSetObj>.IndexOf(StrSetObj item)
         {
-            return _strobs.IndexOf(item) + 1;
+            return _strobs.IndexOf(item);
         }
 
         /// <summary>
-        /// Follows the same 1-based rule. Insert(1, x) puts x before the first slot and shifts the
+        /// Follows the same 0-based rule. Insert(0, x) puts x before the first slot and shifts the
         /// rest, so each StrPointParameterNNN property then reads the slot that used to sit one
         /// place earlier.
         /// </summary>
         void IList<StrSetObj>.Insert(int index, StrSetObj item)
         {
-            _strobs.Insert(index - 1, item);
+            _strobs.Insert(index, item);
         }
 
         void IList<StrSetObj>.RemoveAt(int index)
         {
-            // RemoveAt(1) removes _strobs[0]. With fewer than 20 slots left, StrPointParameter020
+            // RemoveAt(0) removes _strobs[0]. With fewer than 20 slots left, StrPointParameter020
             // throws on access, because it reads _strobs[19].
-            _strobs.RemoveAt(index - 1);
+            _strobs.RemoveAt(index);
         }
 
         /// <summary>
-        /// Index 1 addresses _strobs[0], so this[1] and StrPointParameter001 refer to the same
-        /// slot. Index 0, or anything above Count, throws ArgumentOutOfRangeException from the
-        /// list.
+        /// Index 0 addresses _strobs[0], so this[0] and StrPointParameter001 refer to the same
+        /// slot. A negative index, or anything at or above Count, throws
+        /// ArgumentOutOfRangeException from the list.
         /// </summary>
         StrSetObj System.Collections.Generic.IList<StrSetObj>.this[int index]
         {
             get
             {
-                return _strobs[index - 1];
+                return _strobs[index];
             }
             set
             {
-                _strobs[index - 1] = value;
+                _strobs[index] = value;
             }
         }
 
