@@ -653,8 +653,8 @@ namespace SimDymTemplate
 
         public void Run(ControlNode cn, double runstepsize)
         {
-            // Passing a null PLC works only while the match file has no PLC rows and the PLC hooks
-            // tolerate null; PLC_UpdateDCSDebugInfo and PLC_run both dereference it.
+            // Passing a null PLC works only while the match file has no PLC rows; the PLC hooks
+            // skip their PLC work when it is null.
             Run(cn, null, runstepsize);
         }
 
@@ -848,6 +848,7 @@ namespace SimDymTemplate
         /// </summary>
         public void PLC_UpdateDCSDebugInfo(ControlNode cn, PLCNode PLC)
         {
+            if (PLC == null) return;
             DeviceController plc001 = (DeviceController)cn.Items["PLC001"];
             DeviceController plc002 = (DeviceController)cn.Items["PLC002"];
             DeviceController plc009 = (DeviceController)cn.Items["PLC009"];
@@ -952,7 +953,7 @@ namespace SimDymTemplate
             {
                 PLC_init(PLC);
             }
-            PLC.SaveOld();
+            if (PLC != null) PLC.SaveOld();
         }
 
         public void ReadValuesFromDCS(ControlNode cn, PLCNode PLC)
