@@ -1120,7 +1120,7 @@ namespace SimDymTemplate
             BLPump = g(cn, "100MC319", TelmeNix.ParamValue.EV2) == 1;
 
             // Check all fuel heads
-            FuelHeadV = (g(cn, "100EV410", TelmeNix.ParamValue.EV2) + g(cn, "100EV422", TelmeNix.ParamValue.EV2)) < 1; // Main Fuel Header off
+            FuelHeadV = (g(cn, "100EV410", TelmeNix.ParamValue.EV2) + g(cn, "100EV412", TelmeNix.ParamValue.EV2)) < 1; // Main Fuel Header off
             BSVVCL = (g(cn,"100EV401", TelmeNix.ParamValue.EV2) + 
                 g(cn,"100EV402", TelmeNix.ParamValue.EV2) + 
                 g(cn,"100EV403", TelmeNix.ParamValue.EV2) + 
@@ -1259,7 +1259,7 @@ namespace SimDymTemplate
             // EV243 is 1 when a fan required by the configuration is not running. The fuel enable
             // block trips on this value.
             if(C.s("AirSystemConfig") == "A")
-                PLCt.SetValue(TelmeNix.ParamValue.EV243, FanP && FanS ? 0 : 1);
+                PLCt.SetValue(TelmeNix.ParamValue.EV243, FanP && FanT ? 0 : 1);
             else
                 if(C.s("AirSystemConfig") == "B")
                 PLCt.SetValue(TelmeNix.ParamValue.EV243, FanP ? 0 : 1);
@@ -1380,7 +1380,7 @@ namespace SimDymTemplate
 
             // Flomax Motor Interlocks
             s(cn, "100MC014", TelmeNix.ParamValue.EV54, g(cn, "100MC010", TelmeNix.ParamValue.EV2)==1?1:0);
-            s(cn, "100MC014", TelmeNix.ParamValue.EV54, g(cn, "100MC013", TelmeNix.ParamValue.EV2)==1?1:0);
+            s(cn, "100MC014", TelmeNix.ParamValue.EV54, (g(cn, "100MC010", TelmeNix.ParamValue.EV2)==1 && g(cn, "100MC013", TelmeNix.ParamValue.EV2)==1)?1:0);
 
             // Liquor Gun arrangement
             if(C.d("NoOfBLGuns") == 6)
