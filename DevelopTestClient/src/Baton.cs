@@ -99,6 +99,8 @@ namespace DevelopTestClient
                 }
                 if (!fileOpened) return;
 
+                try
+                {
                 int previousVersion = reader.ReadInt32();
                 if (previousVersion != _version)
                 {
@@ -145,6 +147,7 @@ namespace DevelopTestClient
                     {
                         _batonInHand = false;
                         Trace.Write("Lost Baton from " + clientUniqueName + " to " + _batonOwner);
+                        imOwner = false;
                     }
                     if (!imOwner && clientUniqueName == _batonOwner) _batonInHand = true;
 
@@ -174,6 +177,11 @@ namespace DevelopTestClient
                         }
                         UpdateBatonFile(clientUniqueName);
                     }
+                }
+                }
+                finally
+                {
+                    reader.Close();
                 }
             }
         }
@@ -210,7 +218,7 @@ namespace DevelopTestClient
         public void UpdateRole()
         {
             DateTime now = DateTime.Now;
-            BinaryWriter writer;
+            BinaryWriter writer = null;
             int attempts = 0;
             bool fileOpened = false;
 
@@ -229,6 +237,7 @@ namespace DevelopTestClient
                 }
                 catch
                 {
+                    if (writer != null) writer.Close();
                     attempts++;
                     DateTime stopTime = DateTime.Now;
                     while (DateTime.Now.Subtract(stopTime) < TimeSpan.FromMilliseconds(25)) Thread.Sleep(0);
@@ -313,7 +322,7 @@ namespace DevelopTestClient
                 lastUpdated = sopMemoryMapStructure.DatetimeStamp;
                 _batonOwner = sopMemoryMapStructure.UniqueClientName;
                 _securityRole = (PSASecurityRole)Enum.Parse(typeof(PSASecurityRole), sopMemoryMapStructure.SecurityRole);
-                if (imOwner && clientUniqueName != _batonOwner) _batonInHand = false;
+                if (imOwner && clientUniqueName != _batonOwner) { _batonInHand = false; imOwner = false; }
                 if (!imOwner && clientUniqueName == _batonOwner) _batonInHand = true;
 
                 //If I have it keep it alive
