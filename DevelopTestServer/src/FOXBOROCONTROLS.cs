@@ -255,11 +255,11 @@ namespace DevelopTestServer
         {
             Update_Overrides();
 
-            // With no link into BCALCI, this scan's limit test uses the BCALC value Update_Out
+            // With no link into BCALCI, this scan's limit test uses the output A Update_Out
             // wrote on the previous scan.
             if (!BCALCI_linked)
             {
-                D[ParamValue.BCALCI] = D[ParamValue.BCALC];
+                D[ParamValue.BCALCI] = D[ParamValue.A];
             }
 
             // The filter constant must be known before Update_c_f runs.
@@ -523,11 +523,11 @@ namespace DevelopTestServer
                 else //Not Connected
                 {
                     // When BCALCI is linked, its value serves as feedback; otherwise the block
-                    // feeds back its own output A, scaled to LO..HI.
+                    // feeds back its own output A.
                     if (BCALCI_linked)    
                         D[ParamValue.FBK] = D[ParamValue.BCALCI]; //Update_b loaded before Update_FBK()
                     else                               
-                        D[ParamValue.FBK] = Scale(D[ParamValue.A], D[ParamValue.LO], D[ParamValue.HI]);
+                        D[ParamValue.FBK] = D[ParamValue.A];
                 }
             }
         }
@@ -542,7 +542,7 @@ namespace DevelopTestServer
             if (D[ParamValue.TR] == 0)
                 return;
             double epsilon = spt - c_f;
-            double pre_I_Acc = I_Acc + 100 / D[ParamValue.KC] * (1 / (60 * D[ParamValue.TR])) * epsilon * dt;
+            double pre_I_Acc = I_Acc + (D[ParamValue.KC] == 0 ? 1 : 100 / D[ParamValue.KC]) * (1 / (60 * D[ParamValue.TR])) * epsilon * dt;
             switch ((int)D[ParamValue.FBKSEL])
             {
                 case 1: //delayed limit limited feedback
@@ -748,8 +748,8 @@ namespace DevelopTestServer
                 D[ParamValue.A] = Math.Min(D[ParamValue.HI], Math.Max(D[ParamValue.LO], D[ParamValue.A]));
             }
 
-            // These are written after A is final, so the next scan's BCALCI (when unlinked) and
-            // the DEV display see this scan.
+            // These are written after A is final, so linked blocks and the DEV display see
+            // this scan.
             D[ParamValue.EXT_BIAS] = Unscale(PID_f_br(), D[ParamValue.LO], D[ParamValue.HI]);
             D[ParamValue.BCALC] = D[ParamValue.PV];
             D[ParamValue.DEV] = D[ParamValue.C_SP] - D[ParamValue.PV];
