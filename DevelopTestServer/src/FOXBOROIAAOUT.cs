@@ -573,6 +573,7 @@ namespace DevelopTestServer
                 D[(ParamValue)310] = D[(ParamValue)234];
             }
             #endregion
+            MA_Old = D[(ParamValue)207];
             // Alarm evaluation runs only on scans that pass the rate divider, before the base
             // algorithm.
             RunAlarmAlgorithm();
