@@ -619,8 +619,9 @@ namespace DevelopTestServer
 					//Do Nothing
 				break;
 				case 1: //Cascade    
-					// OUT_0 is never assigned in the code shown, so in this mode the output takes
-					// the field's current value.
+					// OUT_0 takes the output at this point, so in this mode the output holds its
+					// current value.
+					this.OUT_0 = D[ParamValue._234_OUT];
 					D[ParamValue._234_OUT]=OUT_0;
 				break;
 				case 2: //Track      
@@ -738,6 +739,11 @@ namespace DevelopTestServer
 					case 1:	// Hold
 						this.hold_timer = 0;
 						break;
+
+					case 3:	// Compute
+						if (D[ParamValue._280_BLEEDTIME] > 0)
+							this.BleedTimer = D[ParamValue._280_BLEEDTIME] * 60;
+						break;
 				}
 			}
 			
@@ -831,14 +837,14 @@ namespace DevelopTestServer
             {
                 if (D[ParamValue._257_HIGH] == 1)
                 {
-                    // When HIGH is already active, it clears only once PV falls to HALARM − DB or
-                    // below. For example, with HALARM 80 and DB 2, it stays set until PV is 78 or
+                    // When HIGH is already active, it clears only once PV falls to HHALARM − DB or
+                    // below. For example, with HHALARM 80 and DB 2, it stays set until PV is 78 or
                     // less.
-                    D[ParamValue._257_HIGH] = ((D[ParamValue._233_PV] > (D[ParamValue._253_HALARM] - D[ParamValue._299_DB])) ? 1 : 0);
+                    D[ParamValue._257_HIGH] = ((D[ParamValue._233_PV] > (D[ParamValue._255_HHALARM] - D[ParamValue._299_DB])) ? 1 : 0);
                 }
                 else
                 {
-                    D[ParamValue._257_HIGH] = ((D[ParamValue._233_PV] > D[ParamValue._253_HALARM]) ? 1 : 0);
+                    D[ParamValue._257_HIGH] = ((D[ParamValue._233_PV] > D[ParamValue._255_HHALARM]) ? 1 : 0);
                 }
             }
 
