@@ -483,9 +483,9 @@ namespace DevelopTestServer
         /// </summary>
         public override void RunAlarmAlgorithm()
         {
-            // The state is set to Normal here before any of the checks below. Each later branch
-            // depends on the value assigned on this line.
-            myAlarmState = AlarmValue.Normal;
+            // The state is read from Value1, Normal while unset, before any of the checks below.
+            // Each later branch depends on the value assigned on this line.
+            myAlarmState = MyDoubleValues.ContainsKey(ParamValue.Value1) ? (AlarmValue)(int)MyDoubleValues[ParamValue.Value1] : AlarmValue.Normal;
             // Value1 holds the state as a double, so screens and the stored parameters can read
             // the alarm state like any other number.
             MyDoubleValues[ParamValue.Value1] = (double)myAlarmState;
