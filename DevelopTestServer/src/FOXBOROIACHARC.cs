@@ -486,133 +486,133 @@ namespace DevelopTestServer
                     y0 = D[ParamValue.Double425];
                     y1 = D[ParamValue.Double426];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double405])
+                else if (D[ParamValue.Double233] < D[ParamValue.Double405] | D[ParamValue.Double403] == 2)
                 {
                     x0 = D[ParamValue.Double404];
                     x1 = D[ParamValue.Double405];
                     y0 = D[ParamValue.Double425];
                     y1 = D[ParamValue.Double426];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double406] & D[ParamValue.Double403] > 2)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double406] | D[ParamValue.Double403] == 3) & D[ParamValue.Double403] > 2)
                 {
                     x0 = D[ParamValue.Double405];
                     x1 = D[ParamValue.Double406];
                     y0 = D[ParamValue.Double426];
                     y1 = D[ParamValue.Double427];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double407] & D[ParamValue.Double403] > 3)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double407] | D[ParamValue.Double403] == 4) & D[ParamValue.Double403] > 3)
                 {
                     x0 = D[ParamValue.Double406];
                     x1 = D[ParamValue.Double407];
                     y0 = D[ParamValue.Double427];
                     y1 = D[ParamValue.Double428];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double408] & D[ParamValue.Double403] > 4)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double408] | D[ParamValue.Double403] == 5) & D[ParamValue.Double403] > 4)
                 {
                     x0 = D[ParamValue.Double407];
                     x1 = D[ParamValue.Double408];
                     y0 = D[ParamValue.Double428];
                     y1 = D[ParamValue.Double429];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double409] & D[ParamValue.Double403] > 5)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double409] | D[ParamValue.Double403] == 6) & D[ParamValue.Double403] > 5)
                 {
                     x0 = D[ParamValue.Double408];
                     x1 = D[ParamValue.Double409];
                     y0 = D[ParamValue.Double429];
                     y1 = D[ParamValue.Double430];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double410] & D[ParamValue.Double403] > 6)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double410] | D[ParamValue.Double403] == 7) & D[ParamValue.Double403] > 6)
                 {
                     x0 = D[ParamValue.Double409];
                     x1 = D[ParamValue.Double410];
                     y0 = D[ParamValue.Double430];
                     y1 = D[ParamValue.Double431];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double411] & D[ParamValue.Double403] > 7)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double411] | D[ParamValue.Double403] == 8) & D[ParamValue.Double403] > 7)
                 {
                     x0 = D[ParamValue.Double410];
                     x1 = D[ParamValue.Double411];
                     y0 = D[ParamValue.Double431];
                     y1 = D[ParamValue.Double432];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double412] & D[ParamValue.Double403] > 8)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double412] | D[ParamValue.Double403] == 9) & D[ParamValue.Double403] > 8)
                 {
                     x0 = D[ParamValue.Double411];
                     x1 = D[ParamValue.Double412];
                     y0 = D[ParamValue.Double432];
                     y1 = D[ParamValue.Double433];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double413] & D[ParamValue.Double403] > 9)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double413] | D[ParamValue.Double403] == 10) & D[ParamValue.Double403] > 9)
                 {
                     x0 = D[ParamValue.Double412];
                     x1 = D[ParamValue.Double413];
                     y0 = D[ParamValue.Double433];
                     y1 = D[ParamValue.Double434];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double414] & D[ParamValue.Double403] > 10)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double414] | D[ParamValue.Double403] == 11) & D[ParamValue.Double403] > 10)
                 {
                     x0 = D[ParamValue.Double413];
                     x1 = D[ParamValue.Double414];
                     y0 = D[ParamValue.Double434];
                     y1 = D[ParamValue.Double435];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double415] & D[ParamValue.Double403] > 11)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double415] | D[ParamValue.Double403] == 12) & D[ParamValue.Double403] > 11)
                 {
                     x0 = D[ParamValue.Double414];
                     x1 = D[ParamValue.Double415];
                     y0 = D[ParamValue.Double435];
                     y1 = D[ParamValue.Double436];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double416] & D[ParamValue.Double403] > 12)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double416] | D[ParamValue.Double403] == 13) & D[ParamValue.Double403] > 12)
                 {
                     x0 = D[ParamValue.Double415];
                     x1 = D[ParamValue.Double416];
                     y0 = D[ParamValue.Double436];
                     y1 = D[ParamValue.Double437];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double417] & D[ParamValue.Double403] > 13)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double417] | D[ParamValue.Double403] == 14) & D[ParamValue.Double403] > 13)
                 {
                     x0 = D[ParamValue.Double416];
                     x1 = D[ParamValue.Double417];
                     y0 = D[ParamValue.Double437];
                     y1 = D[ParamValue.Double438];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double418] & D[ParamValue.Double403] > 14)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double418] | D[ParamValue.Double403] == 15) & D[ParamValue.Double403] > 14)
                 {
                     x0 = D[ParamValue.Double417];
                     x1 = D[ParamValue.Double418];
                     y0 = D[ParamValue.Double438];
                     y1 = D[ParamValue.Double439];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double419] & D[ParamValue.Double403] > 15)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double419] | D[ParamValue.Double403] == 16) & D[ParamValue.Double403] > 15)
                 {
                     x0 = D[ParamValue.Double418];
                     x1 = D[ParamValue.Double419];
                     y0 = D[ParamValue.Double439];
                     y1 = D[ParamValue.Double440];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double420] & D[ParamValue.Double403] > 16)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double420] | D[ParamValue.Double403] == 17) & D[ParamValue.Double403] > 16)
                 {
                     x0 = D[ParamValue.Double419];
                     x1 = D[ParamValue.Double420];
                     y0 = D[ParamValue.Double440];
                     y1 = D[ParamValue.Double441];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double421] & D[ParamValue.Double403] > 17)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double421] | D[ParamValue.Double403] == 18) & D[ParamValue.Double403] > 17)
                 {
                     x0 = D[ParamValue.Double420];
                     x1 = D[ParamValue.Double421];
                     y0 = D[ParamValue.Double441];
                     y1 = D[ParamValue.Double442];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double422] & D[ParamValue.Double403] > 18)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double422] | D[ParamValue.Double403] == 19) & D[ParamValue.Double403] > 18)
                 {
                     x0 = D[ParamValue.Double421];
                     x1 = D[ParamValue.Double422];
                     y0 = D[ParamValue.Double442];
                     y1 = D[ParamValue.Double443];
                 }
-                else if (D[ParamValue.Double233] < D[ParamValue.Double423] & D[ParamValue.Double403] > 19)
+                else if ((D[ParamValue.Double233] < D[ParamValue.Double423] | D[ParamValue.Double403] == 20) & D[ParamValue.Double403] > 19)
                 {
                     x0 = D[ParamValue.Double422];
                     x1 = D[ParamValue.Double423];
@@ -626,7 +626,7 @@ namespace DevelopTestServer
                     y0 = D[ParamValue.Double444];
                     y1 = D[ParamValue.Double445];
                 }
-                else if (D[ParamValue.Double233] > D[ParamValue.Double424] & D[ParamValue.Double403] == 21)
+                else if (D[ParamValue.Double233] >= D[ParamValue.Double424] & D[ParamValue.Double403] == 21)
                 {
                     x0 = D[ParamValue.Double423];
                     x1 = D[ParamValue.Double424];
