@@ -43,6 +43,7 @@ namespace DevelopTestServer
 		public void RunBlock()
 		{
 			Update_Overrides();
+			ROC = 0.0;
 			if (Initializing)
 			{
 				// The first run after Initialize copies the input straight to the output, so there
