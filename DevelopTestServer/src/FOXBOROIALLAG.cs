@@ -479,7 +479,7 @@ namespace DevelopTestServer
             }
             else if (D[ParamValue.MAN_1] == 0)
             {
-                OUT_0 = D[ParamValue.CASc];
+                OUT_0 = D[ParamValue.CASc] - D[ParamValue.D];
                 man_last = true;
             }
             else
@@ -490,7 +490,8 @@ namespace DevelopTestServer
                 if (man_last)
                 {
                     OUT_0 = D[ParamValue.CAS_IN_0];
-                    OUT_old = OUT_der_der = OUT_der_old = OUT_der = MEAS_old = MEAS_der = 0;
+                    OUT_old = OUT_der_der = OUT_der_old = OUT_der = MEAS_der = 0;
+                    MEAS_old = D[ParamValue.CAS_IN_0];
                     man_last = false;
                 }
 
