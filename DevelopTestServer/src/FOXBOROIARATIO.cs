@@ -92,10 +92,10 @@ namespace DevelopTestServer
             // Example: LPAlm 0, HPAlm 100, OSV 10 gives a span of 10, so MIN_OUT is kept between
             // -10 and 110.
             D[ParamValue.MIN_OUT] = Math.Max(D[ParamValue.LPAlm] - OSV_span, Math.Min(D[ParamValue.HPAlm] + OSV_span, D[ParamValue.MIN_OUT]));
-            // MAX_OUT is capped at HPAlm, raised to at least LPAlm + OSV_span, and never falls
+            // MAX_OUT is capped at HPAlm + OSV_span, raised to at least LPAlm - OSV_span, and never falls
             // below MIN_OUT - OSV_span. This runs after MIN_OUT is clamped, so it uses the new low
             // limit.
-            D[ParamValue.MAX_OUT] = Math.Max(D[ParamValue.MIN_OUT] - OSV_span, Math.Max(D[ParamValue.LPAlm] + OSV_span, Math.Min(D[ParamValue.HPAlm], D[ParamValue.MAX_OUT])));
+            D[ParamValue.MAX_OUT] = Math.Max(D[ParamValue.MIN_OUT] - OSV_span, Math.Max(D[ParamValue.LPAlm] - OSV_span, Math.Min(D[ParamValue.HPAlm] + OSV_span, D[ParamValue.MAX_OUT])));
 
             // PV is clamped to its input limits before it is used for the output and the alarms.
             D[ParamValue.PV] = Math.Max(D[ParamValue.PVInpLoLIM], Math.Min(D[ParamValue.PVInpHiLIM], D[ParamValue.PV]));
