@@ -468,16 +468,17 @@ if(D[ParamValue.P7Value]==1){
 // A P221 value of 1 selects the highest input.
 if(D[ParamValue.P221Value]==1){
 D[ParamValue.P34Value]=0;
-        // Each input is multiplied by 1 when it takes part and by 0 when it does not. Input n
+        // Each input enters the Max only when it takes part. Input n
         // takes part only if it is within the count in P200 and its own disable flag (P208 to
-        // P215) is 0. Input 1 ignores P200. An excluded input therefore enters the Max as 0, not
-        // as "absent". For example, with P200 = 2 and inputs 1 and 2 at -3 and -7, the result is
-        // 0.
-        D[ParamValue.P34Value] = Math.Max(D[ParamValue.P111Value] * (D[ParamValue.P208Value] == 0 ? 1 : 0), Math.Max(D[ParamValue.P112Value] * (D[ParamValue.P200Value] > 1 & D[ParamValue.P209Value] == 0 ? 1 : 0), Math.Max(D[ParamValue.P202Value] * (D[ParamValue.P200Value] > 2 & D[ParamValue.P210Value] == 0 ? 1 : 0), Math.Max(D[ParamValue.P203Value] * (D[ParamValue.P200Value] > 3 & D[ParamValue.P211Value] == 0 ? 1 : 0), Math.Max(D[ParamValue.P204Value] * (D[ParamValue.P200Value] > 4 & D[ParamValue.P212Value] == 0 ? 1 : 0), Math.Max(D[ParamValue.P205Value] * (D[ParamValue.P200Value] > 5 & D[ParamValue.P213Value] == 0 ? 1 : 0), Math.Max(D[ParamValue.P206Value] * (D[ParamValue.P200Value] > 6 & D[ParamValue.P214Value] == 0 ? 1 : 0), D[ParamValue.P207Value] * (D[ParamValue.P200Value] > 7 & D[ParamValue.P215Value] == 0 ? 1 : 0))))))));
+        // P215) is 0. Input 1 ignores P200. An excluded input is left out of the Max. For
+        // example, with P200 = 2 and inputs 1 and 2 at -3 and -7, the result is -3. If no input
+        // takes part, the result is 0.
+        D[ParamValue.P34Value] = Math.Max(D[ParamValue.P208Value] == 0 ? D[ParamValue.P111Value] : double.NegativeInfinity, Math.Max(D[ParamValue.P200Value] > 1 & D[ParamValue.P209Value] == 0 ? D[ParamValue.P112Value] : double.NegativeInfinity, Math.Max(D[ParamValue.P200Value] > 2 & D[ParamValue.P210Value] == 0 ? D[ParamValue.P202Value] : double.NegativeInfinity, Math.Max(D[ParamValue.P200Value] > 3 & D[ParamValue.P211Value] == 0 ? D[ParamValue.P203Value] : double.NegativeInfinity, Math.Max(D[ParamValue.P200Value] > 4 & D[ParamValue.P212Value] == 0 ? D[ParamValue.P204Value] : double.NegativeInfinity, Math.Max(D[ParamValue.P200Value] > 5 & D[ParamValue.P213Value] == 0 ? D[ParamValue.P205Value] : double.NegativeInfinity, Math.Max(D[ParamValue.P200Value] > 6 & D[ParamValue.P214Value] == 0 ? D[ParamValue.P206Value] : double.NegativeInfinity, D[ParamValue.P200Value] > 7 & D[ParamValue.P215Value] == 0 ? D[ParamValue.P207Value] : double.NegativeInfinity)))))));
+        if (double.IsInfinity(D[ParamValue.P34Value])) D[ParamValue.P34Value] = 0;
 // The winner is found by exact equality against the clamped inputs, checked in order from input 1
 // to input 8. On a tie, the lowest-numbered input gets the flag. The equality test does not look
-// at the disable flags, so a disabled input holding the same value can match first. If the result
-// is a 0 that came only from excluded inputs, and no input holds 0, no flag is set and P231 stays
+// at the disable flags, so a disabled input holding the same value can match first. If no input
+// takes part, the result is 0, and if no input holds 0, no flag is set and P231 stays
 // 0.
 if(D[ParamValue.P34Value]==D[ParamValue.P111Value]){
 D[ParamValue.P222Value]=1;
@@ -516,10 +517,10 @@ D[ParamValue.P231Value]=8;
 }
 else if(D[ParamValue.P221Value]==2){
 D[ParamValue.P34Value]=0;
-        // As in the Max form, an excluded input contributes 0 here. So whenever any of the eight
-        // slots is excluded, the result cannot be above 0. For example, with P200 = 2 and inputs 5
-        // and 8, the result is 0, not 5.
-        D[ParamValue.P34Value] = Math.Min(D[ParamValue.P111Value] * (D[ParamValue.P208Value] == 0 ? 1 : 0), Math.Min(D[ParamValue.P112Value] * (D[ParamValue.P200Value] > 1 & D[ParamValue.P209Value] == 0 ? 1 : 0), Math.Min(D[ParamValue.P202Value] * (D[ParamValue.P200Value] > 2 & D[ParamValue.P210Value] == 0 ? 1 : 0), Math.Min(D[ParamValue.P203Value] * (D[ParamValue.P200Value] > 3 & D[ParamValue.P211Value] == 0 ? 1 : 0), Math.Min(D[ParamValue.P204Value] * (D[ParamValue.P200Value] > 4 & D[ParamValue.P212Value] == 0 ? 1 : 0), Math.Min(D[ParamValue.P205Value] * (D[ParamValue.P200Value] > 5 & D[ParamValue.P213Value] == 0 ? 1 : 0), Math.Min(D[ParamValue.P206Value] * (D[ParamValue.P200Value] > 6 & D[ParamValue.P214Value] == 0 ? 1 : 0), D[ParamValue.P207Value] * (D[ParamValue.P200Value] > 7 & D[ParamValue.P215Value] == 0 ? 1 : 0))))))));
+        // As in the Max form, an excluded input is left out here. For example, with P200 = 2 and
+        // inputs 5 and 8, the result is 5. If no input takes part, the result is 0.
+        D[ParamValue.P34Value] = Math.Min(D[ParamValue.P208Value] == 0 ? D[ParamValue.P111Value] : double.PositiveInfinity, Math.Min(D[ParamValue.P200Value] > 1 & D[ParamValue.P209Value] == 0 ? D[ParamValue.P112Value] : double.PositiveInfinity, Math.Min(D[ParamValue.P200Value] > 2 & D[ParamValue.P210Value] == 0 ? D[ParamValue.P202Value] : double.PositiveInfinity, Math.Min(D[ParamValue.P200Value] > 3 & D[ParamValue.P211Value] == 0 ? D[ParamValue.P203Value] : double.PositiveInfinity, Math.Min(D[ParamValue.P200Value] > 4 & D[ParamValue.P212Value] == 0 ? D[ParamValue.P204Value] : double.PositiveInfinity, Math.Min(D[ParamValue.P200Value] > 5 & D[ParamValue.P213Value] == 0 ? D[ParamValue.P205Value] : double.PositiveInfinity, Math.Min(D[ParamValue.P200Value] > 6 & D[ParamValue.P214Value] == 0 ? D[ParamValue.P206Value] : double.PositiveInfinity, D[ParamValue.P200Value] > 7 & D[ParamValue.P215Value] == 0 ? D[ParamValue.P207Value] : double.PositiveInfinity)))))));
+        if (double.IsInfinity(D[ParamValue.P34Value])) D[ParamValue.P34Value] = 0;
 // Ties and the winner number are resolved in the same first-match order as the highest selection.
 if(D[ParamValue.P34Value]==D[ParamValue.P111Value]){
 D[ParamValue.P222Value]=1;
