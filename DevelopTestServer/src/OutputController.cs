@@ -86,7 +86,7 @@ namespace DevelopTestServer
           if ((MyDoubleValues[pn] == 1) && (EnumNames.Of(pn).StartsWith("Log")))
           {
             ParamValue pn2 = (ParamValue)Enum.Parse(typeof(ParamValue), EnumNames.Of(pn).Substring(3, 2) + "Scaled");
-            MyLoggedValues.Add(pn2, new TrendQueue());
+            MyLoggedValues[pn2] = new TrendQueue();
           }
         }
         else if (child.GetAttribute("t") == "s")
