@@ -130,12 +130,15 @@ namespace DevelopTestServer
         public override void Initialize()
         {
             PLCIn1On = !(D[PNTPCTY] == 0 || D[PCADDRI1] == 0);
-            // Input 2 is enabled from its own address, but its bit is checked against the
-            // controller only when input 1 is enabled.
+            // Input 2 is enabled from its own address, and its bit is checked against the
+            // controller whenever input 2 is enabled.
             PLCIn2On = !(D[PNTPCTY] == 0 || D[PCADDRI2] == 0);
             if (PLCIn1On)
             {
                 if (!Program.mySimRoot.MyPLCNode.Unit.HasBool((int)(D[PCADDRI1] + 10000 * D[SPECIFI1]))) PLCIn1On = false;
+            }
+            if (PLCIn2On)
+            {
                 if (!Program.mySimRoot.MyPLCNode.Unit.HasBool((int)(D[PCADDRI2] + 10000 * D[SPECIFI2]))) PLCIn2On = false;
             }
         }
