@@ -17,6 +17,8 @@ namespace DevelopTestServer
         double[] S4 = new double[25];
         double[] S1Old = new double[25];
         double[] DLYTIMEr = new double[25];
+        double[] S2Old = new double[25];
+        double[] S3Old = new double[25];
 
         private void BuildValues()
         {
@@ -139,12 +141,12 @@ namespace DevelopTestServer
                 else if (function == 14)
                 {
                     if (S1[a] < S2[a]) MyDoubleValues[outParam] = 1;
-                    else if (S1[a] >= S2[a] - setting) MyDoubleValues[outParam] = 0;
+                    else if (S1[a] >= S2[a] + setting) MyDoubleValues[outParam] = 0;
                 }
                 else if (function == 15)
                 {
                     if (S1[a] <= S2[a]) MyDoubleValues[outParam] = 1;
-                    else if (S1[a] > S2[a] - setting) MyDoubleValues[outParam] = 0;
+                    else if (S1[a] > S2[a] + setting) MyDoubleValues[outParam] = 0;
                 }
                 else if (function == 16)
                     MyDoubleValues[outParam] = 0;
@@ -240,12 +242,10 @@ namespace DevelopTestServer
                 }
                 else if (function == 25)
                 {
-                    // The change-detect state is kept in slots 1 to 3 of S1Old, not in per-block
-                    // slots.
-                    MyDoubleValues[outParam] = (S1[a] == S1Old[1] && S2[a] == S1Old[2] && S3[a] == S1Old[3]) ? 0 : 1;
-                    S1Old[1] = S1[a];
-                    S1Old[2] = S2[a];
-                    S1Old[3] = S3[a];
+                    MyDoubleValues[outParam] = (S1[a] == S1Old[a] && S2[a] == S2Old[a] && S3[a] == S3Old[a]) ? 0 : 1;
+                    S1Old[a] = S1[a];
+                    S2Old[a] = S2[a];
+                    S3Old[a] = S3[a];
                 }
             }
 
