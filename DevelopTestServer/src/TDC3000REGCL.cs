@@ -264,6 +264,12 @@ namespace DevelopTestServer
             MyStringValues.Add(PDSTN3, "");        // DSTN3
         }
 
+        private static string ParamPart(string s)
+        {
+            string[] parts = s.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+            return parts.Length > 1 ? parts[1] : null;
+        }
+
         public override void RunAlgorithm()
         {
             #region Initialize
@@ -276,7 +282,7 @@ namespace DevelopTestServer
                 {
                     // SRC1
                     SRC1 = S[PSRC1].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[0];
-                    TempAtch1 = S[PSRC1].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[1];
+                    TempAtch1 = ParamPart(S[PSRC1]);
                     switch (TempAtch1)
                     {
                         // Only a valid SRC1 sets ReadInputs. SRC2 and SRC3 are read only when SRC1
@@ -304,7 +310,7 @@ namespace DevelopTestServer
                     {
                         // SRC2
                         SRC2 = S[PSRC2].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[0];
-                        TempAtch1 = S[PSRC2].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[1];
+                        TempAtch1 = ParamPart(S[PSRC2]);
                         switch (TempAtch1)
                         {
                             case ("PV"): PVSRC2 = PV;
@@ -328,7 +334,7 @@ namespace DevelopTestServer
                         {
                             // SRC3
                             SRC3 = S[PSRC3].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[0];
-                            TempAtch1 = S[PSRC3].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[1];
+                            TempAtch1 = ParamPart(S[PSRC3]);
                             switch (TempAtch1)
                             {
                                 case ("PV"): PVSRC3 = PV;
@@ -359,7 +365,7 @@ namespace DevelopTestServer
 
                     // DSTN1
                     DSTN1 = S[PDSTN1].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[0];
-                    TempAtch1 = S[PDSTN1].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[1];
+                    TempAtch1 = ParamPart(S[PDSTN1]);
                     switch (TempAtch1)
                     {
                         case ("OP"): OPDSTN1 = OP;
@@ -376,7 +382,7 @@ namespace DevelopTestServer
                     {
                         // DSTN2
                         DSTN2 = S[PDSTN2].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[0];
-                        TempAtch1 = S[PDSTN2].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[1];
+                        TempAtch1 = ParamPart(S[PDSTN2]);
                         switch (TempAtch1)
                         {
                             case ("OP"): OPDSTN2 = OP;
@@ -394,7 +400,7 @@ namespace DevelopTestServer
                         {
                             // DSTN3
                             DSTN3 = S[PDSTN3].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[0];
-                            TempAtch1 = S[PDSTN3].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[1];
+                            TempAtch1 = ParamPart(S[PDSTN3]);
                             switch (TempAtch1)
                             {
                                 case ("OP"): OPDSTN3 = OP;
@@ -605,9 +611,10 @@ namespace DevelopTestServer
                                 if (D[T2] > 0)
                                 {
                                     // x is a first-order filter of dTerm that closes the gap by
-                                    // 10/T2 per execution. For example, T2 5 closes half the gap.
+                                    // 10/T2 per execution, at most the whole gap (T2 10 or less).
+                                    // For example, T2 20 closes half the gap.
                                     // The Lag algorithm also reuses x.
-                                    x += (dTerm - x) / (D[T2] / 10);// Filter
+                                    x += (dTerm - x) / Math.Max(1.0, D[T2] / 10);// Filter
                                     // The derivative contribution is ten times the unfiltered
                                     // remainder, so it decays as x catches up.
                                     dState = 10 * (dTerm - x);
@@ -799,21 +806,21 @@ namespace DevelopTestServer
                 D[PV] - D[SP] < 0.90 * D[DEVHITP])
                 myAlarmState = AlarmValue.Normal;
             else if (myAlarmState == AlarmValue.DEVLL &&
-                D[PV] - D[SP] < 0.90 * D[DEVLOTP])
+                D[SP] - D[PV] < 0.90 * D[DEVLOTP])
                 myAlarmState = AlarmValue.Normal;
             #endregion
 
             #region Check if we have gone into deviation alarm
             else if (D[DEVHIEnabled] == 1 && D[PV] - D[SP] > D[DEVHITP])
                 myAlarmState = AlarmValue.DEVHH;
-            else if (D[DEVLOEnabled] == 1 && D[PV] - D[SP] > D[DEVLOTP])
+            else if (D[DEVLOEnabled] == 1 && D[SP] - D[PV] > D[DEVLOTP])
                 myAlarmState = AlarmValue.DEVLL;
             #endregion
 
             #region Check if we have gone into lolo or lo alarm
-            // The absolute-limit checks run after the deviation checks and set the final state on
-            // every execution. Lolo is tested before lo and hihi before hi, so the more severe
-            // level wins.
+            // The absolute-limit checks run after the deviation checks and override the deviation
+            // state when a limit is crossed. Lolo is tested before lo and hihi before hi, so the
+            // more severe level wins.
             if (D[AlarmLOLOEnabled] == 1 && D[PV] < D[PVLLTP])
                 myAlarmState = AlarmValue.LLL;
             else if (D[AlarmLOEnabled] == 1 && D[PV] < D[PVLOTP])
@@ -826,7 +833,7 @@ namespace DevelopTestServer
             else if (D[AlarmHIEnabled] == 1 && D[PV] > D[PVHITP])
                 myAlarmState = AlarmValue.HH;
             #endregion
-            else
+            else if (myAlarmState != AlarmValue.DEVHH && myAlarmState != AlarmValue.DEVLL)
                 myAlarmState = AlarmValue.Normal;
             #endregion
             #region Update alarm information even if Alarm Ack was pressed.
