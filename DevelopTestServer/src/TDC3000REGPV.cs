@@ -92,6 +92,7 @@ namespace DevelopTestServer
         /// scan.
         /// </summary>
         private int ExecTimer = 0;
+        private int DeadTimeTimer = 0;
 
         private ParamValue PV = ParamValue.PVValue; // Process Variable
 
@@ -693,8 +694,9 @@ namespace DevelopTestServer
                             // C is truncated and capped at 30 so the index stays within xx. A
                             // negative C would index below 0.
                             NLOC = (int)Math.Min(30.0, D[C]);
-                            if (ExecTimer > NRATE)
+                            if (++DeadTimeTimer > NRATE)
                             {
+                                DeadTimeTimer = 0;
                                 D[PVRaw] = D[C] * xx[NLOC] + D[Dc];
                                 // The history shifts one slot toward NLOC before the newest P1
                                 // goes into slot 0, so the value read back is P1 from NLOC shifts
@@ -721,8 +723,9 @@ namespace DevelopTestServer
                             {
                                 NRATE = (int)Math.Round(Math.Min(1.0, TDvalue / 30.0), 0);
                                 NLOC = (int)Math.Min(30.0, D[C]);
-                                if (ExecTimer > NRATE)
+                                if (++DeadTimeTimer > NRATE)
                                 {
+                                    DeadTimeTimer = 0;
                                     D[PVRaw] = xx[NLOC];
                                     for (i = NLOC; i > 0; i--) xx[i] = xx[i - 1];
                                     D[PVRaw] = D[C] * xx[NLOC] + D[Dc];
@@ -748,7 +751,6 @@ namespace DevelopTestServer
                             if (D[PVRaw] > D[PVTV])
                             {
                                 D[AVTVFL] = 1;
-                                D[PVRaw] = D[AVTVFL];
                                 D[COMMAND] = 2;
                             }
                             else D[AVTVFL] = 0;
@@ -760,7 +762,6 @@ namespace DevelopTestServer
                         {
                             D[PVRaw] = 0;
                             D[AVTVFL] = 0;
-                            D[COMMAND] = i;
                         }
                         else if (D[COMMAND] == 4)  //Reset
                         {
@@ -770,7 +771,6 @@ namespace DevelopTestServer
                             D[AVTVFL] = 0;
                             D[COMMAND] = 1;  //Start Integration Again
                         }
-                        i = (int)D[COMMAND];
                         //ELSE IF PV.ALGID==PIECEWISEL LINERIZAION THEN
                     }
                     else if (D[PVALGID] == 7)
