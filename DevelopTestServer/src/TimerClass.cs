@@ -246,7 +246,11 @@ namespace DevelopTestServer
             // Only one pass may run the model code at a time. This also stops a pass when the
             // broadcast block above has cleared the flag.
             if (FireTimerRunning)          // do only one tag update concurrently
+            {
+                Program.InTimer = false;
+                ((AutoResetEvent)stateInfo).Set();
                 return;
+            }
             FireTimerRunning = true;
 
             double temp = DateTime.Now.Subtract(Program.LastTimerFired).TotalMilliseconds;
