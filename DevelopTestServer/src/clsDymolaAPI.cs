@@ -421,6 +421,7 @@ namespace DevelopTestServer
 
         protected void parseErrorWatchers()
         {
+            _variables_error.Clear();
             foreach(string vn in VariableNames)
             {
                 int errorVar = vn.IndexOf(".ERROR_");
