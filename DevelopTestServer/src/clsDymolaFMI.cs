@@ -290,9 +290,13 @@ namespace DevelopTestServer
             // 'Now that we have our Model Description Loaded, Initialize dymolib
             try 
             {
-                // The int results of Instantiate, SetTime and Initialize are not checked; only
-                // exceptions from the interop call stop initialization here.
-                Instantiate(modelName, guid, numberOfContinuousStates, numberOfEventIndicators);
+                // A non-zero result from Instantiate or Initialize stops initialization, as does an
+                // exception from the interop call; the result of SetTime is not checked.
+                if (Instantiate(modelName, guid, numberOfContinuousStates, numberOfEventIndicators) != 0)
+                {
+                    Logger.Log(3012, LogLevel.Warning, false, "PSA Dymosim DLL failed to instantiate.");
+                    return false;
+                }
                 
             } catch(Exception e) 
             { 
@@ -304,7 +308,11 @@ namespace DevelopTestServer
             // 'Initialize DymoLib
             try 
             {
-                Initialize();
+                if (Initialize() != 0)
+                {
+                    Logger.Log(2213, LogLevel.Warning, false, "PSA Dymosim DLL failed to initialize.");
+                    return false;
+                }
             } catch(Exception e) 
             { 
                 Logger.Log(2213, LogLevel.Warning, false, "PSA Dymosim DLL failed to initialize. " + e.ToString(), e); 
@@ -343,9 +351,9 @@ namespace DevelopTestServer
         {
             if (GetDerivatives() != 0)
                 return false;
-            // Model time goes up by one per step regardless of stepsize, so after three steps it
-            // reads 3.
-            if (SetTime(++runCounter) != 0)
+            // Model time goes up by stepsize per step, so after three steps of 0.5 it
+            // reads 1.5.
+            if (SetTime(runCounter += stepsize) != 0)
                 return false;
             if (SetContStates() != 0)
                 return false;
