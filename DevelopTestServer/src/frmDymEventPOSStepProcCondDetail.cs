@@ -185,8 +185,31 @@ using System.Windows.Forms;
             }
         }
 
+        private bool valuesParse()
+        {
+            double d;
+            foreach (TextBox t in new TextBox[] { textBoxValue, textBoxValue2, textBoxValue3, textBoxValue4, textBoxValue5,
+                textBoxValue6, textBoxValue7, textBoxValue8, textBoxValue9, textBoxValue10 })
+                if (!double.TryParse(t.Text, out d))
+                {
+                    t.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
+                    return false;
+                }
+            return true;
+        }
+
+        private bool pointsParse()
+        {
+            foreach (TextBox t in new TextBox[] { textBoxPoint, textBoxPoint2, textBoxPoint3, textBoxPoint4, textBoxPoint5,
+                textBoxPoint6, textBoxPoint7, textBoxPoint8, textBoxPoint9, textBoxPoint10 })
+                if (t.Text != "" && t.Text.Split(new string[] { "." }, StringSplitOptions.RemoveEmptyEntries).Length < 2)
+                    return false;
+            return true;
+        }
+
         private void buttonOK_Click(object sender, EventArgs e)
         {
+            if (!valuesParse() || (setPN && !pointsParse())) return;
             myO.mdfrLEARN = checkBoxLEARN.Checked;
             myO.mdfrTEST = checkBoxTEST.Checked;
             myO.mdfrOR = checkBoxOR.Checked;
