@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.Globalization;
 using TelmeNix;
 
 namespace DevelopTestServer
@@ -252,9 +253,9 @@ namespace DevelopTestServer
                 double aa1, aa2, aa3;
                 // All three boxes must parse before anything is written, so one bad entry leaves
                 // every constant unchanged.
-                if (double.TryParse(REGCLK.Text, out aa1) &&
-                    double.TryParse(REGCLT1.Text, out aa2) &&
-                    double.TryParse(REGCLT2.Text, out aa3))
+                if (double.TryParse(REGCLK.Text, NumberStyles.Float, Program.myCulture, out aa1) &&
+                    double.TryParse(REGCLT1.Text, NumberStyles.Float, Program.myCulture, out aa2) &&
+                    double.TryParse(REGCLT2.Text, NumberStyles.Float, Program.myCulture, out aa3))
                 {
                     Program.mySimRoot.MyControlNode.Items[REGCLName].SetValue((ParamValue)30, aa1);
                     Program.mySimRoot.MyControlNode.Items[REGCLName].SetValue((ParamValue)31, aa2);
@@ -305,7 +306,7 @@ namespace DevelopTestServer
             {
                 double aa1;
                 // Text that does not parse writes nothing and shows a message instead.
-                if (double.TryParse(REGCLPVMAN.Text, out aa1))
+                if (double.TryParse(REGCLPVMAN.Text, NumberStyles.Float, Program.myCulture, out aa1))
                 {
                     Program.mySimRoot.MyControlNode.Items[REGCLName].SetValue((ParamValue)152, aa1);
                 }
