@@ -20,6 +20,7 @@ namespace DevelopTestServer
         XmlElement rootelm = null;
         XmlElement workelm = null;
         XmlNodeList worknodies = null;
+        private bool loadfailed = false;
         /// <summary>
         /// These indexes must match the order of the columns added to grdVars in the designer:
         /// description, hidden name, raw, ratio, read, set value, set button.
@@ -347,10 +348,16 @@ namespace DevelopTestServer
             }
             catch (Exception ex)
             {
-                // Only a missing file starts a fresh document. Other load errors are swallowed and
-                // left to the root check in LoadSettings.
+                // A missing file starts a fresh document. Other load errors are reported and also
+                // start a fresh document, which is not saved over the unreadable file.
                 if (ex is FileNotFoundException)
                 {
+                    CreateFile();
+                }
+                else
+                {
+                    MessageBox.Show("ModelDebug.xml could not be read: " + ex.Message);
+                    loadfailed = true;
                     CreateFile();
                 }
             }
@@ -456,10 +463,8 @@ namespace DevelopTestServer
                     {
                         var varname = lstVars.Items[e.Index];
                         var rowitem = row.Cells[nameidx].Value.ToString();
-                        var desc = rowitem;
-                        // Matching ignores any " (alias)" suffix on the row name.
-                        if (desc.Contains(" (")) desc = desc.Substring(0, desc.IndexOf(" ("));
-                        if (desc == varname.ToString())
+                        // Only the plain row matches; alias rows keep their " (alias)" suffix.
+                        if (rowitem == varname.ToString())
                         {
                             grdVars.Rows.Remove(row);
                             // Muted callers keep the var element and the MyVars entry.
@@ -500,7 +505,9 @@ namespace DevelopTestServer
                 DataGridViewRow row = grdVars.Rows[e.RowIndex];
                 // This is the inverse of the read scaling: a set value of 10 with ratio -1 writes
                 // -10. A ratio of 0 gives an infinite or NaN double rather than an exception.
-                MySim.SetVal(row.Cells[nameidx].Value.ToString(), double.Parse(row.Cells[setidx].Value.ToString())
+                string dymname = row.Cells[nameidx].Value.ToString();
+                if (dymname.Contains(" (")) dymname = dymname.Substring(0, dymname.IndexOf(" ("));
+                MySim.SetVal(dymname, double.Parse(row.Cells[setidx].Value.ToString())
                     / double.Parse(row.Cells[ratioidx].Value.ToString()));
             }
             finally
@@ -512,9 +519,9 @@ namespace DevelopTestServer
         private void frmModelDebug_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Set first so Update calls stop touching the grid while the form closes. The file is
-            // saved on every close.
+            // saved on close unless it could not be read.
             Updating = true;
-            doc.Save("ModelDebug.xml");
+            if (!loadfailed) doc.Save("ModelDebug.xml");
             Program.MyModelDebug = null;
         }
 
