@@ -94,11 +94,14 @@ namespace DevelopTestServer
             //Save the Height and Width every time because we marvel at our
             //own ability to create the PLC tree.
 
+            if (canvas != null)
+                canvas.Dispose();
             canvas = (Bitmap)blankcanvas.Clone();
             // Every draw starts from a clone of the blank bitmap, so the previous line's diagram
             // is wiped before the new one is placed.
             Graphics g = Graphics.FromImage(canvas);
             PlaceAssignee(m_line, g);
+            g.Dispose();
 
             Graphics realg = e.Graphics;
             realg.DrawImage(canvas, new Point(0, 0));
