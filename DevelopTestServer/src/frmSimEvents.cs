@@ -107,6 +107,7 @@ namespace DevelopTestServer
                 Program.mySimRoot.myModelPOS.POSeqs.Remove(selectedPOS);
                 UpdatePOSListBox();
                 selectedPOS = null;
+                splitContainer1.Panel2.Enabled = false;
             }
 
         }
@@ -386,6 +387,11 @@ namespace DevelopTestServer
         {
             // SelectedIndex is used as an index into POSeqs. This works because UpdatePOSListBox
             // adds the scenarios in POSeqs order.
+            if (listBoxPOSs.SelectedIndex == -1)
+            {
+                MessageBox.Show("No item selected");
+                return;
+            }
             if (!Program.mySimRoot.myModelPOS.POSeqs[listBoxPOSs.SelectedIndex].Validate())
             {
                 MessageBox.Show("Error in the scenario. Cannot be executed", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -401,6 +407,11 @@ namespace DevelopTestServer
 
         private void testModeToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (listBoxPOSs.SelectedIndex == -1)
+            {
+                MessageBox.Show("No item selected");
+                return;
+            }
             if (!Program.mySimRoot.myModelPOS.POSeqs[listBoxPOSs.SelectedIndex].Validate())
             {
                 MessageBox.Show("Error in the scenario. Cannot be executed", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -422,6 +433,7 @@ namespace DevelopTestServer
             if (index == -1) return;
 
             selectedPOS.Description = textBoxPOSeqDesc.Text;
+            Program.frmSimEventsChanged = true;
         }
 
         private void toolStripButtonPOSAddEvent_Click(object sender, EventArgs e)
@@ -493,6 +505,7 @@ namespace DevelopTestServer
                 // unsaved and clears the selection.
                 UpdatePOSListBox();
                 listBoxPOSs.SelectedIndex = -1;
+                splitContainer1.Panel2.Enabled = false;
             }
 
         }
@@ -511,7 +524,11 @@ namespace DevelopTestServer
             else if (res == DialogResult.No)
                 Program.frmSimEventsChanged = false;
             else if (res == DialogResult.Yes)
+            {
                 saveScenarios();
+                if (Program.frmSimEventsChanged)
+                    e.Cancel = true;
+            }
 
         }
 
@@ -629,8 +646,8 @@ namespace DevelopTestServer
             // the serializer is shown.
             if (!Sucker.SerializeToJSON<POS>(Program.mySimRoot.myModelPOS, Program.MyForm.MyDirectoryName, "Training.json", ref err))            
                 MessageBox.Show(err);
-
-            Program.frmSimEventsChanged = false;
+            else
+                Program.frmSimEventsChanged = false;
         }
     }
 }
