@@ -20,6 +20,7 @@ namespace DevelopTestServer
             // Reflection runs only once per process; later windows reuse Program.MySimObjs and
             // Program.MyConnectedObjs as they were first built.
             if (Program.MySimObjs == null) LoadSimObjs();
+            else LoadlbSimObjs();
         }
 
         //Reflects sim engine build sim objs from passed simmy baby into list for debugging
