@@ -15,8 +15,8 @@ namespace DevelopTestServer
         private string objname = "UNKNOWN";
         private IPSASimObj obj = null;
         /// <summary>
-        /// The key is the linked object. Add throws if two fields of this object point to the same
-        /// object.
+        /// The key is the linked object. It is added once, even if two fields of this object point
+        /// to the same object.
         /// </summary>
         private Dictionary<WELRATIX_Sim_Obj_Interface.IPSASimObj, string> myConnectedObjs = new Dictionary<WELRATIX_Sim_Obj_Interface.IPSASimObj, string>();
         /// <summary>
@@ -83,6 +83,7 @@ namespace DevelopTestServer
                     la = Program.MySimObjs[(WELRATIX_Sim_Obj_Interface.IPSASimObj)fieldInfo.GetValue(obj)];
                     dataGridView1.Rows[i].Cells[1].Value = la;
                     link = (WELRATIX_Sim_Obj_Interface.IPSASimObj)fieldInfo.GetValue(obj);
+                    if (myConnectedObjs.ContainsKey(link)) { i++; continue; }
                     myConnectedObjs.Add(link, la);
                     // The tab key is the engine name, later used as TabPages[la]; the text is
                     // local field/engine name, e.g. "pump/Pump1".
