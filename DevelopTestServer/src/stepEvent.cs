@@ -80,8 +80,8 @@ namespace DevelopTestServer
         }
 
         /// <summary>
-        /// The event name is not copied, so a clone relies on the shared myEvent reference and
-        /// cannot resolve itself again after serialization.
+        /// The event name is copied with the shared myEvent reference, so a clone can resolve
+        /// itself again after serialization.
         /// </summary>
         public stepEvent Clone()
         {
@@ -91,6 +91,8 @@ namespace DevelopTestServer
             newStep.mdfrLEARN = this.mdfrLEARN;
             newStep.mdfrTEST = this.mdfrTEST;
             newStep.myEvent = this.myEvent;
+            newStep.myEventName = this.myEventName;
+            newStep.ResetEvent = this.ResetEvent;
             newStep.myEventType = this.myEventType;
             newStep.myStatus = this.myStatus;
             return newStep;
