@@ -74,6 +74,7 @@ namespace DevelopTestServer
             newStep.Message = newMsg;
             newStep.mdfrTEST = this.mdfrTEST;
             newStep.mdfrLEARN = this.mdfrLEARN;
+            newStep.wait = this.wait;
             newStep.myStatus = this.myStatus;
             return newStep;
         }
