@@ -60,8 +60,7 @@ namespace DevelopTestServer
         public String PP10 = "";
 
         /// <summary>
-        /// Value..Value10 pair by index with PN/PP and Comparison; the OR branch of Execute only
-        /// ever uses Value and Comparison.
+        /// Value..Value10 pair by index with PN/PP and Comparison in both branches of Execute.
         /// </summary>
         public Double Value = 0;
         public Double Value2 = 0;
@@ -191,6 +190,8 @@ namespace DevelopTestServer
             newStep.Comparison10 = this.Comparison10;
             newStep.FailTime = this.FailTime;
             newStep.FailMessage = this.FailMessage;
+            newStep.All = this.All;
+            newStep.wait = this.wait;
             newStep.myStatus = this.myStatus;
             newStep.myValue = this.myValue;
             return newStep;
@@ -245,27 +246,26 @@ namespace DevelopTestServer
                 }
                 else
                 {
-                    // Each OR slot reuses Comparison and Value from the first slot, so all items
-                    // are tested against one shared limit.
+                    // Each OR slot is tested with its own comparison and limit.
                     result = this.checkCondition(this.Comparison, this.PN, this.PP, this.Value);
                     if (result == false && !String.IsNullOrEmpty(this.PN2))
-                        result = this.checkCondition(this.Comparison, this.PN2, this.PP2, this.Value);
+                        result = this.checkCondition(this.Comparison2, this.PN2, this.PP2, this.Value2);
                     if (result == false && !String.IsNullOrEmpty(this.PN3))
-                        result = this.checkCondition(this.Comparison, this.PN3, this.PP3, this.Value);
+                        result = this.checkCondition(this.Comparison3, this.PN3, this.PP3, this.Value3);
                     if (result == false && !String.IsNullOrEmpty(this.PN4))
-                        result = this.checkCondition(this.Comparison, this.PN4, this.PP4, this.Value);
+                        result = this.checkCondition(this.Comparison4, this.PN4, this.PP4, this.Value4);
                     if (result == false && !String.IsNullOrEmpty(this.PN5))
-                        result = this.checkCondition(this.Comparison, this.PN5, this.PP5, this.Value);
+                        result = this.checkCondition(this.Comparison5, this.PN5, this.PP5, this.Value5);
                     if (result == false && !String.IsNullOrEmpty(this.PN6))
-                        result = this.checkCondition(this.Comparison, this.PN6, this.PP6, this.Value);
+                        result = this.checkCondition(this.Comparison6, this.PN6, this.PP6, this.Value6);
                     if (result == false && !String.IsNullOrEmpty(this.PN7))
-                        result = this.checkCondition(this.Comparison, this.PN7, this.PP7, this.Value);
+                        result = this.checkCondition(this.Comparison7, this.PN7, this.PP7, this.Value7);
                     if (result == false && !String.IsNullOrEmpty(this.PN8))
-                        result = this.checkCondition(this.Comparison, this.PN8, this.PP8, this.Value);
+                        result = this.checkCondition(this.Comparison8, this.PN8, this.PP8, this.Value8);
                     if (result == false && !String.IsNullOrEmpty(this.PN9))
-                        result = this.checkCondition(this.Comparison, this.PN9, this.PP9, this.Value);
+                        result = this.checkCondition(this.Comparison9, this.PN9, this.PP9, this.Value9);
                     if (result == false && !String.IsNullOrEmpty(this.PN10))
-                        result = this.checkCondition(this.Comparison, this.PN10, this.PP10, this.Value);
+                        result = this.checkCondition(this.Comparison10, this.PN10, this.PP10, this.Value10);
                 }
 
                 // Moving waitTimer off zero switches to the wait phase; with wait at 0 or 1 the
@@ -299,12 +299,12 @@ namespace DevelopTestServer
         }
 
         /// <summary>
-        /// waitTimer is not cleared here, so a reset step that had entered the wait phase stays in
-        /// it.
+        /// waitTimer is cleared here, so a reset step rechecks its conditions.
         /// </summary>
         public void Reset()
         {
             this.timer = 0;
+            this.waitTimer = 0;
             this.myStatus = SeqStatus.Stopped;
         }
 
