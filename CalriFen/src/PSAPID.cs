@@ -39,8 +39,8 @@ namespace CalriFen
 	        }
 	        // One small step is 2% of the setpoint span. With SPMIN 0 and SPMAX 200, each click
 	        // adds 4, so two clicks from 50 request 58.
-	        SPChange = SPChange + 0.02*(SPMAX.OldValue - SPMIN.OldValue);
-	        // Clamped at SPMAX, but SPChange keeps growing past the clamp.
+	        SPChange = Math.Min(SPMAX.OldValue, SPvalue + SPChange + 0.02*(SPMAX.OldValue - SPMIN.OldValue)) - SPvalue;
+	        // Clamped at SPMAX; SPChange is held at the limit too, so a later down-step starts from it.
 	        ButtonSET.ForceValueTo = Math.Min(SPMAX.OldValue, SPvalue + SPChange);
 	        // Raises the click on the hidden button, which writes ForceValueTo to the point.
 	        ButtonSET.LeftClickHandler();
@@ -53,7 +53,7 @@ namespace CalriFen
 		        SPvalue = SP.OldValue;
 		        SPChange = 0;
 	        }
-	        SPChange = SPChange - 0.02*(SPMAX.OldValue - SPMIN.OldValue);
+	        SPChange = Math.Max(SPMIN.OldValue, SPvalue + SPChange - 0.02*(SPMAX.OldValue - SPMIN.OldValue)) - SPvalue;
 	        ButtonSET.ForceValueTo = Math.Max(SPMIN.OldValue, SPvalue + SPChange);
 	        ButtonSET.LeftClickHandler();
         }
@@ -65,7 +65,7 @@ namespace CalriFen
 		        OPvalue = OP.OldValue;
 		        OPChange = 0;
 	        }
-	        OPChange = OPChange - 0.02*(OPMAX.OldValue - OPMIN.OldValue);	
+	        OPChange = Math.Max(OPMIN.OldValue, OPvalue + OPChange - 0.02*(OPMAX.OldValue - OPMIN.OldValue)) - OPvalue;	
 	        ButtonSETOP.ForceValueTo = Math.Max(OPMIN.OldValue, OPvalue + OPChange);
 	        ButtonSETOP.LeftClickHandler();
         }
@@ -77,7 +77,7 @@ namespace CalriFen
 		        OPvalue = OP.OldValue;
 		        OPChange = 0;
 	        }
-	        OPChange = OPChange + 0.02*(OPMAX.OldValue - OPMIN.OldValue);
+	        OPChange = Math.Min(OPMAX.OldValue, OPvalue + OPChange + 0.02*(OPMAX.OldValue - OPMIN.OldValue)) - OPvalue;
 	        ButtonSETOP.ForceValueTo = Math.Min(OPMAX.OldValue, OPvalue + OPChange);
 	        ButtonSETOP.LeftClickHandler();
         }
@@ -90,7 +90,7 @@ namespace CalriFen
 		        SPChange = 0;
 	        }
 	        // Large steps are 5% of the span, 10 on a 0 to 200 range.
-	        SPChange = SPChange - 0.05*(SPMAX.OldValue - SPMIN.OldValue);
+	        SPChange = Math.Max(SPMIN.OldValue, SPvalue + SPChange - 0.05*(SPMAX.OldValue - SPMIN.OldValue)) - SPvalue;
 	        ButtonSET.ForceValueTo = Math.Max(SPMIN.OldValue, SPvalue + SPChange);
 	        ButtonSET.LeftClickHandler();
         }
@@ -102,7 +102,7 @@ namespace CalriFen
 		        SPvalue = SP.OldValue;
 		        SPChange = 0;
 	        }
-	        SPChange = SPChange + 0.05*(SPMAX.OldValue - SPMIN.OldValue);
+	        SPChange = Math.Min(SPMAX.OldValue, SPvalue + SPChange + 0.05*(SPMAX.OldValue - SPMIN.OldValue)) - SPvalue;
 	        ButtonSET.ForceValueTo = Math.Min(SPMAX.OldValue, SPvalue + SPChange);
 	        ButtonSET.LeftClickHandler();
         }
@@ -114,7 +114,7 @@ namespace CalriFen
 		        OPvalue = OP.OldValue;
 		        OPChange = 0;
 	        }
-	        OPChange = OPChange - 0.05*(OPMAX.OldValue - OPMIN.OldValue);	
+	        OPChange = Math.Max(OPMIN.OldValue, OPvalue + OPChange - 0.05*(OPMAX.OldValue - OPMIN.OldValue)) - OPvalue;	
 	        ButtonSETOP.ForceValueTo = Math.Max(OPMIN.OldValue, OPvalue + OPChange);
 	        ButtonSETOP.LeftClickHandler();
         }
@@ -126,7 +126,7 @@ namespace CalriFen
 		        OPvalue = OP.OldValue;
 		        OPChange = 0;
 	        }
-	        OPChange = OPChange + 0.05*(OPMAX.OldValue - OPMIN.OldValue);
+	        OPChange = Math.Min(OPMAX.OldValue, OPvalue + OPChange + 0.05*(OPMAX.OldValue - OPMIN.OldValue)) - OPvalue;
 	        ButtonSETOP.ForceValueTo = Math.Min(OPMAX.OldValue, OPvalue + OPChange);
 	        ButtonSETOP.LeftClickHandler();
         }
