@@ -37,7 +37,7 @@ namespace CalriFen
                 BlowDownOPvalue = BlowDownOP.OldValue;
                 BlowDownOPChange = 0;
             }
-            BlowDownOPChange -= 2;
+            BlowDownOPChange = Math.Max(0, BlowDownOPvalue + BlowDownOPChange - 2) - BlowDownOPvalue;
             // The hidden ButtonSETBlowDownOP writes ForceValueTo to DrumBlowdownOP through its
             // SetValue click behaviour, so the value must be set before LeftClickHandler runs.
             ButtonSETBlowDownOP.ForceValueTo = Math.Max(0, BlowDownOPvalue + BlowDownOPChange);
@@ -51,7 +51,7 @@ namespace CalriFen
                 BlowDownOPvalue = BlowDownOP.OldValue;
                 BlowDownOPChange = 0;
             }
-            BlowDownOPChange += 2;
+            BlowDownOPChange = Math.Min(100, BlowDownOPvalue + BlowDownOPChange + 2) - BlowDownOPvalue;
             // The result is capped at 100 %, matching the floor of 0 used by the down buttons.
             ButtonSETBlowDownOP.ForceValueTo = Math.Min(100, BlowDownOPvalue + BlowDownOPChange);
             ButtonSETBlowDownOP.LeftClickHandler();
@@ -64,7 +64,7 @@ namespace CalriFen
                 BlowDownOPvalue = BlowDownOP.OldValue;
                 BlowDownOPChange = 0;
             }
-            BlowDownOPChange -= 25;
+            BlowDownOPChange = Math.Max(0, BlowDownOPvalue + BlowDownOPChange - 25) - BlowDownOPvalue;
             ButtonSETBlowDownOP.ForceValueTo = Math.Max(0, BlowDownOPvalue + BlowDownOPChange);
             ButtonSETBlowDownOP.LeftClickHandler();
         }
@@ -76,7 +76,7 @@ namespace CalriFen
                 BlowDownOPvalue = BlowDownOP.OldValue;
                 BlowDownOPChange = 0;
             }
-            BlowDownOPChange += 25;
+            BlowDownOPChange = Math.Min(100, BlowDownOPvalue + BlowDownOPChange + 25) - BlowDownOPvalue;
             ButtonSETBlowDownOP.ForceValueTo = Math.Min(100, BlowDownOPvalue + BlowDownOPChange);
             ButtonSETBlowDownOP.LeftClickHandler();
         }
