@@ -32,8 +32,7 @@ namespace TelmeNix
         {
             double val = 0;
             cdd.GetValue(ref val);
-            // cdd.Index is the zero-based position from BuildCDDs, used directly rather than
-            // through the one-based indexer.
+            // cdd.Index is the zero-based position from BuildCDDs.
             obs[cdd.Index].Value = val;
         }
 
@@ -85,9 +84,7 @@ namespace TelmeNix
         /// <returns>the index of the specified search item</returns>
         public int IndexOf(CNSetObj item)
         {
-            // The result is one-based. For example, the first item gives 1, and an item not found
-            // gives 0 instead of -1.
-            return obs.IndexOf(item) + 1;  // translate to non-zero based index on the interface
+            return obs.IndexOf(item);
         }
 
 
@@ -98,8 +95,7 @@ namespace TelmeNix
         /// <param name="item">an control name/point name/parameter set</param>
         public void Insert(int index, CNSetObj item)
         {
-            // Insert(1, x) puts x at the front; index 0 maps to -1, which List.Insert rejects.
-            obs.Insert(index - 1, item); // translate to zero-based index on the interface
+            obs.Insert(index, item);
         }
 
 
@@ -109,7 +105,7 @@ namespace TelmeNix
         /// <param name="index">the position the item is to be removed from.</param>
         public void RemoveAt(int index)
         {
-            obs.RemoveAt(index - 1); // translate to zero-based index on the interface
+            obs.RemoveAt(index);
         }
 
 
@@ -121,11 +117,8 @@ namespace TelmeNix
         /// <returns>the item at the specified index</returns>            
         public CNSetObj this[int index]
         {
-            // note we are translating to/from our zero-based index to the interface based one!
-            get { return obs[index - 1]; }
-            // The indexer, Insert and RemoveAt are one-based, while GetEnumerator, CopyTo's
-            // arrayIndex and Count are unchanged.
-            set { obs[index - 1] = value; }
+            get { return obs[index]; }
+            set { obs[index] = value; }
         }
 
 
