@@ -182,6 +182,14 @@ namespace Tests
                     Run(600);
                     Assert.Contains(All<SimControlCommon>(faceplate), c => c.DataObject != null && c.DataObject.ControlName == "100TI100");
                     if (name == "PSAIND") Assert.Equal(85 + (int)(234 * 0.2), Find<Panel>(faceplate, "PanelAHIHI").Top);
+                    if (name == "PSAOP")
+                    {
+                        // The output sits at its low limit (0): down steps hold it there, and an up step then raises it.
+                        Click(Find<Button>(faceplate, "OPDWNDWN"));
+                        Click(Find<Button>(faceplate, "OPDWNDWN"));
+                        Click(Find<Button>(faceplate, "buttonOPUP"));
+                        Assert.Equal(2, client.Value("100TI100", ParamValue.OP));
+                    }
                     Click(All<SimButton>(faceplate).First(b => b.CustomMethodName == "CloseMe"));
                     Assert.Empty(Application.OpenForms.OfType<FaceplateWindow>());
                 }
