@@ -215,12 +215,12 @@ namespace TelmeNix
         private void SaveBitmaps()
         {
             back = new List<Image>();
-            if (myPic0 != null) back.Add((Image)myPic0.Clone());
-            if (myPic1 != null) back.Add((Image)myPic1.Clone());
-            if (myPic2 != null) back.Add((Image)myPic2.Clone());
-            if (myPic3 != null) back.Add((Image)myPic3.Clone());
-            if (myPic4 != null) back.Add((Image)myPic4.Clone());
-            if (myPic5 != null) back.Add((Image)myPic5.Clone());
+            back.Add(myPic0 != null ? (Image)myPic0.Clone() : null);
+            back.Add(myPic1 != null ? (Image)myPic1.Clone() : null);
+            back.Add(myPic2 != null ? (Image)myPic2.Clone() : null);
+            back.Add(myPic3 != null ? (Image)myPic3.Clone() : null);
+            back.Add(myPic4 != null ? (Image)myPic4.Clone() : null);
+            back.Add(myPic5 != null ? (Image)myPic5.Clone() : null);
             SavedBitmaps = true;
         }
 
@@ -264,6 +264,9 @@ namespace TelmeNix
                 img = back[0];
             }
 
+            // An empty slot shows Picture0.
+            if (img == null) img = back[0];
+            if (img == null || MyPictureBox.Image == null) return;
             Graphics b = Graphics.FromImage(MyPictureBox.Image);
             // Paints the saved copy over the shown image at its own size, covering the frame.
             b.DrawImage(img, 0, 0, img.Width, img.Height);
@@ -330,6 +333,7 @@ namespace TelmeNix
                 if (back == null || back.Count < 1) return;
                 img = back[0];
             }
+            if (img == null) img = back[0];
 
             Graphics b = Graphics.FromImage(MyPictureBox.Image);
             b.DrawImage(img, 0, 0, img.Width, img.Height);
