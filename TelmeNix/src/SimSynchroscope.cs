@@ -218,7 +218,7 @@ namespace TelmeNix
                 //IF NONE OF THE PROPERTIES WERE SET USE THE OLD RULES. ... TO KEEP OLD AIRCRAFT UNTOUCHED.
                 if (_delaypropset == false)
                 {
-                    graphics.DrawLine(new Pen(myNeedleColor, needle_width), center, center);
+                    graphics.DrawLine(new Pen(myNeedleColor, needle_width), center, needle_point);
                 }
                 else if (_delaytillvalue == true && _valuereceived == false)
                 {
