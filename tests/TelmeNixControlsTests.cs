@@ -33,6 +33,18 @@ namespace Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
         }
 
+        static void Raise(Control c, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+        }
+
+        static Bitmap Filled(Color colour, int size)
+        {
+            var picture = new Bitmap(size, size);
+            using (Graphics g = Graphics.FromImage(picture)) g.Clear(colour);
+            return picture;
+        }
+
         [Fact]
         public void SimButtonClickForcesItsValueIntoTheCommandTheScreenRaises()
         {
@@ -61,6 +73,28 @@ namespace Tests
         }
 
         [Fact]
+        public void SimButtonClickShowsItsControlOnItsPointBeforeThatControlHasData()
+        {
+            var client = new Client();
+            var screen = new Screen();
+            var button = new SimButton();
+            var number = new SimNumber { Visible = false };
+            client.Controls.Add(screen);
+            screen.Controls.Add(button);
+            screen.Controls.Add(number);
+            button.PointName = "FIC101";
+            button.LeftClickBehavior = DisplayObjectBehavior.MakeControlObjectVisibleSetName;
+            button.ControlToMakeVisible = number;
+            string renamed = null;
+            screen.ChangedControlNameEvent += changed => renamed = changed.NewControlName;
+
+            Click(button);
+
+            Assert.Equal("FIC101", number.PointName);
+            Assert.Equal("FIC101", renamed);
+        }
+
+        [Fact]
         public void SimRunMethodRunsItsScreensPrivateMethodWhileShown()
         {
             var client = new Client();
@@ -76,6 +110,72 @@ namespace Tests
             client.Close();
 
             Assert.True(screen.Updates >= 2);
+        }
+
+        [Fact]
+        public void BitmapsHoveredWithNoPictureOrAfterANewPictureKeepShowingTheirOwnPicture()
+        {
+            var bitmap = new SimBitmap { HilitingEnabled = true };
+            var mega = new SimMegaBitmap { HilitingEnabled = true };
+            var pictures = new Action<Bitmap>[] { p => bitmap.Picture0 = p, p => mega.Picture0 = p };
+            var boxes = new[] { bitmap.PictureBox, mega.PictureBox };
+            for (int i = 0; i < 2; i++)
+            {
+                Bitmap blue = Filled(Color.Blue, 20);
+                foreach (Bitmap picture in new[] { Filled(Color.Red, 20), blue, null })
+                {
+                    pictures[i](picture);
+                    Raise(boxes[i], "OnMouseEnter", EventArgs.Empty);
+                    Raise(boxes[i], "OnMouseLeave", EventArgs.Empty);
+                }
+                Assert.Equal(Color.Blue.ToArgb(), blue.GetPixel(10, 10).ToArgb());
+            }
+        }
+
+        [Fact]
+        public void NeedlesWithTheirDelayLeftUnsetDrawTheNeedle()
+        {
+            foreach (Control needle in new Control[] { new SimSmoothNeedle { NeedleColor = Color.Red }, new SimSynchroscope { NeedleColor = Color.Red } })
+            {
+                needle.Size = new Size(200, 200);
+                Bitmap drawn = Filled(Color.White, 200);
+                using (Graphics g = Graphics.FromImage(drawn))
+                    Raise(needle, "OnPaint", new PaintEventArgs(g, needle.ClientRectangle));
+                int red = 0;
+                for (int x = 0; x < 200; x++)
+                    for (int y = 0; y < 200; y++)
+                        if (drawn.GetPixel(x, y).ToArgb() == Color.Red.ToArgb()) red++;
+                Assert.True(red > 90, needle.GetType().Name);
+            }
+        }
+
+        [Fact]
+        public void SchemaReadsTakeEnterOnAFieldTypedToItsFullLength()
+        {
+            var client = new Client();
+            var schema = new SimSchema();
+            client.Controls.Add(schema);
+            client.Show();
+            float number = 0;
+            string text = "";
+            Type(schema, Keys.D4, Keys.D2, Keys.Return);
+            Assert.True(schema.ReadAndStoreReal(ref number, 3, 24, 2, "SP ", false, 0));
+            Assert.Equal(42, number);
+            Type(schema, Keys.A, Keys.B, Keys.Return);
+            Assert.True(schema.ReadAndStoreString(ref text, 3, 24, 2, "NAME ", false, 0));
+            Assert.Equal("AB", text);
+            client.Close();
+        }
+
+        /// <summary>Types the keys into the read that is about to open, then ends it if they left it open.</summary>
+        static void Type(SimSchema schema, params Keys[] keys)
+        {
+            schema.BeginInvoke((Action)(() =>
+            {
+                foreach (Keys key in keys)
+                    schema.KeyWasPressed(schema, new KeyEventArgs(key));
+                schema.ClearPrompt();
+            }));
         }
 
         [Fact]
