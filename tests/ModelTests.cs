@@ -169,8 +169,8 @@ namespace Tests
             ControlNode node = Node(PlantPoints);
             var model = new SimDymTemplate.SimDymTemplate();
 
-            // The boiler runs: primary and secondary air and ID fan 1 on, air and steam flows above 30% of their MCR.
-            foreach (string fan in new[] { "100MC119", "100MC129", "100MC161" })
+            // The boiler runs: the primary and tertiary air fans (configuration A's) and ID fan 1 on, air and steam flows above 30% of their MCR.
+            foreach (string fan in new[] { "100MC119", "100MC139", "100MC161" })
                 node.SetValue(fan, ParamValue.PV, 1);
             node.SetValue("100FC112", ParamValue.PV, 100);
             node.SetValue("100FC122", ParamValue.PV, 100);
@@ -188,6 +188,15 @@ namespace Tests
             Assert.Equal(0, node.Dbl("PLC", ParamValue.EV223));
             Assert.Equal(1, node.Dbl("FO", ParamValue.EV209));
             Assert.Equal(0, node.Dbl("FO", ParamValue.EV223));
+
+            // An auxiliary fuel header opens while ID fan 2 is off: ID fan 1 may no longer load.
+            Assert.Equal(1, node.Dbl("100MC161", ParamValue.EV55));
+            node.SetValue("100EV412", ParamValue.PV, 1);
+            // The Flomax motor 100MC014's interlock holds until both 100MC010 and 100MC013 run.
+            node.SetValue("100MC013", ParamValue.PV, 1);
+            model.Run(root);
+            Assert.Equal(0, node.Dbl("100MC161", ParamValue.EV55));
+            Assert.Equal(0, node.Dbl("100MC014", ParamValue.EV54));
         }
 
         [Fact]
