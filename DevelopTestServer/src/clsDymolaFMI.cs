@@ -99,9 +99,10 @@ namespace DevelopTestServer
             ASCIIEncoding asc = new ASCIIEncoding();
             UnicodeEncoding uni = new UnicodeEncoding();
             XmlNodeList variables = theModelVars.SelectNodes("./ScalarVariable");
-            // Aliases are rebuilt from scratch on every load, so a second call does not keep
-            // entries from a previous model.
+            // Aliases and variables are rebuilt from scratch on every load, so a second call does
+            // not keep entries from a previous model.
             clsDymola.Aliases.Clear();
+            _variables.Clear();
             foreach (XmlElement var in variables)
             {
                 bool notConstant = (var.GetAttribute("variability") != "constant");
