@@ -191,7 +191,7 @@ namespace DevelopTestClient
             DateTime now = DateTime.Now;
             _batonInHand = true;
 
-            BinaryWriter writer;
+            BinaryWriter writer = null;
             try
             {
                 writer = new BinaryWriter(File.Open(_batonFileName, FileMode.Create));
@@ -204,6 +204,7 @@ namespace DevelopTestClient
             }
             catch
             {
+                if (writer != null) writer.Close();
                 attempts++;
                 DateTime stopTime = DateTime.Now;
                 while (DateTime.Now.Subtract(stopTime) < TimeSpan.FromMilliseconds(25)) Thread.Sleep(0);
