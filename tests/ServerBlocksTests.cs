@@ -223,6 +223,38 @@ namespace Tests
         }
 
         [Fact]
+        public void SelectorCurveLeadLagAndPidOutputWhatTheirInputsAndSettingsGive()
+        {
+            // Lowest (P221 2, in auto by P9) of two inputs in 0..100; a two-point curve 0..10 -> 0..50 read at its last point; a lead/lag in manual with bias D 5; a PI loop left at KC 0.
+            ControlNode node = Start(Point("FOXBOROIASIGSEL", "FY102", D("P9Value", 1) + D("P221Value", 2) + D("P200Value", 2) + D("P111Value", 5) + D("P112Value", 8)
+                    + D("P11Value", 100) + D("P30Value", 100) + D("P14Value", 100))
+                + Point("FOXBOROIACHARC", "FY103", D("Double209", 1) + D("Double403", 2) + D("Double405", 10) + D("Double426", 50) + D("Double214", 100) + D("Double233", 10))
+                + Point("FOXBOROIALLAG", "FY104", D("D", 5) + D("CASc", 20))
+                + Point("FOXBOROIAPIDA", "FIC105", D("PV", 0) + D("LOOPS", 1) + D("ACTION", 4) + D("TR", 1) + D("HI", 100) + D("FEX", 100)));
+            Tick(node, 3);
+
+            Assert.Equal(5, node.Dbl("FY102", ParamValue.P34Value));
+            Assert.Equal(1, node.Dbl("FY102", ParamValue.P231Value));
+            Assert.Equal(50, node.Dbl("FY103", ParamValue.Double234));
+            Assert.Equal(20, node.Dbl("FY104", ParamValue.CASc)); // manual holds the output, bias included once
+            Assert.False(double.IsNaN(node.Dbl("FIC105", ParamValue.A))); // KC 0 is a gain of 1 in the integral too
+        }
+
+        [Fact]
+        public void BooleanAlarmRaisesAndEndsTheStateItsValue1Holds()
+        {
+            ControlNode node = Start(Point("FOXBOROIABLNALM", "XA101", S("500", "XA101") + S("501", "") + S("531", "") + S("536", "") + D("148", 0) + D("AlarmHIType", (int)AlarmType.Advisory)));
+            node.SetValue("XA101", ParamValue.Value1, (double)AlarmValue.HI);
+            Tick(node, 1);
+            Alarm hi = Program.AlarmQueue.GetAlarm("XA101");
+            Assert.Equal(AlarmValue.HI, hi.AlarmingValue);
+
+            node.SetValue("XA101", ParamValue.Value1, (double)AlarmValue.Normal);
+            Tick(node, 1);
+            Assert.False(hi.Active);
+        }
+
+        [Fact]
         public void TimerCountsUpWhileEnabled()
         {
             ControlNode node = Start(Point("TDC3000TIMER", "KS101", D("COMMAND", 1) + D("SP", 10) + D("TIMEBASE", 1) + D("PERIOD", 1)));
