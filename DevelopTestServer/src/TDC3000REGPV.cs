@@ -492,9 +492,9 @@ namespace DevelopTestServer
                 if (MyStringValues[ParamValue.SRC1] != "")
                 {
                     // Links have the form "tag.field", so "FIC1.PV" gives tag "FIC1" and field
-                    // "PV". Text with no second part throws when index 1 is read.
+                    // "PV". Text with no second part has no field and is not read.
                     SRC1 = S[ParamValue.SRC1].Split(".".ToCharArray(), StringSplitOptions.RemoveEmptyEntries)[0];
-                    switch (S[ParamValue.SRC1].Split(".".ToCharArray(), StringSplitOptions.RemoveEmptyEntries)[1])
+                    switch (S[ParamValue.SRC1].Split(".".ToCharArray(), StringSplitOptions.RemoveEmptyEntries).ElementAtOrDefault(1))
                     {
                         case "PV":
                             PVSRC1 = ParamValue.PVValue;
@@ -519,7 +519,7 @@ namespace DevelopTestServer
                     if (MyStringValues[ParamValue.SRC2] != "")
                     {
                         SRC2 = S[ParamValue.SRC2].Split(".".ToCharArray(), StringSplitOptions.RemoveEmptyEntries)[0];
-                        switch (S[ParamValue.SRC2].Split(".".ToCharArray(), StringSplitOptions.RemoveEmptyEntries)[1])
+                        switch (S[ParamValue.SRC2].Split(".".ToCharArray(), StringSplitOptions.RemoveEmptyEntries).ElementAtOrDefault(1))
                         {
                             case "PV":
                                 PVSRC2 = ParamValue.PVValue;
@@ -542,7 +542,7 @@ namespace DevelopTestServer
                         if (S[ParamValue.SRC3] != "")
                         {
                             SRC3 = S[ParamValue.SRC3].Split(".".ToCharArray(), StringSplitOptions.RemoveEmptyEntries)[0];
-                            switch (S[ParamValue.SRC3].Split(".".ToCharArray(), StringSplitOptions.RemoveEmptyEntries)[1])
+                            switch (S[ParamValue.SRC3].Split(".".ToCharArray(), StringSplitOptions.RemoveEmptyEntries).ElementAtOrDefault(1))
                             {
                                 case "PV":
                                     PVSRC3 = ParamValue.PVValue;
