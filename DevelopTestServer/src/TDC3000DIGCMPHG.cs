@@ -156,13 +156,15 @@ namespace DevelopTestServer
             PLCOut1On = ((D[PNTPCTY] != 0) && (D[PCADDRO1] != 0));
             PLCOut2On = ((D[PNTPCTY] != 0) && (D[PCADDRO2] != 0));
 
+            // Each mapped input is checked against the controller. The address is offset by 10000
+            // per system-specific unit, e.g. address 25 with specific 3 looks up bool 30025.
             if (PLCIn1On)
             {
-                // Only checked when input 1 is mapped, so a mapped input 2 with an unmapped input
-                // 1 is still treated as present. The address is offset by 10000 per
-                // system-specific unit, e.g. address 25 with specific 3 looks up bool 30025.
                 if (!Program.mySimRoot.MyPLCNode.Unit.HasBool((int)(D[PCADDRI1] + 10000 * D[SPECIFI1])))
                     PLCIn1On = false;
+            }
+            if (PLCIn2On)
+            {
                 if (!Program.mySimRoot.MyPLCNode.Unit.HasBool((int)(D[PCADDRI2] + 10000 * D[SPECIFI2])))
                     PLCIn2On = false;
             }
