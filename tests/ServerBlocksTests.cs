@@ -119,6 +119,16 @@ namespace Tests
         }
 
         [Fact]
+        public void RegulatoryLoopFarBelowItsSetpointHoldsItsDevLoAlarm()
+        {
+            // PV (P1) 20 is 30 below SP 50, past the DEVLO trip (166) 10 it enables (163); its source names a tag alone.
+            ControlNode node = Start(Point("TDC3000REGCL", "PC106", D("Frequency", 1) + D("11", 1) + D("P1", 20) + D("SP", 50)
+                + D("163", 1) + D("166", 10) + S("HDISRC1", "PC105")));
+            Tick(node, 2);
+            Assert.Equal(AlarmValue.DEVLL, Program.AlarmQueue.GetAlarm("PC106").AlarmingValue);
+        }
+
+        [Fact]
         public void IndicatorScalesItsInputAndTrendsTheScaledValueItsLogFlagNames()
         {
             ControlNode node = Start(Point("IndicatorNode", "TI102", D("ValueInput", 4) + D("OutTstValue", 2.5) + D("TestOffset", 1)
@@ -211,6 +221,15 @@ namespace Tests
             Tick(node, 1);
             Assert.Equal(0, node.Dbl("US101", (ParamValue)202));
             Assert.Equal(0, node.Dbl("US101", (ParamValue)245));
+
+            // Gate 2 (270) is a low compare (14) of L3 against L4 50 with hysteresis (71) 5: on below 50, off only from 55.
+            node.SetValue("US101", (ParamValue)270, 14);
+            node.SetValue("US101", (ParamValue)304, 3);
+            node.SetValue("US101", (ParamValue)305, 4);
+            node.SetValue("US101", (ParamValue)71, 5);
+            node.SetValue("US101", (ParamValue)204, 50);
+            var gate = new[] { 40, 52, 56 }.Select(l3 => { node.SetValue("US101", (ParamValue)203, l3); Tick(node, 1); return node.Dbl("US101", (ParamValue)246); });
+            Assert.Equal(new double[] { 1, 1, 0 }, gate.ToArray());
         }
 
         [Fact]
