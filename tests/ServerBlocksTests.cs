@@ -101,6 +101,24 @@ namespace Tests
         }
 
         [Fact]
+        public void RegulatoryPvTotalizerKeepsItsTotalAndStopsAndItsDeadTimeDelaysItsInput()
+        {
+            // PVALGID (52) 6 adds C (210) 1 / Dc (209) 1 times P1 10 a scan while COMMAND (203) is 1, up to PVTV (4) 25;
+            // PVALGID 5 with PVEQN (12) 1 and TD (220) 0 gives P1 from two scans back (C 1 + 1); its source names a tag alone.
+            ControlNode node = Start(Point("TDC3000REGPV", "FQ101", D("Frequency", 1) + D("52", 6) + D("203", 1) + D("210", 1) + D("209", 1) + D("P1", 10) + D("4", 25))
+                + Point("TDC3000REGPV", "TY101", D("Frequency", 1) + D("52", 5) + D("12", 1) + D("220", 0) + D("210", 1) + D("P1", 10) + S("SRC1", "FQ101")));
+            Tick(node, 3);
+            Assert.Equal(30, node.Dbl("FQ101", ParamValue.PVRAW));
+            Assert.Equal(10, node.Dbl("TY101", ParamValue.PVRAW));
+
+            node.SetValue("FQ101", (ParamValue)203, 4); // reset, integrating again
+            Tick(node, 2);
+            node.SetValue("FQ101", (ParamValue)203, 3); // stop
+            Tick(node, 2);
+            Assert.Equal(0, node.Dbl("FQ101", ParamValue.PVRAW));
+        }
+
+        [Fact]
         public void RegulatoryLoopBelowItsLoTripIsListedLoAndBackFromLoloTheAlarmDropsToLo()
         {
             // PV from P1, the LO trip (AlarmLO) 25 and the LOLO trip 10.
