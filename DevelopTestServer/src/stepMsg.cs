@@ -43,8 +43,7 @@ namespace DevelopTestServer
         public int wait = 0;
 
         /// <summary>
-        /// Not serialized and never cleared by Reset, so a reused step neither resends nor waits
-        /// again until it is re-created.
+        /// Not serialized, and cleared by Reset, so a step run again sends and waits again.
         /// </summary>
         [NonSerialized]
         private int waitTimer = 0;
@@ -121,6 +120,7 @@ namespace DevelopTestServer
 
         public void Reset()
         {
+            this.waitTimer = 0;
             this.myStatus = SeqStatus.Stopped;
         }
 
