@@ -198,6 +198,32 @@ namespace Tests
         }
 
         [Fact]
+        public void AProcessConditionStepWaitsForAnyOfItsOwnLimitsAndChecksThemAgainWhenRunAgain()
+        {
+            var sequence = new POSeq("Level setpoint check");
+            sequence.POSteps.Add(new stepProcessCond { All = false, PN = "100LC211", PP = "SP", Comparison = 1, Value = 90,
+                PN2 = "100LC211", PP2 = "SP", Comparison2 = 2, Value2 = 60 }); // above 90 or below 60
+            Program.mySimRoot.myModelPOS.POSeqs.Add(sequence);
+            try
+            {
+                node.SetValue("100LC211", ParamValue.SP, 50);
+                Command(SimCommand.StartPOSScenario, "Level setpoint check", 1);
+                Passes(5);
+                Assert.Equal(SeqStatus.Stopped, Program.mySimRoot.myModelPOS.Status); // completed on the second limit
+
+                node.SetValue("100LC211", ParamValue.SP, 70);
+                Command(SimCommand.StartPOSScenario, "Level setpoint check", 1);
+                Passes(5);
+                Assert.Equal(SeqStatus.Running, Program.mySimRoot.myModelPOS.Status); // neither limit is met
+            }
+            finally
+            {
+                Program.mySimRoot.myModelPOS.Reset();
+                Program.mySimRoot.myModelPOS.POSeqs.Remove(sequence);
+            }
+        }
+
+        [Fact]
         public void MessagesReachTheClientsMessagePointAndTheOperators()
         {
             ICliServMessage sent = null;
