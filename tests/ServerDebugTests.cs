@@ -122,6 +122,7 @@ namespace Tests
             var startup = new POSeq("Startup");
             startup.POSteps.Add(new stepTimer());
             Program.mySimRoot.myModelPOS = new POS();
+            Program.mySimRoot.myModelEvents = new ModelEvents();
             Program.mySimRoot.myModelPOS.POSeqs.Add(startup);
             frmSimEvents.Open();
             frmSimEvents editor = Program.MySimEventsForm;
@@ -143,9 +144,23 @@ namespace Tests
                 Assert.Equal(2, read.Count);
                 Assert.Equal("Open the feed valve", Assert.IsType<stepMsg>(read[0]).Message.Message);
                 Assert.IsType<stepTimer>(read[1]);
+
+                // A copied scenario's event step that clears its event still clears that event, once saved and read back.
+                startup.POSteps.Add(new stepEvent { myEventName = "FW Valve", myEventType = 1, ResetEvent = true });
+                ((ToolStripDropDownItem)Find<ToolStrip>(editor, "toolStripPOSs").Items["toolStripButtonPOSEdit"]).DropDownItems["copyToolStripMenuItem"].PerformClick();
+                Find<ToolStrip>(editor, "toolStripPOSs").Items["toolStripButtonPOSSave"].PerformClick();
+                saved = JsonConvert.DeserializeObject<POS>(File.ReadAllText(file), new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Objects });
+                stepEvent copied = Assert.IsType<stepEvent>(saved.POSeqs[1].POSteps.Last());
+                Assert.True(copied.ResetEvent);
+                Assert.Equal("FW Valve", copied.myEventName);
+
+                // A description typed in is a change to save.
+                Find<TextBox>(editor, "textBoxPOSeqDesc").Text = "Boiler start";
+                Assert.True(Program.frmSimEventsChanged);
             }
             finally
             {
+                Program.frmSimEventsChanged = false;
                 editor.Close();
                 if (kept != null) File.WriteAllText(file, kept); else File.Delete(file);
                 Program.MyForm = null;
