@@ -225,9 +225,29 @@ namespace Tests
                 var saved = new XmlDocument();
                 saved.Load("ModelDebug.xml");
                 Assert.Equal(new[] { "Boiler.drum.level" }, saved.SelectNodes("/root/workspace[@name='default']/var").Cast<XmlElement>().Select(e => e.GetAttribute("name")).ToArray());
+
+                // An alias row above its variable's own row stays when the variable is unchecked, and its set button writes the variable.
+                clsDymola.AddAlias("Drum level", "Boiler.drum.level", "1");
+                form = new frmModelDebug(engine);
+                form.Show();
+                vars = Find<CheckedListBox>(form, "lstVars");
+                vars.SetItemChecked(vars.Items.IndexOf("Boiler.drum.level"), false);
+                Find<TextBox>(form, "txtSearch").Text = "drum";
+                Find<Button>(form, "btnSearch").PerformClick();
+                var aliases = Find<CheckedListBox>(form, "lstFoundAliased");
+                aliases.SetItemChecked(aliases.Items.IndexOf("Drum level    x 1"), true);
+                vars.SetItemChecked(vars.Items.IndexOf("Boiler.drum.level"), true);
+                vars.SetItemChecked(vars.Items.IndexOf("Boiler.drum.level"), false);
+                grid = Find<DataGridView>(form, "grdVars");
+                Assert.Equal("Boiler.drum.level (Drum level)", grid.Rows.Cast<DataGridViewRow>().Single().Cells[1].Value);
+                grid.Rows[0].Cells[5].Value = "55";
+                typeof(frmModelDebug).GetMethod("grdVars_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(6, 0) });
+                Assert.Equal(55, engine.Vars["Boiler.drum.level"]);
+                form.Close();
             }
             finally
             {
+                clsDymola.Aliases.Remove("Drum level    x 1");
                 Environment.CurrentDirectory = cwd;
                 Directory.Delete(dir, true);
             }
