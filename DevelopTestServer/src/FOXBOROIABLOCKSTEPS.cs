@@ -776,50 +776,50 @@ namespace DevelopTestServer
             /// </summary>
             public void ParseCommand(string MethodName, int CommandType, int Step)
             {
-                string str = FirstCharToUpper(MethodName);
+                string typeName = FirstCharToUpper(MethodName);
                 switch (CommandType)
                 {
                     case 0:
                     {
-                        str = str + "Void";
+                        typeName = typeName + "Void";
                         break;
                     }
                     case 1:
                     {
-                        str = str + "Int";
+                        typeName = typeName + "Int";
                         break;
                     }
                     case 2:
                     {
-                        str = str + "Ref";
+                        typeName = typeName + "Ref";
                         break;
                     }
                     case 3:
                     {
-                        str = str + "RefInt";
+                        typeName = typeName + "RefInt";
                         break;
                     }
                     case 4:
                     {
-                        str = str + "RefRef";
+                        typeName = typeName + "RefRef";
                         break;
                     }
                    default:
                     {
-                        str = str + "Void";
+                        typeName = typeName + "Void";
                         break;
                     }
                   
                 }
                 // Type.GetType with no assembly name only searches the calling assembly and
                 // mscorlib, so every step class must stay nested in BlockSteps.
-                str = LocalName + "+" + str;
-                Type type = Type.GetType(str);
+                typeName = LocalName + "+" + typeName;
+                Type type = Type.GetType(typeName);
                 // An unknown mnemonic is logged and replaced by EmptyVoid, which only advances
                 // Step, so the program still runs with that step acting as a no-op.
                 if (type == null)
                 {
-                    Logger.Log(0x7e1, LogLevel.Exception, false, "Foxboro CALC block: FUNCTION '" + str + "' UNKNOWN at Step: " + Step, null);
+                    Logger.Log(0x7e1, LogLevel.Exception, false, "Foxboro CALC block: FUNCTION '" + typeName + "' UNKNOWN at Step: " + Step, null);
                     // Dictionary.Add throws ArgumentException if the same step number is parsed
                     // twice.
                     this.StepList.Add(Step, new EmptyVoid());
