@@ -920,8 +920,8 @@ namespace DevelopTestServer
                 /// </summary>
                 public double GetVal()
                 {
-                    int num = (int) this.D[this.StoredIndex];
-                    return (Convert.ToBoolean((num & ((int) Math.Pow(2d, (this.StoredBit - 1))))) ? 1 : 0);
+                    int bits = (int) this.D[this.StoredIndex];
+                    return (Convert.ToBoolean((bits & ((int) Math.Pow(2d, (this.StoredBit - 1))))) ? 1 : 0);
                 }
 
                 /// <summary>
@@ -932,16 +932,16 @@ namespace DevelopTestServer
                 {
                     if (!this.Output || Auto)
                     {
-                        int num = (int) this.D[this.StoredIndex];
+                        int bits = (int) this.D[this.StoredIndex];
                         if (NewVal)
                         {
-                            num |= (int) Math.Pow(2d, (this.StoredBit - 1));
+                            bits |= (int) Math.Pow(2d, (this.StoredBit - 1));
                         }
                         else
                         {
-                            num &= ~((int) Math.Pow(2d, (this.StoredBit - 1)));
+                            bits &= ~((int) Math.Pow(2d, (this.StoredBit - 1)));
                         }
-                        this.D[this.StoredIndex] = num;
+                        this.D[this.StoredIndex] = bits;
                     }
                     return;
                 }
@@ -950,16 +950,16 @@ namespace DevelopTestServer
                 {
                     if (!this.Output || Auto)
                     {
-                        int num = (int) this.D[this.StoredIndex];
+                        int bits = (int) this.D[this.StoredIndex];
                         if (NewVal != 0)
                         {
-                            num |= (int) Math.Pow(2d, (this.StoredBit - 1));
+                            bits |= (int) Math.Pow(2d, (this.StoredBit - 1));
                         }
                         else
                         {
-                            num &= ~((int) Math.Pow(2d, (this.StoredBit - 1)));
+                            bits &= ~((int) Math.Pow(2d, (this.StoredBit - 1)));
                         }
-                        this.D[this.StoredIndex] = num;
+                        this.D[this.StoredIndex] = bits;
                     }
                     return;
                 }
@@ -968,16 +968,16 @@ namespace DevelopTestServer
                 {
                     if (!this.Output || Auto)
                     {
-                        int num = (int) this.D[this.StoredIndex];
+                        int bits = (int) this.D[this.StoredIndex];
                         if (NewVal != 0)
                         {
-                            num |= (int) Math.Pow(2d, (this.StoredBit - 1));
+                            bits |= (int) Math.Pow(2d, (this.StoredBit - 1));
                         }
                         else
                         {
-                            num &= ~((int) Math.Pow(2d, (this.StoredBit - 1)));
+                            bits &= ~((int) Math.Pow(2d, (this.StoredBit - 1)));
                         }
-                        this.D[this.StoredIndex] = num;
+                        this.D[this.StoredIndex] = bits;
                     }
                     return;
                 }
