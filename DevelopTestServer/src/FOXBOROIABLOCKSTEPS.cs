@@ -1238,13 +1238,13 @@ namespace DevelopTestServer
                 {
                     for (int i = 0; i < 0x40; i++)
                     {
-                        string str = "M";
+                        string slotName = "M";
                         // Pads to two digits, so 5 becomes "M05" and 12 becomes "M12".
-                        str = str + ((i < 10) ? "0" : "");
-                        str = str + i;
+                        slotName = slotName + ((i < 10) ? "0" : "");
+                        slotName = slotName + i;
                         try
                         {
-                            ParamValue index = (ParamValue) Enum.Parse(typeof(ParamValue), str);
+                            ParamValue index = (ParamValue) Enum.Parse(typeof(ParamValue), slotName);
                             o.D[index] = 0;
                         }
                         catch
@@ -1468,17 +1468,17 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    int num = (int) o.RefOpOne[o.Step].GetVal();
+                    int slot = (int) o.RefOpOne[o.Step].GetVal();
                     // An index outside 1..24 sets PERROR to 10 and pushes nothing. A following
                     // step that pops then takes whatever was below.
-                    if ((num > 0) && (num < 0x19))
+                    if ((slot > 0) && (slot < 0x19))
                     {
-                        string str = "M";
-                        str = str + ((num < 10) ? "0" : "");
-                        str = str + num;
+                        string slotName = "M";
+                        slotName = slotName + ((slot < 10) ? "0" : "");
+                        slotName = slotName + slot;
                         try
                         {
-                            ParamValue index = (ParamValue) Enum.Parse(typeof(ParamValue), str);
+                            ParamValue index = (ParamValue) Enum.Parse(typeof(ParamValue), slotName);
                             o.Accumulator.Push(o.D[index]);
                         }
                         catch
@@ -1654,15 +1654,15 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    int num = (int) o.RefOpOne[o.Step].GetVal();
-                    if ((num > 0) && (num < 0x19))
+                    int slot = (int) o.RefOpOne[o.Step].GetVal();
+                    if ((slot > 0) && (slot < 0x19))
                     {
-                        string str = "M";
-                        str = str + ((num < 10) ? "0" : "");
-                        str = str + num;
+                        string slotName = "M";
+                        slotName = slotName + ((slot < 10) ? "0" : "");
+                        slotName = slotName + slot;
                         try
                         {
-                            ParamValue index = (ParamValue) Enum.Parse(typeof(ParamValue), str);
+                            ParamValue index = (ParamValue) Enum.Parse(typeof(ParamValue), slotName);
                             o.D[index] = o.Accumulator.Peek();
                         }
                         catch
