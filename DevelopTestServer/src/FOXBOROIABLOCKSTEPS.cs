@@ -1388,8 +1388,8 @@ namespace DevelopTestServer
                     }
                     else
                     {
-                        double num = (o.RefOpOne[o.Step].GetVal() != 0) ? 0d : 1;
-                        o.Accumulator.Push(num);
+                        double invertedLevel = (o.RefOpOne[o.Step].GetVal() != 0) ? 0d : 1;
+                        o.Accumulator.Push(invertedLevel);
                     }
                     o.Step++;
                     return;
@@ -1409,9 +1409,9 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    int num = (int) o.RefOpOne[o.Step].GetVal();
-                    num /= 0x12;
-                    o.Accumulator.Push(num);
+                    int refValue = (int) o.RefOpOne[o.Step].GetVal();
+                    refValue /= 0x12;
+                    o.Accumulator.Push(refValue);
                     o.Step++;
                     return;
                 }
@@ -1430,9 +1430,9 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    int num = (int) o.RefOpOne[o.Step].GetVal();
-                    num %= 0x12;
-                    o.Accumulator.Push(num);
+                    int refValue = (int) o.RefOpOne[o.Step].GetVal();
+                    refValue %= 0x12;
+                    o.Accumulator.Push(refValue);
                     o.Step++;
                     return;
                 }
@@ -1536,8 +1536,8 @@ namespace DevelopTestServer
                     {
                         // The inverted form writes a logic level: a nonzero top writes 0 and a
                         // zero top writes 1.
-                        double num = (o.Accumulator.Peek() != 0) ? 1d : 0;
-                        o.RefOpOne[o.Step].WriteVal((1 - num), o.D[ParamValue.AUTO] != 0);
+                        double level = (o.Accumulator.Peek() != 0) ? 1d : 0;
+                        o.RefOpOne[o.Step].WriteVal((1 - level), o.D[ParamValue.AUTO] != 0);
                     }
                     o.Step++;
                     return;
