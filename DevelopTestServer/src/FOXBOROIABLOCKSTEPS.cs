@@ -1591,9 +1591,9 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    int num = (int) (o.RefOpOne[o.Step].GetVal() % Math.Pow(2d, 8d));
-                    int num2 = (int) (Math.Max(0, Math.Min(Math.Pow(2d, 16d) - 1, o.Accumulator.Peek())) * Math.Pow(2d, 8d));
-                    o.RefOpOne[o.Step].WriteVal((num2 + num), o.D[ParamValue.AUTO] != 0);
+                    int lowByte = (int) (o.RefOpOne[o.Step].GetVal() % Math.Pow(2d, 8d));
+                    int highPart = (int) (Math.Max(0, Math.Min(Math.Pow(2d, 16d) - 1, o.Accumulator.Peek())) * Math.Pow(2d, 8d));
+                    o.RefOpOne[o.Step].WriteVal((highPart + lowByte), o.D[ParamValue.AUTO] != 0);
                     o.Step++;
                     return;
                 }
@@ -1614,10 +1614,10 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    int num = (int) o.RefOpOne[o.Step].GetVal();
-                    num -= (int) (num % Math.Pow(2d, 8d));
-                    int num2 = (int) Math.Max(0d, Math.Min(Math.Pow(2d, 16d) - 1, o.Accumulator.Peek()));
-                    o.RefOpOne[o.Step].WriteVal((num2 + num), o.D[ParamValue.AUTO] != 0);
+                    int highPart = (int) o.RefOpOne[o.Step].GetVal();
+                    highPart -= (int) (highPart % Math.Pow(2d, 8d));
+                    int lowPart = (int) Math.Max(0d, Math.Min(Math.Pow(2d, 16d) - 1, o.Accumulator.Peek()));
+                    o.RefOpOne[o.Step].WriteVal((lowPart + highPart), o.D[ParamValue.AUTO] != 0);
                     o.Step++;
                     return;
                 }
