@@ -1860,12 +1860,12 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    double num = 0d;
+                    double sum = 0d;
                     for (int i = 0; i < o.IntOp[o.Step]; i++)
                     {
-                        num += o.Accumulator.Pop();
+                        sum += o.Accumulator.Pop();
                     }
-                    o.Accumulator.Push(num);
+                    o.Accumulator.Push(sum);
                     o.Step++;
                     return;
                 }
@@ -1906,9 +1906,9 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    double d = o.Accumulator.Pop();
-                    double d2 = o.Accumulator.Pop();
-                    o.Accumulator.Push(d2 - d);
+                    double subtrahend = o.Accumulator.Pop();
+                    double minuend = o.Accumulator.Pop();
+                    o.Accumulator.Push(minuend - subtrahend);
                     o.Step++;
                     return;
                 }
@@ -1963,12 +1963,12 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    double num = 1d;
+                    double product = 1d;
                     for (int i = 0; i < o.IntOp[o.Step]; i++)
                     {
-                        num *= o.Accumulator.Pop();
+                        product *= o.Accumulator.Pop();
                     }
-                    o.Accumulator.Push(num);
+                    o.Accumulator.Push(product);
                     o.Step++;
                     return;
                 }
@@ -2006,16 +2006,16 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    double d = o.Accumulator.Pop();
-                    double d2 = o.Accumulator.Pop();
-                    if (d == 0d)
+                    double divisor = o.Accumulator.Pop();
+                    double dividend = o.Accumulator.Pop();
+                    if (divisor == 0d)
                     {
                         o.PERROR = 4;
                         o.Accumulator.Push(0d);
                     }
                     else
                     {
-                        o.Accumulator.Push(d2 / d);
+                        o.Accumulator.Push(dividend / divisor);
                     }
                     o.Step++;
                     return;
@@ -2032,16 +2032,16 @@ namespace DevelopTestServer
 
                 public void RunStep(BlockSteps o)
                 {
-                    double d = o.Accumulator.Pop();
-                    double num = o.RefOpOne[o.Step].GetVal();
-                    if (num == 0d)
+                    double dividend = o.Accumulator.Pop();
+                    double divisor = o.RefOpOne[o.Step].GetVal();
+                    if (divisor == 0d)
                     {
                         o.PERROR = 4;
                         o.Accumulator.Push(0d);
                     }
                     else
                     {
-                        o.Accumulator.Push(d / num);
+                        o.Accumulator.Push(dividend / divisor);
                     }
                     o.Step++;
                     return;
@@ -2093,13 +2093,13 @@ namespace DevelopTestServer
                 {
                     if (o.IntOp[o.Step] > 0)
                     {
-                        double num = 0;
+                        double sum = 0;
                         for (int i = 0; i < o.IntOp[o.Step]; i++)
                         {
-                            num += o.Accumulator.Pop();
+                            sum += o.Accumulator.Pop();
                         }
-                        num /= o.IntOp[o.Step];
-                        o.Accumulator.Push(num);
+                        sum /= o.IntOp[o.Step];
+                        o.Accumulator.Push(sum);
                     }
                     o.Step++;
                     return;
