@@ -2555,12 +2555,12 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    bool flag = false;
+                    bool anySet = false;
                     while (o.Accumulator.Count != 0)
                     {
-                        flag |= o.Accumulator.Pop() != 0;
+                        anySet |= o.Accumulator.Pop() != 0;
                     }
-                    o.Accumulator.Push(flag ? 1d : 0d);
+                    o.Accumulator.Push(anySet ? 1d : 0d);
                     o.Step++;
                     return;
                 }
@@ -2576,12 +2576,12 @@ namespace DevelopTestServer
 
                 public void RunStep(BlockSteps o)
                 {
-                    bool flag = false;
+                    bool anySet = false;
                     for (int i = 0; i < o.IntOp[o.Step]; i++)
                     {
-                        flag |= o.Accumulator.Pop() != 0;
+                        anySet |= o.Accumulator.Pop() != 0;
                     }
-                    o.Accumulator.Push(flag ? 1d : 0d);
+                    o.Accumulator.Push(anySet ? 1d : 0d);
                     o.Step++;
                     return;
                 }
@@ -2597,10 +2597,10 @@ namespace DevelopTestServer
 
                 public void RunStep(BlockSteps o)
                 {
-                    bool flag = o.Accumulator.Pop() != 0;
+                    bool anySet = o.Accumulator.Pop() != 0;
                     // The invert flag flips the referenced level before the OR.
-                    flag |= o.InvertOpOne[o.Step] != (o.RefOpOne[o.Step].GetVal() != 0);
-                    o.Accumulator.Push(flag ? 1d : 0d);
+                    anySet |= o.InvertOpOne[o.Step] != (o.RefOpOne[o.Step].GetVal() != 0);
+                    o.Accumulator.Push(anySet ? 1d : 0d);
                     o.Step++;
                     return;
                 }
@@ -2619,12 +2619,12 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    bool flag = false;
+                    bool parity = false;
                     while (o.Accumulator.Count != 0)
                     {
-                        flag ^= o.Accumulator.Pop() != 0;
+                        parity ^= o.Accumulator.Pop() != 0;
                     }
-                    o.Accumulator.Push(flag ? 1d : 0d);
+                    o.Accumulator.Push(parity ? 1d : 0d);
                     o.Step++;
                     return;
                 }
@@ -2640,12 +2640,12 @@ namespace DevelopTestServer
 
                 public void RunStep(BlockSteps o)
                 {
-                    bool flag = false;
+                    bool parity = false;
                     for (int i = 0; i < o.IntOp[o.Step]; i++)
                     {
-                        flag ^= o.Accumulator.Pop() != 0;
+                        parity ^= o.Accumulator.Pop() != 0;
                     }
-                    o.Accumulator.Push(flag ? 1d : 0d);
+                    o.Accumulator.Push(parity ? 1d : 0d);
                     o.Step++;
                     return;
                 }
@@ -2661,9 +2661,9 @@ namespace DevelopTestServer
 
                 public void RunStep(BlockSteps o)
                 {
-                    bool flag = o.Accumulator.Pop() != 0;
-                    flag ^= o.InvertOpOne[o.Step] != (o.RefOpOne[o.Step].GetVal() != 0);
-                    o.Accumulator.Push(flag ? 1d : 0d);
+                    bool parity = o.Accumulator.Pop() != 0;
+                    parity ^= o.InvertOpOne[o.Step] != (o.RefOpOne[o.Step].GetVal() != 0);
+                    o.Accumulator.Push(parity ? 1d : 0d);
                     o.Step++;
                     return;
                 }
@@ -2683,10 +2683,10 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    bool flag = false;
-                    flag ^= o.InvertOpOne[o.Step] != (o.RefOpOne[o.Step].GetVal() != 0);
-                    flag ^= o.InvertOpTwo[o.Step] != (o.RefOpTwo[o.Step].GetVal() != 0);
-                    o.Accumulator.Push(flag ? 1 : 0);
+                    bool parity = false;
+                    parity ^= o.InvertOpOne[o.Step] != (o.RefOpOne[o.Step].GetVal() != 0);
+                    parity ^= o.InvertOpTwo[o.Step] != (o.RefOpTwo[o.Step].GetVal() != 0);
+                    o.Accumulator.Push(parity ? 1 : 0);
                     o.Step++;
                     return;
                 }
@@ -2705,12 +2705,12 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    bool flag = true;
+                    bool allZero = true;
                     while (o.Accumulator.Count != 0)
                     {
-                        flag &= o.Accumulator.Pop() == 0;
+                        allZero &= o.Accumulator.Pop() == 0;
                     }
-                    o.Accumulator.Push(flag ? 1d : 0d);
+                    o.Accumulator.Push(allZero ? 1d : 0d);
                     o.Step++;
                     return;
                 }
@@ -2726,12 +2726,12 @@ namespace DevelopTestServer
 
                 public void RunStep(BlockSteps o)
                 {
-                    bool flag = true;
+                    bool allZero = true;
                     for (int i = 0; i < o.IntOp[o.Step]; i++)
                     {
-                        flag &= o.Accumulator.Pop() == 0;
+                        allZero &= o.Accumulator.Pop() == 0;
                     }
-                    o.Accumulator.Push(flag ? 1d : 0d);
+                    o.Accumulator.Push(allZero ? 1d : 0d);
                     o.Step++;
                     return;
                 }
@@ -2747,11 +2747,11 @@ namespace DevelopTestServer
 
                 public void RunStep(BlockSteps o)
                 {
-                    bool flag = o.Accumulator.Pop() == 0;
+                    bool allZero = o.Accumulator.Pop() == 0;
                     // Here the invert flag flips the zero test of the referenced value, so an
                     // inverted operand counts as true when it is zero.
-                    flag &= o.InvertOpOne[o.Step] != (o.RefOpOne[o.Step].GetVal() == 0);
-                    o.Accumulator.Push(flag ? 1d : 0d);
+                    allZero &= o.InvertOpOne[o.Step] != (o.RefOpOne[o.Step].GetVal() == 0);
+                    o.Accumulator.Push(allZero ? 1d : 0d);
                     o.Step++;
                     return;
                 }
@@ -2770,12 +2770,12 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    bool flag = true;
+                    bool allSet = true;
                     while (o.Accumulator.Count != 0)
                     {
-                        flag &= o.Accumulator.Pop() != 0;
+                        allSet &= o.Accumulator.Pop() != 0;
                     }
-                    o.Accumulator.Push(flag ? 1d : 0d);
+                    o.Accumulator.Push(allSet ? 1d : 0d);
                     o.Step++;
                     return;
                 }
@@ -2791,12 +2791,12 @@ namespace DevelopTestServer
 
                 public void RunStep(BlockSteps o)
                 {
-                    bool flag = true;
+                    bool allSet = true;
                     for (int i = 0; i < o.IntOp[o.Step]; i++)
                     {
-                        flag &= o.Accumulator.Pop() != 0;
+                        allSet &= o.Accumulator.Pop() != 0;
                     }
-                    o.Accumulator.Push(flag ? 1d : 0d);
+                    o.Accumulator.Push(allSet ? 1d : 0d);
                     o.Step++;
                     return;
                 }
@@ -2812,9 +2812,9 @@ namespace DevelopTestServer
 
                 public void RunStep(BlockSteps o)
                 {
-                    bool flag = o.Accumulator.Pop() != 0;
-                    flag &= o.InvertOpOne[o.Step] != (o.RefOpOne[o.Step].GetVal() != 0);
-                    o.Accumulator.Push(flag ? 1d : 0d);
+                    bool allSet = o.Accumulator.Pop() != 0;
+                    allSet &= o.InvertOpOne[o.Step] != (o.RefOpOne[o.Step].GetVal() != 0);
+                    o.Accumulator.Push(allSet ? 1d : 0d);
                     o.Step++;
                     return;
                 }
@@ -2830,8 +2830,8 @@ namespace DevelopTestServer
 
                 public void RunStep(BlockSteps o)
                 {
-                    bool flag = o.Accumulator.Pop() == 0;
-                    o.Accumulator.Push(flag ? 1d : 0d);
+                    bool isZero = o.Accumulator.Pop() == 0;
+                    o.Accumulator.Push(isZero ? 1d : 0d);
                     o.Step++;
                     return;
                 }
@@ -2851,8 +2851,8 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    short num = (short) ~((int) o.Accumulator.Pop());
-                    o.Accumulator.Push(num);
+                    short complement = (short) ~((int) o.Accumulator.Pop());
+                    o.Accumulator.Push(complement);
                     o.Step++;
                     return;
                 }
