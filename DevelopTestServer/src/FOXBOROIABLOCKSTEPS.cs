@@ -3028,20 +3028,20 @@ namespace DevelopTestServer
                 /// </summary>
                 public void RunStep(BlockSteps o)
                 {
-                    double d = o.Accumulator.Pop();
-                    double num2 = o.Accumulator.Pop();
+                    double setInput = o.Accumulator.Pop();
+                    double resetInput = o.Accumulator.Pop();
                     if (!o.Initializing || (o.TIMINIT <= 1))
                     {
-                        if (d == 0d)
+                        if (setInput == 0d)
                         {
-                            if (num2 != 0d)
+                            if (resetInput != 0d)
                             {
                                 this.MRS = false;
                             }
                         }
                         else
                         {
-                            this.MRS = num2 == 0d;
+                            this.MRS = resetInput == 0d;
                         }
                     }
                     // Both inputs are consumed and only the state is pushed, so the stack shrinks
@@ -3066,13 +3066,13 @@ namespace DevelopTestServer
                 {
                     // The state changes only when the two inputs differ. It then takes whether the
                     // top value equals exactly 1, so a top of 2 against 0 clears it.
-                    double d = o.Accumulator.Pop();
-                    double d2 = o.Accumulator.Pop();
+                    double top = o.Accumulator.Pop();
+                    double second = o.Accumulator.Pop();
                     if (!o.Initializing || (o.TIMINIT <= 1))
                     {
-                        if (d != d2)
+                        if (top != second)
                         {
-                            this.FF = d == 1d;
+                            this.FF = top == 1d;
                         }
                     }
                     o.Accumulator.Push((this.FF ? 1 : 0));
