@@ -3104,16 +3104,16 @@ namespace DevelopTestServer
                         // so a high input does not count as a rising edge.
                         this.SignalState = (o.TIMINIT % 2) == 1;
                     }
-                    bool flag = o.Accumulator.Pop() != 0;
+                    bool input = o.Accumulator.Pop() != 0;
                     if (this.Pulse)
                     {
                         this.Pulse = false;
                     }
-                    else if (((!this.SignalState && flag) ? 1 : 0) != 0)
+                    else if (((!this.SignalState && input) ? 1 : 0) != 0)
                     {
                         this.Pulse = true;
                     }
-                    this.SignalState = flag;
+                    this.SignalState = input;
                     o.Accumulator.Push(this.Pulse ? 1d : 0d);
                     o.Step++;
                     return;
@@ -3146,7 +3146,7 @@ namespace DevelopTestServer
                         this.SignalState = (o.TIMINIT % 2) == 1;
                     }
                     this.Cycle++;
-                    bool flag = o.Accumulator.Pop() != 0;
+                    bool input = o.Accumulator.Pop() != 0;
                     if (this.Pulse)
                     {
                         if ((this.Cycle - this.PulseStart) >= o.IntOp[o.Step])
@@ -3154,12 +3154,12 @@ namespace DevelopTestServer
                             this.Pulse = false;
                         }
                     }
-                    else if (((!this.SignalState && flag) ? 1 : 0) != 0)
+                    else if (((!this.SignalState && input) ? 1 : 0) != 0)
                     {
                         this.Pulse = true;
                         this.PulseStart = this.Cycle;
                     }
-                    this.SignalState = flag;
+                    this.SignalState = input;
                     o.Accumulator.Push(this.Pulse ? 1d : 0d);
                     o.Step++;
                     return;
@@ -3187,7 +3187,7 @@ namespace DevelopTestServer
                         this.SignalState = (o.TIMINIT % 2) == 1;
                     }
                     this.Cycle++;
-                    bool flag = o.Accumulator.Pop() != 0;
+                    bool input = o.Accumulator.Pop() != 0;
                     if (this.Pulse)
                     {
                         // The width comes from the referenced value's magnitude, so -3 acts as 3.
@@ -3196,12 +3196,12 @@ namespace DevelopTestServer
                             this.Pulse = false;
                         }
                     }
-                    else if (((!this.SignalState && flag) ? 1 : 0) != 0)
+                    else if (((!this.SignalState && input) ? 1 : 0) != 0)
                     {
                         this.Pulse = true;
                         this.PulseStart = this.Cycle;
                     }
-                    this.SignalState = flag;
+                    this.SignalState = input;
                     o.Accumulator.Push(this.Pulse ? 1d : 0d);
                     o.Step++;
                     return;
@@ -3229,16 +3229,16 @@ namespace DevelopTestServer
                     {
                         this.SignalState = (o.TIMINIT % 2) == 1;
                     }
-                    bool flag = o.Accumulator.Pop() != 0;
-                    if ((((this.Pulse && !this.SignalState) && !flag) ? 1 : 0) != 0)
+                    bool input = o.Accumulator.Pop() != 0;
+                    if ((((this.Pulse && !this.SignalState) && !input) ? 1 : 0) != 0)
                     {
                         this.Pulse = false;
                     }
-                    else if (((!this.SignalState && flag) ? 1 : 0) != 0)
+                    else if (((!this.SignalState && input) ? 1 : 0) != 0)
                     {
                         this.Pulse = true;
                     }
-                    this.SignalState = flag;
+                    this.SignalState = input;
                     o.Accumulator.Push(this.Pulse ? 1d : 0d);
                     o.Step++;
                     return;
@@ -3271,10 +3271,10 @@ namespace DevelopTestServer
                         this.SignalState = (o.TIMINIT % 2) == 1;
                     }
                     this.Cycle++;
-                    bool flag = o.Accumulator.Pop() != 0;
+                    bool input = o.Accumulator.Pop() != 0;
                     if (this.Pulse)
                     {
-                        if (!flag)
+                        if (!input)
                         {
                             if (this.SignalState)
                             {
@@ -3288,11 +3288,11 @@ namespace DevelopTestServer
                             }
                         }
                     }
-                    else if (flag)
+                    else if (input)
                     {
                         this.Pulse = true;
                     }
-                    this.SignalState = flag;
+                    this.SignalState = input;
                     o.Accumulator.Push(this.Pulse ? 1d : 0d);
                     o.Step++;
                     return;
@@ -3320,10 +3320,10 @@ namespace DevelopTestServer
                         this.SignalState = (o.TIMINIT % 2) == 1;
                     }
                     this.Cycle++;
-                    bool flag = o.Accumulator.Pop() != 0;
+                    bool input = o.Accumulator.Pop() != 0;
                     if (this.Pulse)
                     {
-                        if (!flag)
+                        if (!input)
                         {
                             if (this.SignalState)
                             {
@@ -3335,11 +3335,11 @@ namespace DevelopTestServer
                             }
                         }
                     }
-                    else if (flag)
+                    else if (input)
                     {
                         this.Pulse = true;
                     }
-                    this.SignalState = flag;
+                    this.SignalState = input;
                     o.Accumulator.Push(this.Pulse ? 1d : 0d);
                     o.Step++;
                     return;
@@ -3367,10 +3367,10 @@ namespace DevelopTestServer
                     {
                         this.SignalState = (o.TIMINIT % 2) == 1;
                     }
-                    bool flag = o.Accumulator.Pop() != 0;
-                    if ((this.Pulse || !this.SignalState) || !flag)
+                    bool input = o.Accumulator.Pop() != 0;
+                    if ((this.Pulse || !this.SignalState) || !input)
                     {
-                        if (!flag)
+                        if (!input)
                         {
                             this.Pulse = false;
                         }
@@ -3379,7 +3379,7 @@ namespace DevelopTestServer
                     {
                         this.Pulse = true;
                     }
-                    this.SignalState = flag;
+                    this.SignalState = input;
                     o.Accumulator.Push(this.Pulse ? 1d : 0d);
                     o.Step++;
                     return;
@@ -3412,15 +3412,15 @@ namespace DevelopTestServer
                         this.SignalState = (o.TIMINIT % 2) == 1;
                     }
                     this.Cycle++;
-                    bool flag = o.Accumulator.Pop() != 0;
+                    bool input = o.Accumulator.Pop() != 0;
                     if (this.Pulse)
                     {
-                        if (!flag)
+                        if (!input)
                         {
                             this.Pulse = false;
                         }
                     }
-                    else if (flag)
+                    else if (input)
                     {
                         if (!this.SignalState)
                         {
@@ -3431,7 +3431,7 @@ namespace DevelopTestServer
                             this.Pulse = true;
                         }
                     }
-                    this.SignalState = flag;
+                    this.SignalState = input;
                     o.Accumulator.Push(this.Pulse ? 1d : 0d);
                     o.Step++;
                     return;
@@ -3459,10 +3459,10 @@ namespace DevelopTestServer
                         this.SignalState = (o.TIMINIT % 2) == 1;
                     }
                     this.Cycle++;
-                    bool flag = o.Accumulator.Pop() != 0;
+                    bool input = o.Accumulator.Pop() != 0;
                     if (!this.Pulse)
                     {
-                        if (flag)
+                        if (input)
                         {
                             if (!this.SignalState)
                             {
@@ -3474,11 +3474,11 @@ namespace DevelopTestServer
                             }
                         }
                     }
-                    else if (!flag)
+                    else if (!input)
                     {
                         this.Pulse = false;
                     }
-                    this.SignalState = flag;
+                    this.SignalState = input;
                     o.Accumulator.Push(this.Pulse ? 1d : 0d);
                     o.Step++;
                     return;
