@@ -91,7 +91,7 @@ namespace TelmeNix
         /// </summary>
         public static List<PointNameParameterPair> GetHistoricalPointsFromConfig()
         {
-            List<PointNameParameterPair> list = new List<PointNameParameterPair>();
+            List<PointNameParameterPair> points = new List<PointNameParameterPair>();
             XmlDocument document = new XmlDocument();
             document.XmlResolver = null;
 
@@ -109,7 +109,7 @@ namespace TelmeNix
                     {
                         continue;
                     }
-                    list.Add(new PointNameParameterPair(node.Attributes["name"].Value, pV));
+                    points.Add(new PointNameParameterPair(node.Attributes["name"].Value, pV));
                 }
             }
 
@@ -130,13 +130,13 @@ namespace TelmeNix
                         SimSharpLogger.Log("TelmeNix", 1006.0, LogLevel.Error, "Cannot parse historical data point parameter from configuration file: " + parameterName, exception);
                         continue;
                     }
-                    if (!list.Exists(p => (p.PointName == name && p.ParameterValue == pVal)))
+                    if (!points.Exists(p => (p.PointName == name && p.ParameterValue == pVal)))
                     {
-                        list.Add(new PointNameParameterPair(node.Attributes["name"].Value, pVal));
+                        points.Add(new PointNameParameterPair(node.Attributes["name"].Value, pVal));
                     }
                 }
             }
-            return list;
+            return points;
         }
 
         /// <summary>
@@ -151,8 +151,8 @@ namespace TelmeNix
             {
                 try
                 {
-                    double num = Convert.ToDouble(value, CultureInfo.InvariantCulture);
-                    _d[parameter] = num;
+                    double parsed = Convert.ToDouble(value, CultureInfo.InvariantCulture);
+                    _d[parameter] = parsed;
                 }
                 catch (FormatException)
                 {
@@ -196,10 +196,10 @@ namespace TelmeNix
             {
                 return string.Empty;
             }
-            using (SHA256Managed managed = new SHA256Managed())
+            using (SHA256Managed sha256 = new SHA256Managed())
             {
                 byte[] bytes = Encoding.UTF8.GetBytes(text);
-                byte[] hash = managed.ComputeHash(bytes);
+                byte[] hash = sha256.ComputeHash(bytes);
                 return BitConverter.ToString(hash).Replace("-", string.Empty);
             }
         }
@@ -269,28 +269,28 @@ namespace TelmeNix
         /// </summary>
         private static string retrieveParameterValue(string parameter)
         {
-            string commandLineParameterValue = GetCommandLineParameterValue(parameter);
-            if (string.IsNullOrEmpty(commandLineParameterValue))
+            string parameterValue = GetCommandLineParameterValue(parameter);
+            if (string.IsNullOrEmpty(parameterValue))
             {
-                commandLineParameterValue = readConfigFileParameter(CurrentGlobalConfigFilePath, parameter);
+                parameterValue = readConfigFileParameter(CurrentGlobalConfigFilePath, parameter);
             }
-            if (string.IsNullOrEmpty(commandLineParameterValue))
+            if (string.IsNullOrEmpty(parameterValue))
             {
-                commandLineParameterValue = readConfigFileParameter(CurrentSimConfigFilePath, parameter);
+                parameterValue = readConfigFileParameter(CurrentSimConfigFilePath, parameter);
             }
-            if (string.IsNullOrEmpty(commandLineParameterValue))
+            if (string.IsNullOrEmpty(parameterValue))
             {
-                commandLineParameterValue = readConfigFileParameter(LocalConfigFilePath, parameter);
+                parameterValue = readConfigFileParameter(LocalConfigFilePath, parameter);
             }
-            if (string.IsNullOrEmpty(commandLineParameterValue))
+            if (string.IsNullOrEmpty(parameterValue))
             {
-                commandLineParameterValue = readAppConfigFileParameter("SimSharp.exe.config", parameter);
+                parameterValue = readAppConfigFileParameter("SimSharp.exe.config", parameter);
             }
-            if (string.IsNullOrEmpty(commandLineParameterValue))
+            if (string.IsNullOrEmpty(parameterValue))
             {
-                commandLineParameterValue = readAppConfigFileParameter("SimSharpEngine.exe.config", parameter);
+                parameterValue = readAppConfigFileParameter("SimSharpEngine.exe.config", parameter);
             }
-            return commandLineParameterValue;
+            return parameterValue;
         }
 
         /// <summary>
@@ -301,14 +301,14 @@ namespace TelmeNix
         {
             if (!_b.ContainsKey(key))
             {
-                string str = retrieveParameterValue(key);
-                if (string.IsNullOrEmpty(str))
+                string value = retrieveParameterValue(key);
+                if (string.IsNullOrEmpty(value))
                 {
                     _b.Add(key, defaultValueIfKeyNotExists);
                 }
                 else
                 {
-                    _b.Add(key, str == "true" || str == "True" || str == "TRUE" || str == "1" ? true : false);
+                    _b.Add(key, value == "true" || value == "True" || value == "TRUE" || value == "1" ? true : false);
                 }
             }
             return _b[key];
@@ -332,8 +332,8 @@ namespace TelmeNix
         {
             if (!_d.ContainsKey(key))
             {
-                string str = retrieveParameterValue(key);
-                if (string.IsNullOrEmpty(str))
+                string valueText = retrieveParameterValue(key);
+                if (string.IsNullOrEmpty(valueText))
                 {
                     _d.Add(key, defaultValueIfKeyNotExists);
                     return defaultValueIfKeyNotExists;
@@ -341,8 +341,8 @@ namespace TelmeNix
 
                 try
                 {
-                    double num = Convert.ToDouble(str, CultureInfo.InvariantCulture);
-                    _d.Add(key, num);
+                    double value = Convert.ToDouble(valueText, CultureInfo.InvariantCulture);
+                    _d.Add(key, value);
                 }
                 catch (FormatException)
                 {
@@ -371,17 +371,17 @@ namespace TelmeNix
         {
             if (!_s.ContainsKey(key))
             {
-                string str = GetCommandLineParameterValue(key);
-                if (string.IsNullOrEmpty(str))
+                string value = GetCommandLineParameterValue(key);
+                if (string.IsNullOrEmpty(value))
                 {
-                    str = retrieveParameterValue(key);
+                    value = retrieveParameterValue(key);
                 }
-                if (string.IsNullOrEmpty(str))
+                if (string.IsNullOrEmpty(value))
                 {
                     _s.Add(key, defaultValueIfKeyNotExists);
                     return defaultValueIfKeyNotExists;
                 }
-                _s.Add(key, str);
+                _s.Add(key, value);
             }
             return _s[key];
         }
@@ -487,7 +487,7 @@ namespace TelmeNix
         /// </summary>
         private static void createInitialMachineConfigFile()
         {
-            Dictionary<string, string> dictionary = new Dictionary<string, string> {
+            Dictionary<string, string> initialParameters = new Dictionary<string, string> {
                 { "DataFolder", currentGlobalDataFolder },
                 { "Networked", "False" }
             };
@@ -496,7 +496,7 @@ namespace TelmeNix
             document.AppendChild(root);
             XmlNode config = document.CreateElement("config");
             root.AppendChild(config);
-            foreach (KeyValuePair<string, string> pair in dictionary)
+            foreach (KeyValuePair<string, string> pair in initialParameters)
             {
                 XmlNode parameterNode = document.CreateElement("parameter");
                 XmlAttribute attribute = document.CreateAttribute("name");
@@ -519,9 +519,9 @@ namespace TelmeNix
         {
             string[] commandLineArgs = Environment.GetCommandLineArgs();
             char[] separator = new char[] { '=' };
-            foreach (string str in commandLineArgs)
+            foreach (string arg in commandLineArgs)
             {
-                string[] parts = str.Split(separator);
+                string[] parts = arg.Split(separator);
                 if (parts[0] == parameter)
                 {
                     return parts[1];
@@ -545,8 +545,8 @@ namespace TelmeNix
         /// </summary>
         private static string RemoveIllegalCharacters(string folderPath)
         {
-            string str = new string(Path.GetInvalidFileNameChars()) + new string(Path.GetInvalidPathChars());
-            foreach (char ch in str)
+            string illegalChars = new string(Path.GetInvalidFileNameChars()) + new string(Path.GetInvalidPathChars());
+            foreach (char ch in illegalChars)
             {
                 folderPath = folderPath.Replace(ch.ToString(), "");
             }
