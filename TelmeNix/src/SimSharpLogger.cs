@@ -123,9 +123,9 @@ namespace TelmeNix
                 str += "Target site:\n" + ex.TargetSite + "\n";
                 str += "Help link:\n" + ex.HelpLink + "\n";
                 str += "Data:\n";
-                foreach (object o in ex.Data.Keys)
+                foreach (object key in ex.Data.Keys)
                 {
-                    str += string.Format("{0} = {1}\n", o, ex.Data[o]);
+                    str += string.Format("{0} = {1}\n", key, ex.Data[key]);
                 }
                 str += "Stack Trace:\n" + ex.StackTrace + "\n";
                 str += "------------------------\n";
