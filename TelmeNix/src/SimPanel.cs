@@ -480,13 +480,13 @@ namespace TelmeNix
                 {
                     try
                     {
-                        IDisplayObjectInterface obj = (IDisplayObjectInterface)c;
+                        IDisplayObjectInterface displayObject = (IDisplayObjectInterface)c;
                         // The parameter is set before the name, so a child that reacts to its new
                         // point name already has the matching parameter.
-                        if (obj.InheritPointParameter)
-                            obj.PointParameter = myPointParameter;
-                        if (obj.InheritPointName)
-                            obj.SetPointName(myPointName);
+                        if (displayObject.InheritPointParameter)
+                            displayObject.PointParameter = myPointParameter;
+                        if (displayObject.InheritPointName)
+                            displayObject.SetPointName(myPointName);
                     }
                     catch { }
                 }
@@ -494,11 +494,11 @@ namespace TelmeNix
                 {
                     try
                     {
-                        ISimScreenInterface obj = (ISimScreenInterface)c;
-                        if (obj.InheritPointParameter)
-                            obj.PointParameter = myPointParameter;
-                        if (obj.InheritPointName)
-                            obj.PointName = myPointName;
+                        ISimScreenInterface screen = (ISimScreenInterface)c;
+                        if (screen.InheritPointParameter)
+                            screen.PointParameter = myPointParameter;
+                        if (screen.InheritPointName)
+                            screen.PointName = myPointName;
                     }
                     catch { }
                 }
