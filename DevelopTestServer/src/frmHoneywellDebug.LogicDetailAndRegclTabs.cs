@@ -34,22 +34,22 @@ namespace DevelopTestServer
                 //label4
                 LOGICDetaillabel4.Text = "# " + LOGICDetailAlgPosition.ToString();
                 //label5 9 13
-                int num = 0;
+                int inputNumber = 0;
                 // Each position owns four consecutive input slots starting at 300 + 4 * (position
                 // - 1), with matching invert flags 100 higher. Position 2 uses slots 304 to 307
                 // and flags 404 to 407.
-                num = (int)Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(300 + 4 * (LOGICDetailAlgPosition - 1)));
+                inputNumber = (int)Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(300 + 4 * (LOGICDetailAlgPosition - 1)));
                 // A slot value of zero or less means nothing is wired there, so the row shows N/A
                 // and its labels are hidden. The three blocks below repeat this rule for slots +1,
                 // +2 and +3.
-                if (num > 0)
+                if (inputNumber > 0)
                 {
                     // Only a flag exactly equal to 1 shows NOT; any other value shows the arrow.
                     LOGICDetaillabel5.Text = Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(400 + 4 * (LOGICDetailAlgPosition - 1))) == 1 ? "NOT" : "----->";
                     LOGICDetaillabel9.Text = getLOGICinputID((int)Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(300 + 4 * (LOGICDetailAlgPosition - 1))));                   
-                    // The slot holds a 1-based input number, and its value is read from 201 + num
+                    // The slot holds a 1-based input number, and its value is read from 201 + inputNumber
                     // - 1. Input number 5 reads parameter 205.
-                    LOGICDetaillabel13.Text = Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(201 + num - 1)).ToString(Program.myCulture);
+                    LOGICDetaillabel13.Text = Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(201 + inputNumber - 1)).ToString(Program.myCulture);
                     label150.Visible = true; label154.Visible = true;
                     LOGICDetaillabel5.Visible = true;LOGICDetaillabel9.Visible = true; LOGICDetaillabel13.Visible = true;
                 }
@@ -62,12 +62,12 @@ namespace DevelopTestServer
                     LOGICDetaillabel5.Visible = false; LOGICDetaillabel9.Visible = false; LOGICDetaillabel13.Visible = false;
                 }
                 //label6 10 14   
-                num = (int)Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(301 + 4 * (LOGICDetailAlgPosition - 1)));
-                if (num > 0)
+                inputNumber = (int)Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(301 + 4 * (LOGICDetailAlgPosition - 1)));
+                if (inputNumber > 0)
                 {
                     LOGICDetaillabel6.Text = Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(401 + 4 * (LOGICDetailAlgPosition - 1))) == 1 ? "NOT" : "----->";
                     LOGICDetaillabel10.Text = getLOGICinputID((int)Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(301 + 4 * (LOGICDetailAlgPosition - 1))));
-                    LOGICDetaillabel14.Text = Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(201 + num - 1)).ToString(Program.myCulture);
+                    LOGICDetaillabel14.Text = Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(201 + inputNumber - 1)).ToString(Program.myCulture);
                     label149.Visible = true; label153.Visible = true;
                     LOGICDetaillabel6.Visible = true; LOGICDetaillabel10.Visible = true; LOGICDetaillabel14.Visible = true;
                 }
@@ -80,12 +80,12 @@ namespace DevelopTestServer
                     LOGICDetaillabel6.Visible = false; LOGICDetaillabel10.Visible = false; LOGICDetaillabel14.Visible = false;
                 }
                 //label7 11 15   
-                num = (int)Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(302 + 4 * (LOGICDetailAlgPosition - 1)));
-                if (num > 0)
+                inputNumber = (int)Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(302 + 4 * (LOGICDetailAlgPosition - 1)));
+                if (inputNumber > 0)
                 {
                     LOGICDetaillabel7.Text = Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(402 + 4 * (LOGICDetailAlgPosition - 1))) == 1 ? "NOT" : "----->";
                     LOGICDetaillabel11.Text = getLOGICinputID((int)Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(302 + 4 * (LOGICDetailAlgPosition - 1))));
-                    LOGICDetaillabel15.Text = Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(201 + num - 1)).ToString(Program.myCulture);
+                    LOGICDetaillabel15.Text = Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(201 + inputNumber - 1)).ToString(Program.myCulture);
                     label148.Visible = true; label152.Visible = true;
                     LOGICDetaillabel7.Visible = true; LOGICDetaillabel11.Visible = true; LOGICDetaillabel15.Visible = true;
                 }
@@ -98,12 +98,12 @@ namespace DevelopTestServer
                     LOGICDetaillabel7.Visible = false; LOGICDetaillabel11.Visible = false; LOGICDetaillabel15.Visible = false;
                 }
                 //label8 12 16   
-                num = (int)Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(303 + 4 * (LOGICDetailAlgPosition - 1)));
-                if (num > 0)
+                inputNumber = (int)Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(303 + 4 * (LOGICDetailAlgPosition - 1)));
+                if (inputNumber > 0)
                 {
                     LOGICDetaillabel8.Text = Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(403 + 4 * (LOGICDetailAlgPosition - 1))) == 1 ? "NOT" : "----->";
                     LOGICDetaillabel12.Text = getLOGICinputID((int)Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(303 + 4 * (LOGICDetailAlgPosition - 1))));
-                    LOGICDetaillabel16.Text = Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(201 + num - 1)).ToString(Program.myCulture);
+                    LOGICDetaillabel16.Text = Program.mySimRoot.MyControlNode.Items[LOGICDetailName].Dbl((ParamValue)(201 + inputNumber - 1)).ToString(Program.myCulture);
                     label86.Visible = true; label151.Visible = true;
                     LOGICDetaillabel8.Visible = true; LOGICDetaillabel12.Visible = true; LOGICDetaillabel16.Visible = true;
                 }
@@ -250,16 +250,16 @@ namespace DevelopTestServer
         {
             if (Program.mySimRoot.MyControlNode.Items.ContainsKey(REGCLName))
             {
-                double aa1, aa2, aa3;
+                double k, t1, t2;
                 // All three boxes must parse before anything is written, so one bad entry leaves
                 // every constant unchanged.
-                if (double.TryParse(REGCLK.Text, NumberStyles.Float, Program.myCulture, out aa1) &&
-                    double.TryParse(REGCLT1.Text, NumberStyles.Float, Program.myCulture, out aa2) &&
-                    double.TryParse(REGCLT2.Text, NumberStyles.Float, Program.myCulture, out aa3))
+                if (double.TryParse(REGCLK.Text, NumberStyles.Float, Program.myCulture, out k) &&
+                    double.TryParse(REGCLT1.Text, NumberStyles.Float, Program.myCulture, out t1) &&
+                    double.TryParse(REGCLT2.Text, NumberStyles.Float, Program.myCulture, out t2))
                 {
-                    Program.mySimRoot.MyControlNode.Items[REGCLName].SetValue((ParamValue)30, aa1);
-                    Program.mySimRoot.MyControlNode.Items[REGCLName].SetValue((ParamValue)31, aa2);
-                    Program.mySimRoot.MyControlNode.Items[REGCLName].SetValue((ParamValue)32, aa3);
+                    Program.mySimRoot.MyControlNode.Items[REGCLName].SetValue((ParamValue)30, k);
+                    Program.mySimRoot.MyControlNode.Items[REGCLName].SetValue((ParamValue)31, t1);
+                    Program.mySimRoot.MyControlNode.Items[REGCLName].SetValue((ParamValue)32, t2);
                 }
                 else MessageBox.Show("Invalid Input");
             }
@@ -304,11 +304,11 @@ namespace DevelopTestServer
         {
             if (Program.mySimRoot.MyControlNode.Items.ContainsKey(REGCLName))
             {
-                double aa1;
+                double manualPV;
                 // Text that does not parse writes nothing and shows a message instead.
-                if (double.TryParse(REGCLPVMAN.Text, NumberStyles.Float, Program.myCulture, out aa1))
+                if (double.TryParse(REGCLPVMAN.Text, NumberStyles.Float, Program.myCulture, out manualPV))
                 {
-                    Program.mySimRoot.MyControlNode.Items[REGCLName].SetValue((ParamValue)152, aa1);
+                    Program.mySimRoot.MyControlNode.Items[REGCLName].SetValue((ParamValue)152, manualPV);
                 }
                 else MessageBox.Show("Invalid Input");
             }
