@@ -66,7 +66,7 @@ namespace DevelopTestServer
 
             //loops through sim objs type extracting all interfaces
             int i = 0;
-            string la;
+            string linkName;
             IPSASimObj link;
             DataGridView dg;
             foreach (FieldInfo fieldInfo in fields)
@@ -80,14 +80,14 @@ namespace DevelopTestServer
                 {
                     // Throws KeyNotFoundException unless the linked object is also a field of the
                     // engine.
-                    la = Program.MySimObjs[(WELRATIX_Sim_Obj_Interface.IPSASimObj)fieldInfo.GetValue(obj)];
-                    dataGridView1.Rows[i].Cells[1].Value = la;
+                    linkName = Program.MySimObjs[(WELRATIX_Sim_Obj_Interface.IPSASimObj)fieldInfo.GetValue(obj)];
+                    dataGridView1.Rows[i].Cells[1].Value = linkName;
                     link = (WELRATIX_Sim_Obj_Interface.IPSASimObj)fieldInfo.GetValue(obj);
                     if (myConnectedObjs.ContainsKey(link)) { i++; continue; }
-                    myConnectedObjs.Add(link, la);
-                    // The tab key is the engine name, later used as TabPages[la]; the text is
+                    myConnectedObjs.Add(link, linkName);
+                    // The tab key is the engine name, later used as TabPages[linkName]; the text is
                     // local field/engine name, e.g. "pump/Pump1".
-                    tabControl1.TabPages.Add(la, fieldInfo.Name + "/" + la);
+                    tabControl1.TabPages.Add(linkName, fieldInfo.Name + "/" + linkName);
                     dg = new DataGridView();
                     dg.ColumnHeadersVisible = false;
                     // Tab grids share the row header handler, so their "Is Connected To" rows open
@@ -97,9 +97,9 @@ namespace DevelopTestServer
                     dg.AllowUserToAddRows =  false;
                     dg.AllowUserToDeleteRows = false;
                     dg.AllowUserToOrderColumns = false;
-                    tabControl1.TabPages[la].Controls.Add(dg);
+                    tabControl1.TabPages[linkName].Controls.Add(dg);
                     myGridBabies.Add(link, dg);
-                    LoadConnectedObjGrid(dg, link, la);
+                    LoadConnectedObjGrid(dg, link, linkName);
                 }
                 i++;
             }
@@ -110,15 +110,15 @@ namespace DevelopTestServer
         }
 
         //load a data grid view based on sim obj
-        private void LoadConnectedObjGrid(DataGridView dg, IPSASimObj obj, String connectedObjectName)
+        private void LoadConnectedObjGrid(DataGridView dg, IPSASimObj simObj, String connectedObjectName)
         {
-            if (obj == null)
+            if (simObj == null)
             {
                 tabControl1.TabPages[connectedObjectName].Text = objname + " is null";
                 return;
             }
 
-            Type t = obj.GetType();
+            Type t = simObj.GetType();
 
             FieldInfo[] fields = t.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
 
@@ -129,36 +129,36 @@ namespace DevelopTestServer
 
             //loops through sim objs type extracting all interfaces
             int i = 0;
-            string la;
+            string linkName;
             foreach (FieldInfo fieldInfo in fields)
             {
                 //populates grid (variable in left column, value in right column)
                 i = dg.Rows.Add();
                 dg.Rows[i].Cells[0].Value = fieldInfo.Name;
-                if (fieldInfo.GetValue(obj) is WELRATIX_Sim_Obj_Interface.IPSASimObj)
+                if (fieldInfo.GetValue(simObj) is WELRATIX_Sim_Obj_Interface.IPSASimObj)
                 {
-                    la = Program.MySimObjs[(WELRATIX_Sim_Obj_Interface.IPSASimObj)fieldInfo.GetValue(obj)];
+                    linkName = Program.MySimObjs[(WELRATIX_Sim_Obj_Interface.IPSASimObj)fieldInfo.GetValue(simObj)];
                     dg.Rows[i].Cells[0].Value = fieldInfo.Name;
-                    dg.Rows[i].Cells[1].Value = la;
+                    dg.Rows[i].Cells[1].Value = linkName;
                 }
             }
-            // Lists the objects whose fields point to obj. The key exists when obj was itself
+            // Lists the objects whose fields point to simObj. The key exists when simObj was itself
             // scanned as an engine field.
-            List<WELRATIX_Sim_Obj_Interface.IPSASimObj> conns = Program.MyConnectedObjs[obj];
-            string ts;
+            List<WELRATIX_Sim_Obj_Interface.IPSASimObj> conns = Program.MyConnectedObjs[simObj];
+            string connectedName;
             //populates grid (variable in left column, value in right column)
             foreach (WELRATIX_Sim_Obj_Interface.IPSASimObj baby in conns)
             {
-                ts = Program.MySimObjs[baby];
+                connectedName = Program.MySimObjs[baby];
                 // Skips an entry whose name equals this grid's own object.
-                if (ts == connectedObjectName) continue;
+                if (connectedName == connectedObjectName) continue;
                 // Connection rows come after all field rows, so UpdateGrid's index loop never
                 // reaches them.
                 i = dg.Rows.Add();
                 dg.Rows[i].Cells[0].Value = "Is Connected To";
-                dg.Rows[i].Cells[1].Value = ts;
+                dg.Rows[i].Cells[1].Value = connectedName;
             }
-            UpdateGrid(dg, obj);
+            UpdateGrid(dg, simObj);
         }
 
         //load tree view when form is shown
@@ -195,10 +195,10 @@ namespace DevelopTestServer
         }
 
         //updates data grid with new information
-        private void UpdateGrid(DataGridView dg, IPSASimObj obj)
+        private void UpdateGrid(DataGridView dg, IPSASimObj simObj)
         {
-            if (obj == null) return;
-            Type t = obj.GetType();
+            if (simObj == null) return;
+            Type t = simObj.GetType();
 
             FieldInfo[] fields = t.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
 
@@ -207,7 +207,7 @@ namespace DevelopTestServer
             {
                 // Row i must hold field i, as laid out when the grid was built. Link rows are left
                 // as they are.
-                if (!(fieldInfo.GetValue(obj) is WELRATIX_Sim_Obj_Interface.IPSASimObj)) dg.Rows[i].Cells[1].Value = fieldInfo.GetValue(obj) != null ? fieldInfo.GetValue(obj).ToString() : "null";
+                if (!(fieldInfo.GetValue(simObj) is WELRATIX_Sim_Obj_Interface.IPSASimObj)) dg.Rows[i].Cells[1].Value = fieldInfo.GetValue(simObj) != null ? fieldInfo.GetValue(simObj).ToString() : "null";
                 i++;
             }
 
@@ -240,18 +240,18 @@ namespace DevelopTestServer
         {
             if (connectedObject == null) return;
             List<WELRATIX_Sim_Obj_Interface.IPSASimObj> conns = Program.MyConnectedObjs[connectedObject];
-            string ts;
+            string connectedName;
             TreeNode n;
             Type t;
             FieldInfo[] fi;
 
             foreach(WELRATIX_Sim_Obj_Interface.IPSASimObj baby in conns )
             {
-                ts = Program.MySimObjs[baby];
+                connectedName = Program.MySimObjs[baby];
                 // This form's own object always points at connectedObject, so it is skipped to
                 // avoid listing the root again.
-                if (ts == objname) continue;
-                n =connectedNode.Nodes.Add(ts);
+                if (connectedName == objname) continue;
+                n =connectedNode.Nodes.Add(connectedName);
                 t = baby.GetType();
                 fi = t.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static);
 
