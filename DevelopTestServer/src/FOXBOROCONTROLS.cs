@@ -1068,21 +1068,21 @@ namespace DevelopTestServer
 
             public double Update(bool spramp, double SPRATE, double sptarg, double spt, double meas, int spclmp, bool ldaind, bool hdaind, double devadb)
             {
-                double temp = 0;
+                double clampedSpt = 0;
 
                 //Spt Limits
                 if (SPRAMP)
                 {
                     if (spclmp == 0)
                     {
-                        temp = Math.Max(SPLLIM_0, Math.Min(SPHLIM_0, spt));
+                        clampedSpt = Math.Max(SPLLIM_0, Math.Min(SPHLIM_0, spt));
                     }
                     else
                     {
-                        temp = Math.Max(SPLLIM_0, Math.Min(SPHLIM_0, spt)); // ambiguity in documentation, SPLLIM_0 VS SPLLIM
+                        clampedSpt = Math.Max(SPLLIM_0, Math.Min(SPHLIM_0, spt)); // ambiguity in documentation, SPLLIM_0 VS SPLLIM
                     }
                 }
-                else { temp = spt; }
+                else { clampedSpt = spt; }
 
                 //Target Setpoint Checks
                 if (SPTARG != sptarg)
@@ -1116,14 +1116,14 @@ namespace DevelopTestServer
                             case 0:
                                 // Clamp option 0 widens the moving limits to include a start point
                                 // outside them, so the ramp does not jump.
-                                if (temp > SPHLIM)
-                                { SPHLIM_0 = temp; }
-                                if (temp < SPLLIM)
-                                { SPLLIM_0 = temp; }
-                                SPT = temp;
+                                if (clampedSpt > SPHLIM)
+                                { SPHLIM_0 = clampedSpt; }
+                                if (clampedSpt < SPLLIM)
+                                { SPLLIM_0 = clampedSpt; }
+                                SPT = clampedSpt;
                                 break;
                             case 1:
-                                SPT = Math.Max(SPLLIM, Math.Min(SPHLIM, temp)); // ambiguity in documentation, SPLLIM_0 VS SPLLIM
+                                SPT = Math.Max(SPLLIM, Math.Min(SPHLIM, clampedSpt)); // ambiguity in documentation, SPLLIM_0 VS SPLLIM
                                 break;
                             case 2:
                                 break;
@@ -1153,19 +1153,19 @@ namespace DevelopTestServer
                 //Ramp
                 if (SPRAMP)
                 {
-                    double temp2 = 0;
+                    double steppedSpt = 0;
                     // The step stops at SPTARG from either side. A zero rate takes the Max branch,
                     // and SPT then jumps to the target if it is above it.
                     if (ramprate > 0)
-                    { temp2 = Math.Min(SPTARG, SPT + (ramprate * DT)); }
+                    { steppedSpt = Math.Min(SPTARG, SPT + (ramprate * DT)); }
                     else
-                    { temp2 = Math.Max(SPTARG, SPT + (ramprate * DT)); }
+                    { steppedSpt = Math.Max(SPTARG, SPT + (ramprate * DT)); }
 
                     // Ramp options 2 and 4 hold the setpoint while a deviation indicator is set
                     // and the step would move it further from the measurement.
-                    if (!Deviation_halt(temp2, meas, ldaind, hdaind))
+                    if (!Deviation_halt(steppedSpt, meas, ldaind, hdaind))
                     {
-                        SPT = temp2;
+                        SPT = steppedSpt;
                         SPLLIM_0 = Math.Max(Math.Min(SPT, SPLLIM), SPLLIM_0); // ambiguity in documentation, OISCODE++ VS SPTLIMn
                         SPHLIM_0 = Math.Max(Math.Min(SPT, SPHLIM), SPHLIM_0); // ambiguity in documentation, OISCODE-- VS SPTLIMn
                     }
@@ -1173,7 +1173,7 @@ namespace DevelopTestServer
                 else
                 {
                     // Without a ramp the setpoint follows the target immediately; the earlier
-                    // clamped temp is not used.
+                    // clampedSpt is not used.
                     SPT = sptarg;
                 }
 
