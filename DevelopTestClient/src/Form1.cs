@@ -302,12 +302,12 @@ namespace DevelopTestClient
                 }
                 if (c is SimControlCommon)
                 {
-                    IDisplayObjectInterface obj = (IDisplayObjectInterface)c;
+                    IDisplayObjectInterface displayObject = (IDisplayObjectInterface)c;
                     IFourPointNameParameters four = c as IFourPointNameParameters;
-                    if (IsPoint(obj.PointName)) cdds.Add(c is ISecondString ? new ControlDisplayData2(obj, prefix) : new ControlDisplayData(obj, 0, prefix));
-                    if (four != null && four.PointParameter2 != ParamValue.Undefined && IsPoint(four.PointName2)) cdds.Add(new ControlDisplayData(obj, 1, prefix));
-                    if (four != null && four.PointParameter3 != ParamValue.Undefined && IsPoint(four.PointName3)) cdds.Add(new ControlDisplayData(obj, 2, prefix));
-                    if (four != null && four.PointParameter4 != ParamValue.Undefined && IsPoint(four.PointName4)) cdds.Add(new ControlDisplayData(obj, 3, prefix));
+                    if (IsPoint(displayObject.PointName)) cdds.Add(c is ISecondString ? new ControlDisplayData2(displayObject, prefix) : new ControlDisplayData(displayObject, 0, prefix));
+                    if (four != null && four.PointParameter2 != ParamValue.Undefined && IsPoint(four.PointName2)) cdds.Add(new ControlDisplayData(displayObject, 1, prefix));
+                    if (four != null && four.PointParameter3 != ParamValue.Undefined && IsPoint(four.PointName3)) cdds.Add(new ControlDisplayData(displayObject, 2, prefix));
+                    if (four != null && four.PointParameter4 != ParamValue.Undefined && IsPoint(four.PointName4)) cdds.Add(new ControlDisplayData(displayObject, 3, prefix));
                     Show(name, c);
                 }
                 Walk(c, name + ".", cdds);
@@ -321,9 +321,9 @@ namespace DevelopTestClient
 
         private void Show(string displayControlName, Control c)
         {
-            List<Control> list;
-            if (!shown.TryGetValue(displayControlName, out list)) shown[displayControlName] = list = new List<Control>();
-            list.Add(c);
+            List<Control> controls;
+            if (!shown.TryGetValue(displayControlName, out controls)) shown[displayControlName] = controls = new List<Control>();
+            controls.Add(c);
         }
 
         /// <summary>Keeps the baton, fetches the subscribed values and the alarms, and shows them.</summary>
@@ -352,9 +352,9 @@ namespace DevelopTestClient
             Dictionary<SimSchema, List<ControlDisplayData>> schemas = new Dictionary<SimSchema, List<ControlDisplayData>>();
             foreach (ControlDisplayData cdd in cdds)
             {
-                List<Control> list;
-                if (!shown.TryGetValue(cdd.DisplayControlName, out list)) continue;
-                foreach (Control c in list)
+                List<Control> controls;
+                if (!shown.TryGetValue(cdd.DisplayControlName, out controls)) continue;
+                foreach (Control c in controls)
                 {
                     if (c is SimSchema)
                     {
