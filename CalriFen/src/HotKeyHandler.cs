@@ -87,15 +87,15 @@ namespace CalriFen
 
                 // An unknown point name is reported on the prompt line and the detail screen is
                 // not opened.
-                SchemaObj obj = m_TopControl.GetSchemaObjByPointName(tn);
+                SchemaObj schemaObj = m_TopControl.GetSchemaObjByPointName(tn);
 
-                if (obj == null)
+                if (schemaObj == null)
                 {
                     m_TopControl.Prompt(tn + " DOES NOT EXIST.");
                     return;
                 }
                 else
-                    m_TopControl.STR05G = obj.PointName;
+                    m_TopControl.STR05G = schemaObj.PointName;
 
                 m_TopControl.ClearPrompt();
                 m_TopControl.SubtractOverlay();
