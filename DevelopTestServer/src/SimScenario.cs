@@ -338,11 +338,11 @@ namespace DevelopTestServer
 					XmlElement detailselm = resultsdoc.CreateElement("eval");
 					// Despite the name, this value is in minutes. 600 calls give 600 * .0167 =
 					// 10.02 minutes.
-					double sec = myrunningseconds * .0167;
-					if(sec >= seq.ScenarioRunMinutes) passed = true;
+					double runningMinutes = myrunningseconds * .0167;
+					if(runningMinutes >= seq.ScenarioRunMinutes) passed = true;
 					detailselm.SetAttribute("evaltype", "time");
 					detailselm.SetAttribute("passminutes", seq.ScenarioRunMinutes.ToString());
-					detailselm.SetAttribute("runningminutes", sec.ToString());
+					detailselm.SetAttribute("runningminutes", runningMinutes.ToString());
 					detailselm.SetAttribute("passed", passed.ToString());
 					resultselm.AppendChild(detailselm);
 				}else if(se is SimScenarioEventEvaluateByState)
@@ -351,12 +351,12 @@ namespace DevelopTestServer
 					XmlElement detailselm = resultsdoc.CreateElement("eval");
 					// These are double divisions, so 600 required seconds gives 10 minutes and 90
 					// seconds in range gives 1.5.
-					double sec = seq.RequiredSecondsInRange/60;
-					double sec2 = seq.SecondsInRange / 60;
-					if(sec2 >= sec) passed = true;
+					double requiredMinutes = seq.RequiredSecondsInRange/60;
+					double minutesInState = seq.SecondsInRange / 60;
+					if(minutesInState >= requiredMinutes) passed = true;
 					detailselm.SetAttribute("evaltype", "state");
-					detailselm.SetAttribute("requiredminutes", sec.ToString());
-					detailselm.SetAttribute("minutesinstate", sec2.ToString());
+					detailselm.SetAttribute("requiredminutes", requiredMinutes.ToString());
+					detailselm.SetAttribute("minutesinstate", minutesInState.ToString());
 					detailselm.SetAttribute("passed", passed.ToString());
 					resultselm.AppendChild(detailselm);
 				}
@@ -374,9 +374,9 @@ namespace DevelopTestServer
 			{
 				passed = false;
 				XmlElement detailselm = resultsdoc.CreateElement("eval");
-				double sec = myrunningseconds * .0167;
+				double runningMinutes = myrunningseconds * .0167;
 				detailselm.SetAttribute("evaltype", "default");
-				detailselm.SetAttribute("scenariorunminutes", sec.ToString());
+				detailselm.SetAttribute("scenariorunminutes", runningMinutes.ToString());
 				detailselm.SetAttribute("passed", passed.ToString());
 				resultselm.AppendChild(detailselm);
 			}
