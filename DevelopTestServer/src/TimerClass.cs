@@ -253,7 +253,6 @@ namespace DevelopTestServer
             }
             FireTimerRunning = true;
 
-            double temp = DateTime.Now.Subtract(Program.LastTimerFired).TotalMilliseconds;
             Program.LastTimerFired = DateTime.Now;
 
             #endregion
