@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml;
 using TelmeNix;
 
@@ -264,12 +265,6 @@ namespace DevelopTestServer
             MyStringValues.Add(PDSTN3, "");        // DSTN3
         }
 
-        private static string ParamPart(string s)
-        {
-            string[] parts = s.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
-            return parts.Length > 1 ? parts[1] : null;
-        }
-
         public override void RunAlgorithm()
         {
             #region Initialize
@@ -282,7 +277,7 @@ namespace DevelopTestServer
                 {
                     // SRC1
                     SRC1 = S[PSRC1].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[0];
-                    TempAtch1 = ParamPart(S[PSRC1]);
+                    TempAtch1 = S[PSRC1].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries).ElementAtOrDefault(1);
                     switch (TempAtch1)
                     {
                         // Only a valid SRC1 sets ReadInputs. SRC2 and SRC3 are read only when SRC1
@@ -310,7 +305,7 @@ namespace DevelopTestServer
                     {
                         // SRC2
                         SRC2 = S[PSRC2].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[0];
-                        TempAtch1 = ParamPart(S[PSRC2]);
+                        TempAtch1 = S[PSRC2].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries).ElementAtOrDefault(1);
                         switch (TempAtch1)
                         {
                             case ("PV"): PVSRC2 = PV;
@@ -334,7 +329,7 @@ namespace DevelopTestServer
                         {
                             // SRC3
                             SRC3 = S[PSRC3].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[0];
-                            TempAtch1 = ParamPart(S[PSRC3]);
+                            TempAtch1 = S[PSRC3].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries).ElementAtOrDefault(1);
                             switch (TempAtch1)
                             {
                                 case ("PV"): PVSRC3 = PV;
@@ -365,7 +360,7 @@ namespace DevelopTestServer
 
                     // DSTN1
                     DSTN1 = S[PDSTN1].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[0];
-                    TempAtch1 = ParamPart(S[PDSTN1]);
+                    TempAtch1 = S[PDSTN1].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries).ElementAtOrDefault(1);
                     switch (TempAtch1)
                     {
                         case ("OP"): OPDSTN1 = OP;
@@ -382,7 +377,7 @@ namespace DevelopTestServer
                     {
                         // DSTN2
                         DSTN2 = S[PDSTN2].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[0];
-                        TempAtch1 = ParamPart(S[PDSTN2]);
+                        TempAtch1 = S[PDSTN2].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries).ElementAtOrDefault(1);
                         switch (TempAtch1)
                         {
                             case ("OP"): OPDSTN2 = OP;
@@ -400,7 +395,7 @@ namespace DevelopTestServer
                         {
                             // DSTN3
                             DSTN3 = S[PDSTN3].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries)[0];
-                            TempAtch1 = ParamPart(S[PDSTN3]);
+                            TempAtch1 = S[PDSTN3].Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries).ElementAtOrDefault(1);
                             switch (TempAtch1)
                             {
                                 case ("OP"): OPDSTN3 = OP;
