@@ -595,28 +595,33 @@ namespace TorsaTec
 				break;
 			}
 
-			// The buffer holds at most 25 times the compressed length, so a 4,000-byte log gets
-			// 100,000 bytes. ReadAllBytesFromStream stops when the stream ends or the buffer is
-			// full.
+			// The buffer starts at 25 times the compressed length, so a 4,000-byte log gets
+			// 100,000 bytes. ReadAllBytesFromStream doubles it while the stream has more.
 			byte[] buffer = new byte[r.Length * 25];
 			DeflateStream compressedzipStream = new DeflateStream(r, CompressionMode.Decompress);
-			int bytestotal = ReadAllBytesFromStream(compressedzipStream, buffer);
-			string strresults = Encoding.GetEncoding(0).GetString(buffer, 0, bytestotal);
 			try
 			{
+				int bytestotal = ReadAllBytesFromStream(compressedzipStream, ref buffer);
+				string strresults = Encoding.GetEncoding(0).GetString(buffer, 0, bytestotal);
 				logdoc.LoadXml(strresults);
+				// done
+				XmlElement parentnode = (XmlElement)logdoc.SelectSingleNode("./results");
+
+				UpdateOrAppendLogFile(logdoc, parentnode, elm);
+
+				// STEP 2) check to see if there is a queue folder that needs to be integrated
+				SweepLogQueueFiles(pathname, logdoc, parentnode);
 			}
-			catch(XmlException ex1)
+			catch(Exception ex1)
 			{
+				// A log or queue file that can't be read or merged leaves the log as it is: the
+				// handle is released, swept queue files go back to tolog_, and the element is queued.
 				if (verbose) MessageBox.Show("The log file appears to be corrupt. " + ex1.ToString());
+				compressedzipStream.Close();
+				r.Close();
+				ReversePendingToDeleteQueueFiles(pathname);
+				return WriteLogFileQueueFile(pathname, elm, verbose);
 			}
-			// done
-			XmlElement parentnode = (XmlElement)logdoc.SelectSingleNode("./results");
-
-			UpdateOrAppendLogFile(logdoc, parentnode, elm);
-
-			// STEP 2) check to see if there is a queue folder that needs to be integrated
-			SweepLogQueueFiles(pathname, logdoc, parentnode);
 
 			// STEP 3) write memory image of log file back to disk	this operation must proceed very quickly
 			MemoryStream memorystream = new MemoryStream(Encoding.GetEncoding(0).GetBytes(logdoc.OuterXml));
@@ -663,7 +668,7 @@ namespace TorsaTec
 			FileStream r = new FileStream(pathfilename, FileMode.Open, FileAccess.Read, FileShare.Read);
 			byte[] buffer = new byte[r.Length * 100];
 			DeflateStream compressedzipStream = new DeflateStream(r, CompressionMode.Decompress);
-			int bytestotal = ReadAllBytesFromStream(compressedzipStream, buffer);
+			int bytestotal = ReadAllBytesFromStream(compressedzipStream, ref buffer);
 			compressedzipStream.Close();
 			r.Close();
 			string strresults = Encoding.GetEncoding(0).GetString(buffer, 0, bytestotal);
@@ -672,15 +677,20 @@ namespace TorsaTec
 		}
 
 		[ComVisible(false)]
-		static private int ReadAllBytesFromStream(Stream stream, byte[] buffer)
+		static private int ReadAllBytesFromStream(Stream stream, ref byte[] buffer)
 		{
 			int offsetinfile = 0;
 			int bytestotal = 0;
 			int bytestoread = 100;
 			while (true)
 			{
-				// Once the buffer is full the requested count drops to 0, Read returns 0, and the
-				// loop ends.
+				// A full buffer is doubled, so the whole stream is read; an empty one stays empty,
+				// the requested count drops to 0, Read returns 0, and the loop ends.
+				if (offsetinfile == buffer.Length)
+				{
+					Array.Resize(ref buffer, buffer.Length * 2);
+					bytestoread = 100;
+				}
 				if ((buffer.Length - offsetinfile) < bytestoread)
 					bytestoread = buffer.Length - offsetinfile;
 
