@@ -378,12 +378,6 @@ namespace DevelopTestServer {
                             iTerm = iState / (bet * 60);
                             dTerm = lambda * 60 * (PID_PVP - PID_PVOld);
 
-                            // PID_PVErrorLast and PID_PVOld are overwritten before the output is
-                            // computed, so within this scan the error-difference term is always
-                            // zero, and the derivative uses the current PV fraction.
-                            PID_PVErrorLast = PID_PVError;
-                            PID_PVOld = PID_PVP;
-
                             PID_OP = PID_OP + a * ((PID_PVError - PID_PVErrorLast) + (PID_PVErrorLast / (bet * 60)) - (60 * lambda * (PID_PVP - 2 * PID_PVOld + PID_PVErrorLast2)));
 
                             // Despite its name, PID_PVErrorLast2 holds the previous PV fraction
