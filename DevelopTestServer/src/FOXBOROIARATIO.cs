@@ -77,7 +77,8 @@ namespace DevelopTestServer
                 D[ParamValue.RatTrkSw] = 1;
             }
 
-            // Detect-fail forces manual only while incoming_fail is also set.
+            // Detect-fail forces manual only while the input has failed.
+            incoming_fail = D[ParamValue.WestInputFail] == 1;
             if (D[ParamValue.DetectFail] == 1 && incoming_fail)
             {
                 D[ParamValue.AM_Mode] = 0;
