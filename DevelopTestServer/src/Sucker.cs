@@ -811,7 +811,8 @@ namespace DevelopTestServer
                 {
                     object heldobj = fq;
                     element = (XmlElement)parent.SelectSingleNode("./e[./v/@v=\"" + fq.TrendSpan.ToString() + "\"]");
-                    SerializeMeFromDetail(ref doc, ref heldobj, ref element);
+                    if (element != null)
+                        SerializeMeFromDetail(ref doc, ref heldobj, ref element);
                 }
             }
             fields = Array.FindAll(objtype.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), f => !f.IsLiteral); // constants are no state
