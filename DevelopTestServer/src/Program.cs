@@ -37,6 +37,7 @@ namespace DevelopTestServer
         public static bool InOperation = false;
         public static bool LoadingState = false;
         public static object TimerLock = new object();
+        public static object OperationLock = new object();
         public static AutoResetEvent TimerFlag = new AutoResetEvent(true);
         public static int SimError = 0;
         public static ServerStatus MyServerStatus = ServerStatus.Initializing;

@@ -135,20 +135,24 @@ namespace DevelopTestServer
             }
             Pause();                     // Pause the Simulation
 
-            DateTime t1 = DateTime.Now;
-            double EmergencyWaitTime = 5;
-	        while (Program.InOperation) 
-	        {
-                Thread.Sleep(25);
-                if (DateTime.Now.Subtract(t1) >= TimeSpan.FromSeconds(EmergencyWaitTime))
+            // One request at a time checks the flag and takes it.
+            lock (Program.OperationLock)
+            {
+                DateTime t1 = DateTime.Now;
+                double EmergencyWaitTime = 5;
+                while (Program.InOperation) 
                 {
-                    if (Program.MyForm.DebugSwitch.TraceInfo)
-                  Logger.Log(1019, LogLevel.FatalError, false, "Stuck in Wait Loop");
-                    Program.InOperation = false;
-                    break;
+                    Thread.Sleep(25);
+                    if (DateTime.Now.Subtract(t1) >= TimeSpan.FromSeconds(EmergencyWaitTime))
+                    {
+                        if (Program.MyForm.DebugSwitch.TraceInfo)
+                      Logger.Log(1019, LogLevel.FatalError, false, "Stuck in Wait Loop");
+                        Program.InOperation = false;
+                        break;
+                    }
                 }
-	        }
-            Program.InOperation = true;
+                Program.InOperation = true;
+            }
             Program.TimerFlag.Set();
             
 		}
