@@ -782,9 +782,9 @@ namespace DevelopTestServer
         /// <returns></returns>
         public override bool Run(ControlNode cn)
         {
-            // Ends the scenario held by the program-wide simulator object, not one passed in. The
-            // ControlNode and the stored message are not used here.
-            return Program.mySimmyBaby.CurrentScenario.RecordResults();
+            // Ends the scenario held by the program-wide simulator object, not one passed in, with
+            // the stored message. The ControlNode is not used here.
+            return Program.mySimmyBaby.CurrentScenario.RecordResults(mymsg);
         }
 
         /// <summary>
@@ -795,8 +795,7 @@ namespace DevelopTestServer
         /// <returns></returns>
         public override bool Run(ControlNode cn, string userparam)
         {
-            // Only the stored message changes. The no-argument Run that follows does not pass it
-            // on.
+            // The parameter becomes the stored message, which the no-argument Run passes on.
             mymsg = userparam;
             return Run(cn);
         }

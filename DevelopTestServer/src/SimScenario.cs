@@ -261,10 +261,9 @@ namespace DevelopTestServer
 			mysimevents.Insert(index, simevent);
 		}
 
-		public bool RecordResults()
+		public bool RecordResults(string endmessage = "")
 		{
 			stoptime = DateTime.Now;
-			string endmessage = "";
 			XmlDocument resultsdoc = new XmlDocument();
 			XmlElement resultselm = resultsdoc.CreateElement("scenarioresult");
 			resultselm.SetAttribute("simulation", Program.MySimulationName);
