@@ -92,8 +92,8 @@ namespace TelmeNix
                     return;
 
                 // The row index must match the alarm's position in myalarms, so rows have to stay
-                // in array order.
-                if (!(dataGridView1.CurrentRow.Index < myalarms.Length))
+                // in array order; rows left from before a null binding have no alarm.
+                if (myalarms == null || !(dataGridView1.CurrentRow.Index < myalarms.Length))
                     return;
 
                 DataObject.Alarm = myalarms[dataGridView1.CurrentRow.Index];
