@@ -512,8 +512,8 @@ namespace TelmeNix
         }
 
         /// <summary>
-        /// Arguments take the form Name=Value. The split happens at every '=', so "A=b=c" yields
-        /// "b". Index 0 is the executable path.
+        /// Arguments take the form Name=Value; one with no '=' holds no value. The split happens at
+        /// every '=', so "A=b=c" yields "b". Index 0 is the executable path.
         /// </summary>
         private static string GetCommandLineParameterValue(string parameter)
         {
@@ -522,7 +522,7 @@ namespace TelmeNix
             foreach (string arg in commandLineArgs)
             {
                 string[] parts = arg.Split(separator);
-                if (parts[0] == parameter)
+                if (parts[0] == parameter && parts.Length > 1)
                 {
                     return parts[1];
                 }
