@@ -683,8 +683,7 @@ namespace CalriFen
             {
                 me.Label.Text = "?????";
             }
-            // The text read is guarded, but this line and the alarm logic after it need cdd to be
-            // non-null.
+            if (cdd == null) { return; }
             tmpAlarmValue = cdd.AlarmValue;
             //-----------------------
             if (me.AlarmEnabled)
@@ -741,6 +740,7 @@ namespace CalriFen
         /// </summary>
         private void UpdateDisplay(SimTextStaticColorToggle me, ControlDisplayData cdd)
         {
+            if (cdd == null) { return; }
             double tmpValue = 0;
             cdd.GetValue(ref tmpValue);
             if (tmpValue == 0)
@@ -753,6 +753,7 @@ namespace CalriFen
         /// </summary>
         private void UpdateDisplay(SimTextColorToggle me, ControlDisplayData cdd)
         {
+            if (cdd == null) { return; }
             string tmpString = "";
             cdd.GetValue(ref tmpString);
             me.SetText(tmpString);
@@ -766,6 +767,7 @@ namespace CalriFen
         }
         private void UpdateDisplay(SimButtonText me, ControlDisplayData cdd)
         {
+            if (cdd == null) { return; }
             string tmpString = "";
             cdd.GetValue(ref tmpString);
             me.ButtonText = tmpString;
