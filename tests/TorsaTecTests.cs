@@ -60,6 +60,46 @@ public class TorsaTecTests
 		Assert.Contains("scenario=\"Trip\"", util.QueryScenarioResultSTR(log, "Boiler", "Trip", "1", "ann"));
 		Assert.Contains("12:00:00", util.QueryScenarioResultSTR(log, "Boiler", "Startup", "1", "ann"));
 		Assert.Equal("", util.QueryScenarioResultSTR(log, "Boiler", "Startup", "2", "ann"));
+
+		// A log of many results compresses better than 25:1 and is still read whole, on each write.
+		for (int number = 1; number <= 100; number++)
+			Assert.True(Util.AddElementToLogFile(log, Result("Run" + number, "1/2/2020 13:00:00"), false));
+		Assert.True(new FileInfo(log).Length * 25 < Util.OpenCompressedXmlFile(log).OuterXml.Length);
+		Assert.Equal(102, Util.OpenCompressedXmlFile(log).SelectNodes("/results/scenarioresult").Count);
+		Assert.Contains("scenario=\"Trip\"", util.QueryScenarioResultSTR(log, "Boiler", "Trip", "1", "ann"));
+	}
+
+	[Fact]
+	public void AddElementToLogFileQueuesTheResultWhenTheLogOrAQueueFileCannotBeRead()
+	{
+		string dir = NewFolder();
+		string log = dir + @"\LogFile.xmc";
+		Util util = new Util();
+
+		// An empty log holds no XML: the result is queued, and the log is released, so a new log takes the queue.
+		File.WriteAllText(log, "");
+		Assert.True(Util.AddElementToLogFile(log, Result("Startup", "1/2/2020 10:00:00"), false));
+		Assert.Equal("scenarioresult", Util.OpenCompressedXmlFile(Assert.Single(Directory.GetFiles(dir, "tolog_*.xmc"))).DocumentElement.Name);
+		Assert.True(Util.CreateLogFile(log, false));
+		Assert.True(Util.AddElementToLogFile(log, Result("Trip", "1/2/2020 11:00:00"), false));
+		Assert.Empty(Directory.GetFiles(dir, "*_*.xmc"));
+		Assert.Contains("scenario=\"Startup\"", util.QueryScenarioResultSTR(log, "Boiler", "Startup", "1", "ann"));
+
+		// A queue file that can't be read leaves the good queue file beside it queued, not marked for deletion.
+		using (new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.None))
+			Assert.True(Util.AddElementToLogFile(log, Result("Recovery", "1/2/2020 12:00:00"), false));
+		string queued = Assert.Single(Directory.GetFiles(dir, "tolog_*.xmc"));
+		File.WriteAllText(Path.Combine(dir, "tolog_zz.xmc"), "");
+		Assert.True(Util.AddElementToLogFile(log, Result("Shutdown", "1/2/2020 13:00:00"), false));
+		Assert.Empty(Directory.GetFiles(dir, "delet_*.xmc"));
+		Assert.True(File.Exists(queued));
+
+		// Once the unreadable file is gone, the next write merges both queued results.
+		File.Delete(Path.Combine(dir, "tolog_zz.xmc"));
+		Assert.True(Util.AddElementToLogFile(log, Result("Shutdown", "1/2/2020 14:00:00"), false));
+		Assert.Empty(Directory.GetFiles(dir, "*_*.xmc"));
+		Assert.Contains("scenario=\"Recovery\"", util.QueryScenarioResultSTR(log, "Boiler", "Recovery", "1", "ann"));
+		Assert.Equal(4, Util.OpenCompressedXmlFile(log).SelectNodes("/results/scenarioresult").Count);
 	}
 
 	[Fact]
