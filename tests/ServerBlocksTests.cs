@@ -278,6 +278,26 @@ namespace Tests
         }
 
         [Fact]
+        public void DigitalPidKicksItsOutputOnASetpointStepAndRatioWithFailedInputDropsToManual()
+        {
+            // FIC301: PID digital type 1 (PID_Mode 2) in auto (RunMode 1), gain 2, reset 1, no rate, PV and SP 50 in 0..100.
+            ControlNode node = Start(Point("LoopNode", "FIC301", D("AlgCount", 0) + D("HandlerRate", 0) + D("PID_Mode", 2) + D("RunMode", 1)
+                    + D("PID_Gain", 2) + D("PID_Reset", 1) + D("PID_PVMax", 100) + D("SPMax", 100) + D("PID_OPMax", 100) + D("PV", 50) + D("SP", 50) + D("PID_OP", 50))
+                // FY301 in auto, detecting failure, its input failed.
+                + Point("FOXBOROIARATIO", "FY301", D("PV", 0) + D("AM_Mode", 1) + D("DetectFail", 1) + D("WestInputFail", 1)));
+            Tick(node, 1);
+            Assert.Equal(50, node.Dbl("FIC301", ParamValue.PID_OP));
+            Assert.Equal(0, node.Dbl("FY301", ParamValue.AM_Mode));
+
+            // A 10% step in SP: gain 2 times the error change 10, plus the integral of the last error 0.
+            node.SetValue("FIC301", ParamValue.SP, 60);
+            Tick(node, 1);
+            Assert.Equal(70, node.Dbl("FIC301", ParamValue.PID_OP), 9);
+            Tick(node, 1);
+            Assert.Equal(70 + 2 * 10.0 / 60, node.Dbl("FIC301", ParamValue.PID_OP), 9); // no change in error: the integral of 10 alone
+        }
+
+        [Fact]
         public void BooleanAlarmRaisesAndEndsTheStateItsValue1Holds()
         {
             ControlNode node = Start(Point("FOXBOROIABLNALM", "XA101", S("500", "XA101") + S("501", "") + S("531", "") + S("536", "") + D("148", 0) + D("AlarmHIType", (int)AlarmType.Advisory)));
