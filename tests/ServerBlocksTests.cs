@@ -295,6 +295,12 @@ namespace Tests
             Assert.Equal(70, node.Dbl("FIC301", ParamValue.PID_OP), 9);
             Tick(node, 1);
             Assert.Equal(70 + 2 * 10.0 / 60, node.Dbl("FIC301", ParamValue.PID_OP), 9); // no change in error: the integral of 10 alone
+            // In manual the error is kept in auto's units, so back in auto a standing error of 10 adds its integral alone.
+            node.SetValue("FIC301", ParamValue.RunMode, 0);
+            Tick(node, 2);
+            node.SetValue("FIC301", ParamValue.RunMode, 1);
+            Tick(node, 1);
+            Assert.Equal(70 + 2 * 20.0 / 60, node.Dbl("FIC301", ParamValue.PID_OP), 9);
         }
 
         [Fact]

@@ -391,10 +391,14 @@ namespace DevelopTestServer {
                             PID_PVErrorLast2 = PID_PVOld;
                             PID_PVOld = PID_PVP;
                             PID_PVErrorLast = PID_PVError;
-                            PID_PVError = PID_SPP - PID_PVP;
+                            PID_PVError = (PID_SPP - PID_PVP) * 100;
+                            if (MyDoubleValues[ParamValue.PID_Action] == 1) {
+                                PID_PVError *= -1;
+                            }
                             PID_OP = Math.Max(MyDoubleValues[ParamValue.PID_OPMin], Math.Min(MyDoubleValues[ParamValue.PID_OPMax], PID_OP));
-                            // In manual, the error history is kept current and the integral sum is
-                            // cleared, so the switch to auto starts without windup.
+                            // In manual, the error history is kept current, in auto's units and
+                            // sign, and the integral sum is cleared, so the switch to auto starts
+                            // without a bump or windup.
                             iState = 0;
                         }
                         #endregion
