@@ -71,6 +71,18 @@ namespace Tests
                 Assert.Equal(390, engine.GetVal("Boiler.fwPipe.T")); // the model's own state, through the engine
                 Assert.Equal(0, node.Dbl("SimCommandPoint", ParamValue.ER_ALARM_STATUS)); // run once
 
+                // A trend span the saved file holds no entry for (saved before the span was added) keeps its queue.
+                string points = Path.Combine(folder, "CommandsTestControlNode.xmc");
+                XmlDocument saved = Util.OpenCompressedXmlFile(points);
+                XmlNode span = saved.SelectSingleNode("//o[@n='100LC211']//e[v/@v='SixHours']");
+                span.ParentNode.RemoveChild(span);
+                Util.SaveCompressedXmlFile(points, saved, false);
+                node.SetValue("100LC211", ParamValue.SP, 80);
+                Command(SimCommand.LoadSimState, "CommandsTest");
+                Passes(1);
+                Assert.Equal("CommandsTest", node.Str("SimCommandPoint", ParamValue.ASTRPARAM1)); // no error in its place
+                Assert.Equal(50, node.Dbl("100LC211", ParamValue.SP));
+
                 Command(SimCommand.LoadSimState, "NoSuchState");
                 Passes(1);
                 Assert.Equal(1, node.Dbl("SimCommandPoint", ParamValue.ER_ACTIVE_DELTA));
@@ -99,6 +111,18 @@ namespace Tests
             Assert.Equal(100, node.Dbl("100LC211", ParamValue.OP));
             Passes(1);
             Assert.Equal(50, node.Dbl("100LC211", ParamValue.OP)); // its reset event, made by the pool, two minutes on
+        }
+
+        [Fact]
+        public void AnEndScenarioEventNamedWithoutAMessageEndsTheScenarioWithItsOwn()
+        {
+            // The scenarios file as the start reads it: an end-scenario event with its message, named by a scenario event with none.
+            Program.MyScenarios.LoadXml("<scenarios><simevents><simevent type=\"endscenario\" eventname=\"Drum Dry\" msg=\"The drum ran dry.\" /></simevents>"
+                + "<scenario name=\"Dry Drum\" readonly=\"true\"><scenarioevents><scenarioevent eventname=\"Drum Dry\" startminutes=\"0\" /></scenarioevents></scenario></scenarios>");
+            Command(SimCommand.SetScenario, "Dry Drum");
+            Passes(1);
+            Assert.Equal("", Program.mySimmyBaby.CurrentScenario.Name); // ended
+            Assert.Equal("The drum ran dry.", node.Str("ShowClientMsg", ParamValue.UserMsg));
         }
 
         [Fact]
