@@ -29,6 +29,12 @@ namespace Tests
             cdd.SetValue(2);
             display.UpdateDisplay(visibler, cdd);
             Assert.True(target.Visible);
+
+            // Controls handed no data object keep their display; a text shows it has no value.
+            var text = new SimText();
+            foreach (SimControlCommon control in new SimControlCommon[] { text, new SimTextColorToggle(), new SimTextStaticColorToggle(), new SimButtonText() })
+                display.UpdateDisplay(control, null);
+            Assert.Equal("?????", text.Label.Text);
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Threading;
 using DevelopTestServer;
 using TelmeNix;
@@ -29,6 +31,28 @@ namespace Tests
             finally
             {
                 ServerEngine.Stop();
+            }
+        }
+
+        [Fact]
+        public void EngineGivenASettingsNameWithNoValueOnItsCommandLineStartsAndAnswersClients()
+        {
+            // The engine as a program, from its folder with its shipped settings, ServerPort named alone on its command line.
+            string folder = Path.GetDirectoryName(typeof(Program).Assembly.Location);
+            Process engine = Process.Start(new ProcessStartInfo("mono", "SimSharpEngine.exe ServerPort") { WorkingDirectory = folder, UseShellExecute = false });
+            try
+            {
+                var client = new DevelopTestClient.ServerCommunication(); // at the settings' ServerName and ServerPort
+                bool alive = false;
+                for (int wait = 0; wait < 60 && !alive && !engine.HasExited; wait++)
+                    if (!(alive = client.IsAlive())) Thread.Sleep(500);
+
+                Assert.True(alive);
+            }
+            finally
+            {
+                engine.Kill();
+                engine.WaitForExit();
             }
         }
     }

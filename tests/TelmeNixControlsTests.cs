@@ -197,6 +197,13 @@ namespace Tests
             grid.PointParameter = ParamValue.SP;
             ((DataGridView)grid.Controls[0]).CurrentCell = rows[1].Cells["colModuleParam"];
             typeof(SimAlarmGrid).GetMethod("dataGridView1_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { null, null });
+
+            // After a null binding the rows stay; an Ack click on one acknowledges nothing.
+            grid.BindAlarms(null);
+            grid.DataObject = new ControlDisplayData(grid);
+            ((DataGridView)grid.Controls[0]).CurrentCell = rows[1].Cells["colAck"];
+            typeof(SimAlarmGrid).GetMethod("dataGridView1_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { null, null });
+            Assert.Null(grid.DataObject.Alarm);
             client.Close();
 
             Assert.Equal("FIC102", grid.PointName);
